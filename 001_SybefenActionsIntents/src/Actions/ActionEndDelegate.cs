@@ -1,0 +1,4 @@
+namespace Sybefen.ActionsIntents.Actions
+{
+    public delegate void ActionEndDelegate(string actionId);
+}

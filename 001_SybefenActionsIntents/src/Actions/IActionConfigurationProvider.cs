@@ -1,0 +1,8 @@
+namespace Sybefen.ActionsIntents.Actions
+{
+    public interface IActionConfigurationProvider
+    {
+        ActionConfiguration GetConfiguration(string name);
+        bool HasConfiguration(string name);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Analytics.Logic.Utils
+{
+	public interface IErrorUtils
+	{
+		void ThrowException(string message);
+	}
+}

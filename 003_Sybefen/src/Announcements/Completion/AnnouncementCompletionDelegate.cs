@@ -1,0 +1,6 @@
+using Sybefen.Announcements.Completion.Results;
+
+namespace Sybefen.Announcements.Completion
+{
+    public delegate void AnnouncementCompletionDelegate(AnnouncementCompletionResult completionResult);
+}

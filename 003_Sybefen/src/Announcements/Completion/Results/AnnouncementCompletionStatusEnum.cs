@@ -1,0 +1,11 @@
+namespace Sybefen.Announcements.Completion.Results
+{
+    public enum AnnouncementCompletionStatusEnum
+    {
+        Success,
+        Errored,
+        Cancelled,
+        TimedOut,
+        Rejected
+    }
+}

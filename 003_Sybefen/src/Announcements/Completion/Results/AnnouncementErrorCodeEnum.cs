@@ -1,0 +1,11 @@
+namespace Sybefen.Announcements.Completion.Results
+{
+    public enum AnnouncementErrorCodeEnum
+    {
+        MissingModel,
+        InvalidScheduler,
+        InvalidAnnouncement,
+        AnnouncementError,
+        MissingCompletion
+    }
+}

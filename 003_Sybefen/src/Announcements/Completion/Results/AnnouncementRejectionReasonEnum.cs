@@ -1,0 +1,10 @@
+namespace Sybefen.Announcements.Completion.Results
+{
+    public enum AnnouncementRejectionReasonEnum
+    {
+        InvalidModel,
+        InvalidPipeline,
+        InvalidPriority,
+        InvalidOccurence
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sybefen.Announcements.Configuration
+{
+    public interface IAnnouncementPrioritisationConfigurationSource
+    {
+        void AddPriority(AnnouncementPrioritisationTypeConfiguration announcementPriority);
+
+        AnnouncementPrioritisationTypeConfiguration GetPriority(string priorityType);
+    }
+}

@@ -1,0 +1,4 @@
+namespace Sybefen.Announcements.Display
+{
+    public delegate void AnnouncementShownDelegate();
+}

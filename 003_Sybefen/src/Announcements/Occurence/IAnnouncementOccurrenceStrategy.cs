@@ -1,0 +1,11 @@
+namespace Sybefen.Announcements.Occurence
+{
+    using Sybefen.Announcements.Completion.Results;
+
+    public interface IAnnouncementOccurrenceStrategy
+    {
+        bool CanDisplay();
+
+        void OnCompletion(AnnouncementCompletionResult completionResult);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sybefen.Announcements.Scheduling
+{
+    internal enum AnnouncementSchedulerOperationEnum
+    {
+        Ready,
+        Removed,
+        Focus,
+    }
+}

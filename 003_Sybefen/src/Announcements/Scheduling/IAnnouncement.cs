@@ -1,0 +1,10 @@
+namespace Sybefen.Announcements.Scheduling
+{
+    using Sybefen.Announcements.Model;
+
+    public interface IAnnouncement
+    {
+
+        AnnouncementModel Model { get; }
+    }
+}

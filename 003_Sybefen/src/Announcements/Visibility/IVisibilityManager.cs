@@ -1,0 +1,8 @@
+namespace Sybefen.Announcements.Visibility
+{
+    public interface IVisibilityManager
+    {
+        void Show();
+        void Hide();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Announcements.Modals
+{
+    interface IAnnouncementsWidgetVariantsConfigurator
+    {
+        void RegisterAnnouncementsWidgetVariants();
+    }
+}

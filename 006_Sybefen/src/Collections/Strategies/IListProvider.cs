@@ -1,0 +1,8 @@
+namespace Sybefen.Collections.Strategies
+{
+    public interface IListProvider
+    {
+        object[] GetListItemKeys(object key);
+        string UpdateNotification { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Collections.Strategies
+{
+    public interface IListProviderConfiguration
+    {
+        string TypeName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Collections.Strategies
+{
+    public interface IListProviderFactory
+    {
+        IListProvider Build(string listProviderTypeName);
+    }
+}

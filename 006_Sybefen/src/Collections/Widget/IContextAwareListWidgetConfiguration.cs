@@ -1,0 +1,9 @@
+using Sybefen.Widgets.Configuration;
+
+namespace Sybefen.Collections.Widget
+{
+    public interface IContextAwareListWidgetConfiguration : IListWidgetConfiguration
+    {
+        string ContextPropertyOfInterest { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Collections.Widget.Strategies
+{
+    public interface IConfigurableListRenderStrategy : IListRenderStrategy
+    {
+        void Configure(IListRenderStrategyConfiguration configuration);
+    }
+}

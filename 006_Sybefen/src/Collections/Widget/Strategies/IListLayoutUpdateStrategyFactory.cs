@@ -1,0 +1,7 @@
+namespace Sybefen.Collections.Widget.Strategies
+{
+    public interface IListLayoutUpdateStrategyFactory
+    {
+        IListLayoutUpdateStrategy Build(IListLayoutUpdateStrategyConfiguration configuration, string widgetId);
+    }
+}

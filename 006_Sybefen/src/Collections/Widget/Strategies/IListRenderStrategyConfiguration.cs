@@ -1,0 +1,7 @@
+namespace Sybefen.Collections.Widget.Strategies
+{
+    public interface IListRenderStrategyConfiguration
+    {
+        string StrategyName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Collections.Widget.Strategies
+{
+    public interface IListRenderStrategyFactory
+    {
+        IListRenderStrategy Build(IListRenderStrategyConfiguration renderStrategyConfiguration);
+    }
+}

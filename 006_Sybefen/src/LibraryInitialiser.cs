@@ -1,0 +1,16 @@
+using Sybefen.Library.Build.CompilerServices.Attributes;
+using Sybefen.Libraries;
+
+internal class LibraryInitialiser
+{
+    [RegisterLibraryInitialiser]
+    public static void Initialise(ILibraryContext context)
+    {
+        Sybefen.TypeRegisterImporter.ImportTypes(context.CoreContext.Container);
+
+        Sybefen.Core.ILibraryActivator activator = new Sybefen.Collections.LibraryActivator();
+        activator.SetContainer(context.CoreContext.Container);
+
+        activator.Initialise();
+    }
+}

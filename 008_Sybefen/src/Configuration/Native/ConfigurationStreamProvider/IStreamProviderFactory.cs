@@ -1,0 +1,7 @@
+namespace Sybefen.Configuration.Native.ConfigurationStreamProvider
+{
+    public interface IStreamProviderFactory
+    {
+        IStreamProvider CreateProvider(string configurationFilePath);
+    }
+}

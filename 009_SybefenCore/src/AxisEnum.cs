@@ -1,0 +1,8 @@
+namespace Sybefen.Core
+{
+    public enum AxisEnum
+    {
+        Horizontal,
+        Vertical
+    }
+}

@@ -1,0 +1,4 @@
+namespace Sybefen.Core.Configuration
+{
+    public delegate IConfiguration CreateConfigurationDelegate();
+}

@@ -1,0 +1,8 @@
+namespace Sybefen.Core.Configuration
+{
+    public interface IInitialisableServiceConfiguration
+    {
+        string ParentName { get; set; }
+        void Initialise(object customisationModel);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Context.Behaviours
+{
+    public interface IAttachedContextBehaviour : IContextBehaviourState
+    {
+        IContextBehaviour Behaviour { get; }
+    }
+}

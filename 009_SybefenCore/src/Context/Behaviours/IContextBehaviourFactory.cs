@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Context.Behaviours
+{
+    public interface IContextBehaviourFactory
+    {
+        IContextBehaviour Build(string typeAlias);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Sybefen.Core.Context.Behaviours
+{
+    public interface IContextBehaviourState
+    {
+        string BehaviourKey{ get; }
+        string ContextKey { get; }
+    }
+}

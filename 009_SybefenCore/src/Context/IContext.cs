@@ -1,0 +1,9 @@
+using Sybefen.Core.Collections;
+
+namespace Sybefen.Core.Context
+{
+    public interface IContext : IReadOnlyProperties, IObservableContext, System.IDisposable
+    {
+        string ContextKey { get; }
+    }
+}

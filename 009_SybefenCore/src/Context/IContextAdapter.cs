@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Sybefen.Core.Context
+{
+    public interface IContextAdapter
+    {
+        void SetProperties(Dictionary<string, object> newProperties);
+    }
+}

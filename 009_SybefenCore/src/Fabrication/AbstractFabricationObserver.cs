@@ -1,0 +1,18 @@
+namespace Sybefen.Core.Fabrication
+{
+    using Sybefen.Core.Notifications;
+    using Sybefen.Core.Observers;
+    using System;
+
+    public abstract class AbstractFabricationObserver :AbstractObserver
+    {
+        private readonly Type targetType;
+        public Type TargetType => this.targetType;
+
+        public AbstractFabricationObserver(Type targetType)
+            : base(targetType)
+        {
+            this.targetType = targetType;
+        }
+    }
+}

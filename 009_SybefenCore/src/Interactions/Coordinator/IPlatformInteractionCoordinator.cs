@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Interactions.Coordinator
+{
+    public interface IPlatformInteractionCoordinator : IPlatformInteractionRegister
+    {
+        void EvaluateInteraction(IPlatformInteraction interaction);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Interactions
+{
+    public interface IInteractionHost
+    {
+        void SetInteractionReceiver(IInteractionReceiver interactionReceiver);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Interactions
+{
+    public interface IInteractionObservable
+    {
+        void SetInteractionRelay(IInteractionRelay IInteractionRelay);
+    }
+}

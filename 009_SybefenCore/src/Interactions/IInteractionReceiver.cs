@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Interactions
+{
+    public interface IInteractionReceiver
+    {
+        void ReceiveInteraction(PlatformInteraction interaction);
+    }
+}

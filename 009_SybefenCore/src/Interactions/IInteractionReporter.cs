@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Interactions
+{
+    public interface IInteractionReporter
+    {
+        void ReportInteraction(string name, object value, IInteractionReporter reporter);
+    }
+}

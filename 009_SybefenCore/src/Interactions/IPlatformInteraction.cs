@@ -1,0 +1,9 @@
+namespace Sybefen.Core.Interactions
+{
+    public interface IPlatformInteraction
+    {
+        string Name { get; }
+        object Value { get; }
+        IInteractionReporter Reporter { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using Sybefen.Core.Interactions.Coordinator;
+
+namespace Sybefen.Core.Interactions
+{
+    public interface IPlatformInteractorBuildContract
+    {
+        void SetInteractionCoordinator(IPlatformInteractionCoordinator coordinator);
+    }
+}

@@ -1,0 +1,4 @@
+namespace Sybefen.Core.Interactions
+{
+    public delegate void PlatformInteractionHandlerDelegate(IPlatformInteraction interaction);
+}

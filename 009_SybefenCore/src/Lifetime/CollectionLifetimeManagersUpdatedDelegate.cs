@@ -1,0 +1,4 @@
+namespace Sybefen.Core.Lifetime
+{
+    public delegate void CollectionLifetimeManagersUpdatedDelegate(object[] identifiers);
+}

@@ -1,0 +1,9 @@
+namespace Sybefen.Core.Lifetime
+{
+	public interface ICollectionLifetimeStateController : ILifetimeManager
+	{
+		LifetimeState LifetimeState { set; get; }
+
+		void SetIdentifier(object identifier);
+	}
+}

@@ -1,0 +1,9 @@
+using Sybefen.Core.Configuration;
+
+namespace Sybefen.Core.Lifetime
+{
+    public interface IConfigurationCreationStrategy
+    {
+        IConfiguration CreateConfiguration();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sybefen.Core.Lifetime
+{
+    public interface ILifetimeManagerHeap : ILifetimeManagerContainer
+    {
+        void RegisterLifetimeManager(ILifetimeManager lifetimeManager);
+        void RegisterLifetimeContainer(ILifetimeManagerContainer lifetimeContainer);
+        bool ContainsLifetimeManager(ILifetimeManager lifetimeManager);
+        bool ContainsLifetimeContainer(ILifetimeManagerContainer lifetimeContainer);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Sybefen.Core.Lifetime
+{
+    public interface ILifetimeNotifierContainer : IDisposable
+    {
+        void NotifyAll(string notificationName, object notificationBody);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Core.Lifetime
+{
+	public interface ILifetimeStateController : ILifetimeManager
+	{
+		LifetimeState LifetimeState { set; get; }
+	}
+}

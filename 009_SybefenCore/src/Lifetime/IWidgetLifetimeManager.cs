@@ -1,0 +1,8 @@
+namespace Sybefen.Core.Lifetime
+{
+    public interface IWidgetLifetimeManager : ILifetimeManager
+    {
+        string WidgetId { set; get; }
+        bool IsCreated { get; }
+    }
+}

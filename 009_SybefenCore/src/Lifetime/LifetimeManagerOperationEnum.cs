@@ -1,0 +1,9 @@
+namespace Sybefen.Core.Lifetime
+{
+	public enum LifetimeManagerOperationEnum
+	{
+		None,
+		Create,
+		Activate
+	}
+}

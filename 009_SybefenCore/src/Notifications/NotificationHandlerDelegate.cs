@@ -1,0 +1,4 @@
+namespace Sybefen.Core.Notifications
+{
+    public delegate void NotificationHandlerDelegate(INotification notification);
+}

@@ -1,0 +1,12 @@
+namespace Sybefen.Core
+{
+    public enum ScopeEnum
+    {
+        None,
+        Custom,
+        Widget,
+        Inherited,
+        Page,
+        Application
+    }
+}

@@ -1,0 +1,8 @@
+namespace Sybefen.Core.State
+{
+    public interface IStateManager
+    {
+        IStateTree Tree { get; }
+        IStateSnapshot CreatePageSnapshot();
+    }
+}

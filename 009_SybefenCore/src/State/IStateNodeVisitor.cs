@@ -1,0 +1,13 @@
+namespace Sybefen.Core.State
+{
+    /// <summary>
+    /// Interface for visit StateNode
+    /// </summary>
+    public interface IStateNodeVisitor
+    {
+        /// <summary>
+        /// Visit StateNode
+        /// </summary>
+        void Visit(IStateNode node);
+    }
+}

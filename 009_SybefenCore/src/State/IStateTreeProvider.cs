@@ -1,0 +1,13 @@
+namespace Sybefen.Core.State
+{
+    /// <summary>
+    /// StateTree Provider
+    /// </summary>
+    public interface IStateTreeProvider
+    {
+        /// <summary>
+        /// Get StateTree
+        /// </summary>
+        IStateTree GetStateTree();
+    }
+}

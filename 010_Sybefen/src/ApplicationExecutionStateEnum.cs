@@ -1,0 +1,12 @@
+namespace Sybefen
+{
+    public enum ApplicationExecutionStateEnum
+    {
+        Stopped,
+        Initialising,
+        Running,
+        Paused,
+        Stopping,
+        Faulted
+    }
+}

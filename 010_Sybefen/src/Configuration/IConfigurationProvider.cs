@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace Sybefen.Configuration
+{
+    public interface IConfigurationProvider
+    {
+        T GetSection<T>(string name);
+    }
+}

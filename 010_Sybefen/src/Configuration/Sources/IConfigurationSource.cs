@@ -1,0 +1,7 @@
+namespace Sybefen.Configuration.Sources
+{
+    public interface IConfigurationSource
+    {
+        T GetSection<T>(string name);
+    }
+}

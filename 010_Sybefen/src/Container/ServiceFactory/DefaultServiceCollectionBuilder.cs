@@ -1,0 +1,15 @@
+using Sybefen.Container.Options;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Sybefen.Container.ServiceFactory
+{
+    public class DefaultServiceCollectionBuilder : IServiceCollectionBuilder
+    {
+        public IServiceCollection Build()
+        {
+            Container container = new Container(new DefaultContainerOptions());
+            ReadonlyContainer.Instance = container;
+            return container;
+        }
+    }
+}

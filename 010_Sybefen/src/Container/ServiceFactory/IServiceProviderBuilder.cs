@@ -1,0 +1,10 @@
+using Microsoft.Extensions.DependencyInjection;
+using System;
+
+namespace Sybefen.Container.ServiceFactory
+{
+    public interface IServiceProviderBuilder
+    {
+        IServiceProvider Build(IServiceCollection services);
+    }
+}

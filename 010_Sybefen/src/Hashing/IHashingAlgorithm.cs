@@ -1,0 +1,7 @@
+namespace Sybefen.Hashing
+{
+    public interface IHashingAlgorithm
+    {
+        uint Hash(string data);
+    }
+}

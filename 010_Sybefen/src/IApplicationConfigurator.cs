@@ -1,0 +1,9 @@
+using System;
+
+namespace Sybefen
+{
+    public interface IApplicationConfigurator
+    {
+        void AddConfigurator(Action<IApplicationBuilderContext> configure);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen
+{
+    public interface IApplicationStatePerformer
+    {
+        void Transition(ApplicationExecutionStateEnum oldState, ApplicationExecutionStateEnum newState);
+    }
+}

@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+namespace Sybefen
+{
+    public delegate bool ItemFilterDelegate<T>(T a);
+}

@@ -1,0 +1,9 @@
+using Sybefen.Container;
+
+namespace Sybefen.Libraries
+{
+    public interface ICoreContext
+    {
+        IContainer Container { get; }
+    }
+}

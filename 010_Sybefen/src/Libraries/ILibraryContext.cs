@@ -1,0 +1,7 @@
+namespace Sybefen.Libraries
+{
+    public interface ILibraryContext
+    {
+        ICoreContext CoreContext { get; } 
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sybefen.Logging
+{
+    /// <summary>
+    /// Provide the ability for libraries to contribute Sybefen Loggers
+    /// </summary>
+    public interface ILoggerRegister
+    {
+        void RegisterLogger(ILogger logger);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sybefen.Logging
+{
+    public enum LogLevelEnum
+    {
+        Information,
+        Debug,
+        Warning,
+        Error
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Http.Performer.Providers
+{
+    public interface ITimestampProvider
+    {
+        int GetTimestamp();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sybefen.Http.Performer.Providers
+{
+    public class TimestampProvider : ITimestampProvider
+    {
+        public int GetTimestamp()
+        {
+			return TimingUtils.GetTimestamp();
+        }
+    }
+}

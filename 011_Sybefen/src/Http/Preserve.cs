@@ -1,0 +1,6 @@
+namespace Sybefen.Http
+{
+    public class Preserve
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Sybefen.Http.Native
+{
+    public class Preserve
+    {
+    }
+}

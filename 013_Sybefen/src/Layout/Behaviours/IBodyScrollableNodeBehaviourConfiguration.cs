@@ -1,0 +1,8 @@
+namespace Sybefen.Layout.Behaviours
+{
+    public interface IBodyScrollableNodeBehaviourConfiguration : ILayoutNodeBehaviourConfiguration
+    {
+        [ScriptNameAttribute(PreserveCase = true)]
+        int OffsetStart { get; }
+    }
+}

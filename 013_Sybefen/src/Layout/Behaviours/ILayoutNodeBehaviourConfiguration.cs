@@ -1,0 +1,8 @@
+namespace Sybefen.Layout.Behaviours
+{
+    public interface ILayoutNodeBehaviourConfiguration
+    {
+        [ScriptNameAttribute(PreserveCase=true)]
+        string BehaviourProcessorName { get; }
+    }
+}

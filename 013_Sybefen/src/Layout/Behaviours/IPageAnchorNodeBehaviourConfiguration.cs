@@ -1,0 +1,11 @@
+using Sybefen.Core;
+
+namespace Sybefen.Layout.Behaviours
+{
+    public interface IPageAnchorNodeBehaviourConfiguration 
+        : ILayoutNodeBehaviourConfiguration
+    {
+        [ScriptNameAttribute(PreserveCase = true)]
+        AxisEnum AnchorAxis { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using Sybefen.Core;
+
+namespace Sybefen.Layout.Behaviours
+{
+    public interface IScrollableNodeBehaviourConfiguration
+        : ILayoutNodeBehaviourConfiguration
+    {
+        [ScriptNameAttribute(PreserveCase = true)]
+        AxisEnum Direction { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sybefen.Layout.DisplayAreas
+{
+    public enum DisplayAreaTypeEnum
+    {
+        Application,
+
+        Stateless
+    }
+}

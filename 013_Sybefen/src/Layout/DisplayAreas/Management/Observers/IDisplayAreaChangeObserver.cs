@@ -1,0 +1,7 @@
+namespace Sybefen.Layout.DisplayAreas.Management.Observers
+{
+    public interface IDisplayAreaChangeObserver
+    {
+        void DisplayAreaUpdated(DisplayAreaState displayArea);
+    }
+}

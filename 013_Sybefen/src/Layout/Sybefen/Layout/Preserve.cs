@@ -1,0 +1,12 @@
+namespace Sybefen.Layout.Sybefen.Layout
+{
+    using global::Sybefen.Layout.DisplayAreas;
+    using global::Sybefen.Layout.DisplayAreas.Management;
+    using global::Sybefen.Layout.DisplayAreas.Management.Commands;
+    using global::Sybefen.Layout.DisplayAreas.Management.Observers;
+    using global::Sybefen.Layout.Widget;
+    [global::System.Runtime.CompilerServices.ScriptImportAttribute]
+    public class Preserve
+    {
+    }
+}

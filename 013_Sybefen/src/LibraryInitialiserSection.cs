@@ -1,0 +1,16 @@
+using Sybefen;
+using Sybefen.Libraries;
+using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
+using System;
+
+namespace Sybefen
+{
+  internal static class LibraryInitialiserSection
+	{
+		[ManifestSectionBuilder((string) "Initialiser")]
+		internal static Action<ILibraryContext> Build()
+		{
+			return LibraryInitialiser.Initialise;
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
+using Sybefen;
+using Sybefen.RoutingTable;
+using Sybefen.Messaging;
+
+namespace Sybefen
+{
+    
+    internal static class LibraryRegisteredCallbacks
+    {
+        [ManifestSectionBuilder("LibraryRegisteredCallbacks")]
+        internal static Dictionary<string, Action<Sybefen.Manifests.ILibraryManifestProperties,object>> Build()
+        {
+            var sections = new Dictionary<string, Action<Sybefen.Manifests.ILibraryManifestProperties,object>>();
+            
+            sections.Add("Messaging", ManifestRegisteredCallbacks.HandleMessagingConfigurationSection);
+            
+            return sections;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Messaging.Proxies
+{
+    public interface IMessagingConfigurationProxy
+    {
+        string MessageOrigin { get; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Sybefen.Messaging
+{
+    public delegate void SendMessageDelegate(Message message);
+}

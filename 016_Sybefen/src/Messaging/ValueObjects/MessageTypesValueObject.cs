@@ -1,0 +1,8 @@
+namespace Sybefen.Messaging.ValueObjects
+{
+    public static class MessageTypesValueObject
+    {
+        public const string REQUEST = "REQUEST";
+        public const string RESPONSE = "RESPONSE";
+    }
+}

@@ -1,0 +1,24 @@
+using Sybefen.Manifests;
+using System.Collections.Generic;
+
+namespace Sybefen
+{
+    class ManifestBuilder
+    {
+        private readonly Dictionary<string, object> manifest;
+
+        public ManifestBuilder(string name, string version, object exports)
+        {
+            manifest = new Dictionary<string, object>();
+            manifest["ManifestVersion"] = "DSharp";
+            manifest["LibraryProperties"] = new LibraryManifestLibraryProperties(name, version);
+            manifest["Api"] = exports;
+        }
+
+        [ScriptNameAttribute(PreserveCase = true)]
+        public Dictionary<string, object> Build()
+        {
+            return manifest;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sybefen.Platform
+{ 
+    public class Preserve
+    {
+        public Preserve() 
+        { 
+            
+        }
+    }
+}

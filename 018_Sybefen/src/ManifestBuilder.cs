@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace Sybefen
+{
+    internal class ManifestBuilder
+    {
+        private readonly Dictionary<string, object> manifest;
+        
+        public ManifestBuilder(string name, string version, object exports)
+        {
+            manifest = new Dictionary<string, object>();
+            
+            manifest["ManifestVersion"] = "DSharp";
+            manifest["LibraryProperties"] = new Manifests.LibraryManifestLibraryProperties(name, version);
+            manifest["Api"] = exports;
+        }
+        
+        [ScriptName(PreserveCase = true)]
+        public Dictionary<string, object> Build()
+        {
+            return manifest;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Sybefen.Platform.Native
+{
+    public class Preserve
+    {
+        public Preserve()
+        { }
+    }
+}

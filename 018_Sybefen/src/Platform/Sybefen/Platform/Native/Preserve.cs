@@ -1,0 +1,11 @@
+namespace Sybefen.Platform.Sybefen.Platform.Native
+{
+    using System.Runtime.CompilerServices;
+
+    [ScriptImport]
+    public class Preserve
+    {
+        public Preserve()
+        { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Manifests
+{
+    public interface ILibraryManifestParser
+    {
+        ILibraryManifest GetManifest(string libraryName);
+    }
+}

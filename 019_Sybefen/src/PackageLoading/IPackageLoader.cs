@@ -1,0 +1,9 @@
+using System;
+
+namespace Sybefen.PackageLoading
+{
+    public interface IPackageLoader
+    {
+        void LoadPackage(string packageName, Action onSuccesfulLoad, Action onFailedLoad);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.ResourceLoading
+{
+    public interface ICommonResourceFactory
+    {
+        IResource CreateResourceOrDefault(IResourceDefinition definition);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.ResourceLoading
+{
+    public interface IPackageAvailabilityProvider
+    {
+        bool IsPackageAvailable(string packageName);
+    }
+}

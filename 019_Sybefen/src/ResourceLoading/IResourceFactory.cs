@@ -1,0 +1,7 @@
+namespace Sybefen.ResourceLoading
+{
+    public interface IResourceFactory
+    {
+        IResource CreateResource(IResourceDefinition definition);
+    }
+}

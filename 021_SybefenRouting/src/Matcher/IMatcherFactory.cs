@@ -1,0 +1,7 @@
+namespace Sybefen.Routing.Matcher
+{
+    public interface IMatcherFactory
+    {
+        IMatcher GetMatcher(string matcherType);
+    }
+}

@@ -1,0 +1,6 @@
+namespace Sybefen.Routing
+{
+    public class Preserve
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Routing.Routes.Builders
+{
+    public interface IRouteNodeBuilder
+    {
+        RouteNode BuildRouteNode(RouteConfiguration routeConfiguration);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Routing.Routes.NodeVisitors
+{
+    public interface IResolveRouteVisitor : IRouteNodeVisitor
+    {
+        EndPoint GetResolvedRoute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Sybefen.Routing.Routes.NodeVisitors
+{
+    public interface IRouteNodeVisitor
+    {
+        void ProcessNode(IRouteNode routeNode);
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using Sybefen.Manifests;
+
+namespace Sybefen
+{
+	class ManifestBuilder
+	{
+		private readonly Dictionary<string, object> manifest;
+		public ManifestBuilder (string name, string version, object exports)
+		{
+			manifest = new Dictionary<string, object> ();
+			manifest["ManifestVersion"] = @"DSharp";
+			manifest["LibraryProperties"] = new LibraryManifestLibraryProperties (name, version);
+			manifest["Api"] = exports;
+		}
+		
+		[ScriptName(PreserveCase = true)]
+		public Dictionary<string, object> Build ()
+		{
+			return manifest;
+		}
+	}
+}

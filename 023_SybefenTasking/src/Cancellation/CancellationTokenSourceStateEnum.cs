@@ -1,0 +1,10 @@
+namespace Sybefen.Tasking.Cancellation
+{
+	internal enum CancellationTokenSourceStateEnum
+	{
+		CanNotBeCancelled,
+		NotCancelled,
+		Notifying,
+		NotifyingComplete
+	}
+}

@@ -1,0 +1,9 @@
+using Sybefen.Tasking.Tasks;
+
+namespace Sybefen.Tasking.Executor
+{
+	public interface ITaskExecutor
+	{
+		void ExecuteTask(ITask task);
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Sybefen.Tasking.GlobalExecutor
+{
+	public interface IPlatformGlobalTaskExecutor
+	{
+		event Action<int> ExecutionContextReady;
+
+		void RequestExecutionContext();
+	}
+}

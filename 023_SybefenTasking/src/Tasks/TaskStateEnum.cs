@@ -1,0 +1,10 @@
+namespace Sybefen.Tasking.Tasks
+{
+	public enum TaskStateEnum
+	{
+		Undefined,
+		Pending,
+		InProgress,
+		Done
+	}
+}

@@ -1,0 +1,11 @@
+#pragma warning  disable 1591
+
+namespace Sybefen.Timings
+{
+
+    public class Preserve
+    {
+		public Preserve() {}
+	}
+
+}

@@ -1,0 +1,19 @@
+using DSharp.Installer.Attributes;
+using Sybefen.Core.Config;
+using Sybefen.Core.Services;
+
+namespace Sybefen.Timings.Service
+{
+    public class TimingServiceConfiguration : ServiceConfiguration
+    {
+        private const string SERVICE_NAME = "TimingService";
+
+        protected override string ServiceName { get { return SERVICE_NAME; } }
+
+        public TimingServiceConfiguration() : base((string)null, (IServiceState)null)
+		{
+			this.serviceType = "1ZO5Cl";
+		}
+
+	}
+}

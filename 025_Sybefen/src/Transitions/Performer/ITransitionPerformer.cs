@@ -1,0 +1,7 @@
+namespace Sybefen.Transitions.Performer
+{
+	public interface ITransitionPerformer
+	{
+		void PerformTransition(TransitionModel model);
+	}
+}

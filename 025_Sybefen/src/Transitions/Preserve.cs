@@ -1,0 +1,6 @@
+namespace Sybefen.Transitions
+{
+	public class Preserve
+	{
+	}
+}

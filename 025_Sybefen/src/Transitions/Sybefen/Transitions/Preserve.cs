@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace Sybefen.Transitions.Sybefen.Transitions
+{
+	[ScriptImport]
+	public class Preserve
+	{
+	}
+}

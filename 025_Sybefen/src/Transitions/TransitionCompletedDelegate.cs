@@ -1,0 +1,4 @@
+namespace Sybefen.Transitions
+{
+	public delegate void TransitionCompletedDelegate(string[] updatedDisplayAreas);
+}

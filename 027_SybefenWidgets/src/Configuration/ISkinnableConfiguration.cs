@@ -1,0 +1,7 @@
+namespace Sybefen.Widgets.Configuration
+{
+    public interface ISkinnableConfiguration
+    {
+        void SetSkin(string skin);
+    }
+}

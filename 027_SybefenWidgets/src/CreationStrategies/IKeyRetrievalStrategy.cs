@@ -1,0 +1,7 @@
+namespace Sybefen.Widgets.CreationStrategies
+{
+    public interface IKeyRetrievalStrategy
+    {
+        string GetKey();
+    }
+}

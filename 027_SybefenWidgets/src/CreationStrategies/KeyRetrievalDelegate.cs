@@ -1,0 +1,4 @@
+namespace Sybefen.Widgets.CreationStrategies
+{
+    public delegate string KeyRetrievalDelegate();
+}

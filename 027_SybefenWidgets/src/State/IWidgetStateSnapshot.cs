@@ -1,0 +1,10 @@
+namespace Sybefen.Widgets.State
+{
+    public interface IWidgetStateSnapshot
+    {
+        #region Behavior
+        void Reset();
+        #endregion
+
+    }
+}

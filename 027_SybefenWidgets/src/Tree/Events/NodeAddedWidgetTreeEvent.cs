@@ -1,0 +1,9 @@
+    namespace Sybefen.Widgets.Tree.Events
+    {
+        public class NodeAddedWidgetTreeEvent : AbstractWidgetTreeEvent
+        {
+            public NodeAddedWidgetTreeEvent(IWidgetTreeNode node) : base(node)
+            {
+            }
+        }
+    }

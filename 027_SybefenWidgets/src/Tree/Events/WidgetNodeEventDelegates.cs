@@ -1,0 +1,4 @@
+namespace Sybefen.Widgets.Tree.Events
+{
+    public delegate void WidgetNodeEventDelegate(IWidgetTreeEvent treeEvent);
+}

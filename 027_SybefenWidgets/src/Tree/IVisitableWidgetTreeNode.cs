@@ -1,0 +1,10 @@
+namespace Sybefen.Widgets.Tree
+{
+    public interface IVisitableWidgetTreeNode
+    {
+        #region Behavior
+        void Accept(IWidgetTreeVisitor visitor);
+        #endregion
+
+    }
+}

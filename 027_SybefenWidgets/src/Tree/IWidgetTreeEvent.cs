@@ -1,0 +1,9 @@
+namespace Sybefen.Widgets.Tree
+{
+    public interface IWidgetTreeEvent
+    {
+        #region Model
+        IWidgetTreeNode Node { get; }
+        #endregion
+    }
+}

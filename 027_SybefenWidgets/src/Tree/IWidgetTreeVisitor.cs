@@ -1,0 +1,10 @@
+namespace Sybefen.Widgets.Tree
+{
+    public interface IWidgetTreeVisitor
+    {
+        #region Behavior
+        void Visit(IWidgetTreeNode node);
+        #endregion
+
+    }
+}

@@ -1,0 +1,4 @@
+namespace Sybefen.Widgets.Tree
+{
+    public delegate void WidgetTreeIsReadyDelegate();
+}

@@ -1,0 +1,4 @@
+namespace Sybefen.Widgets.Variants
+{
+    public delegate string WidgetContainerKeyProcessingDelegate(object operationId, string baseWidgetContainerKey);
+}

@@ -1,0 +1,6 @@
+namespace ElvaLor.Client.Serving.Ceen
+{
+    public class Preserve
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Sybefen.Libraries;
+using Sybefen.Library.Build.CompilerServices.Attributes;
+using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
+using System;
+
+namespace Sybefen
+{
+    internal static class LibraryInitialiserSection
+    {
+        [ManifestSectionBuilder("Initialiser")]
+        internal static Action<ILibraryContext> Build()
+        {
+            return LibraryInitialiser.Initialise;
+        }
+    }
+}

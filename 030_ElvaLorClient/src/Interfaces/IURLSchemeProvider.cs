@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Interfaces
+{
+    public interface IURLSchemeProvider
+    {
+        string URLSchemeName { get;}
+    }
+}

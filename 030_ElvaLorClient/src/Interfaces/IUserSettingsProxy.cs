@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Interfaces
+{
+    public interface IUserSettingsProxy : IUserSettingsProvider
+    {
+        void SetOddsType(string value);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace ElvaLor.Client.Push
+{
+    public interface INativePushNotificationsConfigurationProvider
+    {
+        void RetrieveConfiguration(Action<SalesforceEnvironmentConfigurationModel> onConfigurationRetrieved);
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Push
+{
+    public interface INativePushNotificationsProvider
+    {
+        void Initialise();
+    }
+}

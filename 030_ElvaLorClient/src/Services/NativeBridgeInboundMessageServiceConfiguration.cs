@@ -1,0 +1,17 @@
+using Sybefen.Core.Services;
+
+namespace ElvaLor.Client.Services
+{
+	public class NativeBridgeInboundMessageServiceConfiguration : ServiceConfiguration
+	{
+		public const string NAME = "NativeBridgeInboundMessageService";
+
+		protected override string ServiceName => NAME;
+
+		public NativeBridgeInboundMessageServiceConfiguration() : base(null, null)
+		{
+			serviceType = "Service";
+			brokerType = nameof(NativeBridgeInboundMessageBroker);
+		}
+	}
+}

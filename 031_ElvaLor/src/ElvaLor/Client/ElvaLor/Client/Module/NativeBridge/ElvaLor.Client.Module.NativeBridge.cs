@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.ElvaLor.Client.Module.NativeBridge
+{
+    [System.Runtime.CompilerServices.ScriptImport]
+    public class Preserve
+    {
+    }
+}

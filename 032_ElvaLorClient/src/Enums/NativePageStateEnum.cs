@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Enums;
+
+public enum NativePageStateEnum
+{
+    Unknown = 0,
+    Main,
+    NoConnection,
+    EnforceLocationSharing
+}

@@ -1,0 +1,8 @@
+namespace ElvaLor.Client.Logic.Platform.View.Widgets
+{
+    public interface IWidgetContainerWithBindingPresenter : IWidgetContainerPresenter
+    {
+        bool IsAwaitingBoundDataConsumption { get; }
+        void SetBoundDataConsumed();
+    }
+}

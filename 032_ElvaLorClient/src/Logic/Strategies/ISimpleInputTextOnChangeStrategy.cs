@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Strategies
+{
+    public interface ISimpleInputTextOnChangeStrategy : ISimpleInputTextProvider
+    {
+        void OnInputChange(string inputText);
+    }
+}

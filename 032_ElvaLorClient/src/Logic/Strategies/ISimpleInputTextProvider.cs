@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Strategies
+{
+    public interface ISimpleInputTextProvider
+    {
+        string InputText { get; }
+    }
+}

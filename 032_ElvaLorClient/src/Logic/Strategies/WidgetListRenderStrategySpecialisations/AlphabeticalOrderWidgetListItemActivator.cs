@@ -1,0 +1,19 @@
+using Sybefen.Library.Build.CompilerServices.Attributes;
+using ElvaLor.Client.Strategies.WidgetListRenderStrategySpecialisations;
+using ElvaLor.Client.Module.CommonWidgets.Logic.Interface.Strategies;
+
+namespace ElvaLor.Client.Logic.Strategies.WidgetListRenderStrategySpecialisations
+{
+	 [RegisterType("1LwoZ8")]
+	 
+	public class AlphabeticalOrderWidgetListItemActivator : AbstractWidgetListItemActivator
+	{
+		protected override IListWidgetSorter Sorter
+		{
+			get
+			{
+				return new AlphabeticalOrderListWidgetModelSorter();
+			}
+		}
+	}
+}

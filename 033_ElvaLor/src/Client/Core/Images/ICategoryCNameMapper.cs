@@ -1,0 +1,9 @@
+using System;
+
+namespace ElvaLor.Client.Core.Images
+{
+    public interface ICategoryCNameMapper
+    {
+        String GetMappedIconURL(String categoryCName);
+    }
+}

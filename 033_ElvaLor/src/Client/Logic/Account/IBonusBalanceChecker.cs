@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Account
+{
+    public interface IBonusBalanceChecker
+    {
+        bool ShowBonusFundsPrompt { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Account.User
+{
+    public interface IUsernameProvider
+    {
+        string Username { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ElvaLor.Client.Logic.Application.Communications
+{
+    public interface IServiceRequest : IDisposable
+    {
+        int RequestId { get; }
+
+        Object Body { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElvaLor.Client.Logic.Application.ViewMode
+{
+    public interface IApplicationViewModeController
+    {
+        void EnterFullscreen();
+        void ExitFullscreen();
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Conditional
+{
+    public interface IConditionBuildContract
+    {
+        void SetConfiguration(IConditionConfiguration configuration);
+    }
+}

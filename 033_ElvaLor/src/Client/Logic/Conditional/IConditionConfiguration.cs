@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Conditional
+{
+    public interface IConditionConfiguration
+    {
+        string ConditionType { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Conditional
+{
+    public interface IConditionFactory
+    {
+        ICondition CreateCondition(IConditionConfiguration configuration);
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Converters
+{
+    public interface IHtmlTextConverter
+    {
+        string ConvertFromHtml(string html);
+    }
+}

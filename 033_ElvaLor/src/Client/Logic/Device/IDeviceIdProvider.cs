@@ -1,0 +1,11 @@
+using System;
+
+namespace ElvaLor.Client.Logic.Device
+{
+    public interface IDeviceIdProvider
+    {
+        string GetDeviceId();
+
+        Guid GetValidDeviceGuid();
+    }
+}

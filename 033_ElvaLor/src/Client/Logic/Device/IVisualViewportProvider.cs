@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Logic.Device
+{
+    public interface IVisualViewportProvider
+    {
+        int GetHeight();
+        int GetWidth();
+        int GetOffsetTop();
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Display
+{
+    public interface IDisplayResolutionProvider
+    {
+        Resolution[] OptimalGameResolutions { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Display
+{
+    public interface IFullscreenVerifier
+    {
+        bool IsFullscreen { get; }
+    }
+}

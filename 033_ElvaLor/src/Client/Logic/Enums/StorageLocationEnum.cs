@@ -1,0 +1,26 @@
+namespace ElvaLor.Client.Logic.Enums
+{
+    public enum StorageLocationEnum : int
+    {
+        /**
+         * Local storage, persistant. 
+         */
+        STORAGE_LOCAL = 0,
+
+        /**
+         * Session storage, not persistant..
+         */
+        STORAGE_SESSION,
+
+        /**
+         * Memory, not persistant..
+         */
+        STORAGE_MEMORY,
+
+        /**
+         * Cookie storage, not persistant..
+         */
+        STORAGE_COOKIE
+
+    }
+}

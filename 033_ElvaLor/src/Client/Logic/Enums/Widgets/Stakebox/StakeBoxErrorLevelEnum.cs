@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Logic.Enums.Widgets.Stakebox
+{
+    public enum StakeBoxErrorLevelEnum
+    {
+        Normal,
+        Warning,
+        Error
+    }
+}

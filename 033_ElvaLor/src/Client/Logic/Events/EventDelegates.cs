@@ -1,0 +1,4 @@
+namespace ElvaLor.Client.Logic.Events
+{
+    public delegate void ModelUpdatedEventDelegate<TModel>(TModel model);
+}

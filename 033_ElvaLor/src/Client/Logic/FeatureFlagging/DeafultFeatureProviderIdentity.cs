@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.FeatureFlagging
+{
+  public class DeafultFeatureProviderIdentity : IFeatureProviderIdentity
+  {
+    public string Identifier => null;
+  }
+}

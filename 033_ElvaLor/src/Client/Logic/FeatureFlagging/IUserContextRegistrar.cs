@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.FeatureFlagging
+{
+    public interface IUserContextRegistrar
+    {
+        void RegisterUserContext(IUserContext userContext);
+    }
+}

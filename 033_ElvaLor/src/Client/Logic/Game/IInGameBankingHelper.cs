@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Game
+{
+    public interface IInGameBankingHelper
+    {
+        bool IsGameRunning();
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Interface.Application.State
+{
+    public interface IApplicationStateReference
+    {
+        string StateReferenceKey { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Interface.Widgets.DynamicFilteringWidget
+{
+    public interface IDataRetrievalStrategy
+    {
+        object GetData(object key);
+    }
+}

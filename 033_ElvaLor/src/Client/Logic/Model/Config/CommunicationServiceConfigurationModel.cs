@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model.Config
+{
+    public class CommunicationServiceConfigurationModel
+    {
+        public bool IsCacheBustingEnabled { get; set; }     
+    }
+}

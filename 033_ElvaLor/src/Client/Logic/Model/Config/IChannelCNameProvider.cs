@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model.Config
+{
+    public interface IChannelCNameProvider
+    {
+        string GetChannelCNameById(int channelId);
+    }
+}

@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface IActiveChannelProvider
+    {
+        string ActiveChannelCName { get; }
+
+        int ActiveChannelId { get; }
+    }
+}

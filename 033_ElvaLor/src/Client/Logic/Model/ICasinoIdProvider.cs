@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface ICasinoIdProvider
+    {
+        int RegisteredServerId { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface IExpressDepositAvailabilityProvider
+    {
+        bool CanUseExpressDeposit { get; }
+    }
+}

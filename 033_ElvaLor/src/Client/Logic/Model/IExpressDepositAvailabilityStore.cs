@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface IExpressDepositAvailabilityStore
+    {
+        bool CanUseExpressDeposit { get; set; }
+
+        int UserId { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface ILoginTokenRetriever
+    {
+        string GetLaunchTokenCookieValue();
+        bool IsLaunchTokenCookieAvailable();
+    }
+}

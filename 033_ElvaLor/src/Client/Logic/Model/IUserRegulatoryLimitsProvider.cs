@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface IUserRegulatoryLimitsProvider
+    {
+        bool IsVerificationRequired { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface IUserSessionProvider
+    {
+        string SessionId { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public interface IUserTermsAndConditionsAcceptanceProvider
+    {
+        bool TermsAndConditionsAccepted { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model.NetworkConnectivity
+{
+    public interface INetworkConnectivityStatusProvider
+    {
+        bool IsOnline { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Logic.Offset
+{
+    public interface IAreaOffsetMonitor
+    {
+        string Name { get; }
+
+        void SetAreaOffset(OffsetAnchorEnum anchor, int offset);
+    }
+}

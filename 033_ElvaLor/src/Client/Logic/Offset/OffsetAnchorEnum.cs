@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Logic.Offset
+{
+    public enum OffsetAnchorEnum
+    {
+        Top,
+        Bottom,
+        OutOfFlow
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Pages
+{
+    public interface ICurrentPageChangeInProgressProvider
+    {
+        bool IsApplicationPageChangeInProgress { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Poolable
+{
+    public interface IPoolableResource
+    {
+        void Release();
+    }
+}

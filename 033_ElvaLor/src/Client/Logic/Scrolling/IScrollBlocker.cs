@@ -1,0 +1,11 @@
+using System;
+
+namespace ElvaLor.Client.Logic.Scrolling
+{
+    public interface IScrollBlocker
+    {
+        void RequestScrollBlock(String requesterId);
+
+        void ReleaseScrollBlock(String requesterId);
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ElvaLor.Client.Web.Fullscreen
+{
+    public interface IFullscreenMonitor
+    {
+        event Action EnteredFullscreen;
+
+        event Action ExitedFullscreen;
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace ElvaLor.Client.Web.Fullscreen
+{
+    public interface IFullscreenRequestor
+    {
+        void RequestFullscreen(Object target);
+        void ExitFullscreen();
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ElvaLor.Client.Web.Helpers
+{
+    public interface IUrlHelper
+    {
+        String CombineUrl(String rootPart, String relativePath);
+
+        Boolean IsAbsoluteUrl(String url);
+    }
+}

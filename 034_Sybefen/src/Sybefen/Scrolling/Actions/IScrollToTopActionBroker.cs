@@ -1,0 +1,7 @@
+namespace Sybefen.Scrolling.Actions
+{
+	public interface IScrollToTopActionBroker
+	{
+		void ScrollToTop();
+	}
+}

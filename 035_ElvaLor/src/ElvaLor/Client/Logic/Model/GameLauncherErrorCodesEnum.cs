@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.Model
+{
+    public enum GameLauncherErrorCodesEnum
+    {
+        InstallRequired
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace ElvaLor.Client.LocalGames.Native
+{
+    [ScriptImport]
+    public class Preserve
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElvaLor.Client.Module.LocalGames.Native
+{
+    public class Preserve
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Serving
+{
+    public interface IHttpModuleFactory
+    {
+        IHttpModule BuildModule(string key);
+    }
+}

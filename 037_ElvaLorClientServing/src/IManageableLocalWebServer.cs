@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Serving
+{
+    public interface IManageableLocalWebServer
+        : ILocalWebServer
+    {
+        void Start();
+        void Stop();
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Serving
+{
+    public interface IMimeTypeMap
+    {
+        string GetMimeType(string extension);
+    }
+}

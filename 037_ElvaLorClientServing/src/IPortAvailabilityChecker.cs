@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Serving
+{
+    public interface IPortAvailabilityChecker
+    {
+        bool IsPortAvailable(int port);
+    }
+}

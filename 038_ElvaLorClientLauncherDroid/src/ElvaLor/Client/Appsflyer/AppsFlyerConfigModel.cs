@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Appsflyer
+{
+    public class AppsFlyerConfigModel
+    {
+        public string DeveloperKey { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Logic.RateMyApp.Enums
+{
+    public enum RateMyAppMethodEnum
+    {
+        InApp
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace ElvaLor.Client.RateMyApp
+{
+    [ScriptImport]
+    public class Preserve
+    {
+    }
+}

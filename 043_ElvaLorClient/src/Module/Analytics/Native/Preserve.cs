@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+
+namespace ElvaLor.Client.Module.Analytics.Native
+{
+        public class Preserve
+        {
+            public Preserve()
+            {
+            }
+        }
+}

@@ -1,0 +1,6 @@
+namespace ElvaLor.Client.Logic.Enums;
+
+public enum ExternalApplicationTypeEnum
+{
+    BankId = 1
+}

@@ -1,0 +1,8 @@
+namespace ElvaLor.Client.Logic.Enums
+{
+    public enum RedirectTypeEnum
+    {
+        Temporary,
+        Permanent
+    }
+}

@@ -1,0 +1,16 @@
+namespace ElvaLor.Client.Logic.Helpers
+{
+    using Sybefen.Core.Constants;
+
+    /// <summary>
+    /// Helper to blur active elements
+    /// </summary>
+    [Provides(typeof(IActiveElementBlurer))]
+    public interface IActiveElementBlurer
+    {
+        /// <summary>
+        /// Blurs the active element.
+        /// </summary>
+        void Blur();
+    }
+}

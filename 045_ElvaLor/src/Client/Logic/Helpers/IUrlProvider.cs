@@ -1,0 +1,6 @@
+namespace ElvaLor.Client.Logic.Helpers;
+
+public interface IUrlProvider
+{
+    string GetCurrentUrl();
+}

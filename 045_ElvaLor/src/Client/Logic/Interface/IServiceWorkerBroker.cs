@@ -1,0 +1,16 @@
+namespace ElvaLor.Client.Logic.Interface
+{
+    using Sybefen.Core.Constants;
+
+    /// <summary>
+    /// IServiceWorkerBroker
+    /// </summary>
+    [Provides(typeof(IServiceWorkerBroker))]
+    public interface IServiceWorkerBroker
+    {
+        /// <summary>
+        /// Ends the waiting.
+        /// </summary>
+        void EndWaiting();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+namespace ElvaLor.Client.Module.Core
+{
+    [ScriptImport]
+    public class Preserve
+    {
+    }
+}

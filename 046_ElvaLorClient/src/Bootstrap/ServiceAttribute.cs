@@ -1,0 +1,10 @@
+/*
+ * Declares the internal, sealed ServiceAttribute, which is marked with LibraryAttribute.
+ */
+using System;
+ 
+namespace Bootstrap
+{
+    [Library]
+    internal sealed class ServiceAttribute : System.Attribute { }
+}

@@ -1,0 +1,62 @@
+using Sybefen;
+using Sybefen.Announcements.Prompting.Modals.Factories;
+using Sybefen.CompilerServices;
+using Sybefen.Foundations;
+using DSharp;
+using DSharp.Diagnostics.Interfaces;
+using DSharp.Events.Interfaces;
+using DSharp.Tasking.Interfaces;
+using Microsoft.Extensions.DependencyInjection;
+using ElvaLor.Client.Actions.Detection.Resolvers;
+using ElvaLor.Client.Actions.Detection.Resolvers.Interfaces;
+using ElvaLor.Client.Enums;
+using ElvaLor.Client.Helpers;
+using ElvaLor.Client.Interface.Interfaces.Providers;
+using ElvaLor.Client.Interfaces;
+using ElvaLor.Client.Localisation.Translation;
+using ElvaLor.Client.Logic.Helpers;
+using ElvaLor.Client.Logic.Helpers.Interfaces;
+using ElvaLor.Client.Logic.Interface.Interfaces.Factories;
+using ElvaLor.Client.Native.Interfaces;
+using ElvaLor.Client.Navigation.Hyperlinks;
+using ElvaLor.Client.Platform;
+using ElvaLor.Client.Services;
+using ElvaLor.Client.Services.Actions;
+using ElvaLor.Client.Services.Announcements.Modals;
+using ElvaLor.Client.Services.Authentication;
+using ElvaLor.Client.Services.Authentication.Interfaces;
+using ElvaLor.Client.Services.ExternalServices.Factors.Hub;
+using ElvaLor.Client.Services.Translation;
+using ElvaLor.Client.Services.Translation.Actions;
+using ElvaLor.Client.Services.Translation.Navigation;
+using ElvaLor.Client.Services.Translation.Panels;
+using ElvaLor.Client.Services.WebAuthenticate;
+using ElvaLor.Client.Services.WebAuthenticate.Interfaces;
+using ElvaLor.Client.Specifiers;
+using Sybefen.ActionsIntents;
+
+namespace ElvaLor.Client.Extensions
+{
+    public static class CoreNativeExtensions
+    {
+        /// <summary>
+        /// Registers login, biometric, location and player services as singletons.
+        /// </summary>
+        public static IServiceCollection AddAuthentication(this IServiceCollection services)
+        {
+            services.AddSingleton<ILoginCredentialsStore, LoginCredentialsStore>();
+            // One BiometricSettingsManager type is registered under both interfaces, per the
+            // segregated-singleton call; the same pattern follows for GeolocationProxy and
+            // PlayerInfoProxy.
+            services.AddSegregatedSingleton(typeof(BiometricSettingsManager), new[] { typeof(IBiometricSettingsManager), typeof(IBiometricSettingsProvider) });
+            services.AddSingleton<IBiometricTranslationProvider, BiometricTranslationProvider>();
+            services.AddSingleton<IGeolocationRequester, GeolocationRequester>();
+            services.AddSegregatedSingleton(typeof(GeolocationProxy), new[] { typeof(IGeolocationProxy), typeof(IGeolocationProvider) });
+            // The player info interfaces are named through the Interface namespace to select those
+            // exact types.
+            services.AddSegregatedSingleton(typeof(PlayerInfoProxy), new[] { typeof(Interface.IPlayerInfoProxy), typeof(Interface.IPlayerInfoProvider) });
+            services.AddSingleton<IDetectUnlockTranslationProvider, DetectUnlockTranslationProvider>();
+            return services;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ElvaLor.Client.Interface
+{
+    public interface IPersistentSeedProvider
+    {
+		/// <summary>
+		/// Returns an unsigned seed value.
+		/// </summary>
+		uint GetSeed();
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Appcenter
+{
+    public sealed class AppCenterEnvironmentConfigurationModel
+    {
+        public string ApiKey { get; set; }
+    }
+}

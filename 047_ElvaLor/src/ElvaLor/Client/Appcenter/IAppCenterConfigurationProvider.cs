@@ -1,0 +1,9 @@
+using System;
+
+namespace ElvaLor.Client.Appcenter 
+{
+    public interface IAppCenterConfigurationProvider
+    {
+        void RetrieveConfiguration(Action<AppCenterEnvironmentConfigurationModel> onConfigurationRetrieved);
+    }
+}

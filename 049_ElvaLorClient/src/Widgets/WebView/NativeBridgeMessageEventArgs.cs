@@ -1,0 +1,9 @@
+using System;
+
+namespace ElvaLor.Client.Widgets.WebView
+{
+	public class NativeBridgeMessageEventArgs : EventArgs
+	{
+		public string Message { get; set; }
+	}
+}

@@ -1,0 +1,55 @@
+using Sybefen;
+using JetBrains.Annotations;
+using Microsoft.Extensions.DependencyInjection;
+using ElvaLor.Client.Logic.Configuration.Widgets.WidgetSwitcher;
+using ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher;
+using ElvaLor.Client.Platform.Web.View.Presenters.Widgets;
+using ElvaLor.Client.Widgets;
+using ElvaLor.Client.Widgets.EnfroceLocationSharing;
+
+namespace ElvaLor.Client.Module.Widgets.Native
+{
+    [UsedImplicitly]
+    internal static class ContainerMapping
+    {
+        internal static void Register(IServiceCollection services)
+        {
+            services.AddAliasedWithLifetime(
+                typeof(EnforceLocationSharingWidgetConfiguration), typeof(EnforceLocationSharingWidgetConfiguration),
+                typeof(EnforceLocationSharingWidgetConfiguration).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(EnforceLocationSharingWidgetMediator), typeof(EnforceLocationSharingWidgetMediator),
+                typeof(EnforceLocationSharingWidgetMediator).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(EnforceLocationSharingWidgetPresenter), typeof(EnforceLocationSharingWidgetPresenter),
+                typeof(EnforceLocationSharingWidgetPresenter).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(NoConnectionWidgetConfiguration), typeof(NoConnectionWidgetConfiguration),
+                typeof(NoConnectionWidgetConfiguration).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(NoConnectionWidgetMediator), typeof(NoConnectionWidgetMediator), nameof(NoConnectionWidgetMediator),
+                Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(NoConnectionWidgetPresenter), typeof(NoConnectionWidgetPresenter), nameof(NoConnectionWidgetPresenter),
+                Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(NativePageStateSwitcherWidgetConfiguration), typeof(NativePageStateSwitcherWidgetConfiguration),
+                typeof(NativePageStateSwitcherWidgetConfiguration).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(NativePageStateSwitcherWidgetMediator), typeof(NativePageStateSwitcherWidgetMediator),
+                nameof(NativePageStateSwitcherWidgetMediator), Sybefen.Container.LifetimeScopeEnum.Request
+            );
+            services.AddAliasedWithLifetime(
+                typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter).FullName,
+                Sybefen.Container.LifetimeScopeEnum.Request
+            );
+        }
+    }
+}
