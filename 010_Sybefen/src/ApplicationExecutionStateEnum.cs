@@ -7,6 +7,7 @@ namespace Sybefen
         Running,
         Paused,
         Stopping,
-        Faulted
+        Faulted,
+        NotStarted
     }
 }

@@ -10,7 +10,7 @@ namespace Sybefen {
             return array == null || array.Length == 0;
         }
 
-        public static int GetLength(Array array) {
+        public static int GetLength(this Array array) {
             if (array == null) {
                 return 0;
             }
@@ -227,6 +227,19 @@ namespace Sybefen {
                 return false;
             }
             return array.Contains(value);
+        }
+
+        public static Array RotateRight(Array array, int count) {
+            return RotateLeft(array, -count);
+        }
+
+        public static Array RotateLeft(Array array, int count) {
+            int length = GetLength(array);
+            Array result = Array.CreateInstance(array.GetType().GetElementType(), length);
+            for (int i = 0; i < length; i++) {
+                result.SetValue(array.GetValue((((i + count) % length) + length) % length), i);
+            }
+            return result;
         }
 
         public static object[] Empty() {

@@ -7,7 +7,7 @@ namespace Sybefen
 
     public static class DictionaryUtils
     {
-        public static bool IsDictionaryNullOrEmpty(IDictionary value)
+        public static bool IsDictionaryNullOrEmpty(this IDictionary value)
         {
             return value == null || value.Keys.Count == 0;
         }
@@ -32,7 +32,7 @@ namespace Sybefen
             return list;
         }
 
-        public static Dictionary<TKey, TValue> ShallowClone<TKey, TValue>(IDictionary<TKey, TValue> properties)
+        public static Dictionary<TKey, TValue> ShallowClone<TKey, TValue>(this IDictionary<TKey, TValue> properties)
         {
             return (Dictionary<TKey, TValue>)Copy(null, properties, (target, property) => target[property.Key] = property.Value);
         }
@@ -59,7 +59,7 @@ namespace Sybefen
             return result;
         }
 
-        public static void MergeToWithoutReplacing<TKey, TValue>(IDictionary<TKey, TValue> target, IDictionary<TKey, TValue> source)
+        public static void MergeToWithoutReplacing<TKey, TValue>(this IDictionary<TKey, TValue> target, IDictionary<TKey, TValue> source)
         {
             Copy(
                 target,
@@ -73,7 +73,7 @@ namespace Sybefen
                     });
         }
 
-        public static void MergeToWithReplacing<TKey, TValue>(IDictionary<TKey, TValue> target, IDictionary<TKey, TValue> source)
+        public static void MergeToWithReplacing<TKey, TValue>(this IDictionary<TKey, TValue> target, IDictionary<TKey, TValue> source)
         {
             Copy(
                 target,

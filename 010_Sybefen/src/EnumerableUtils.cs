@@ -15,12 +15,12 @@ namespace Sybefen
             return enumerable.IndexOf(value);
         }
 
-        public static string[] CastEnumerableOfStringToArray(IEnumerable<string> enumerable)
+        public static string[] CastEnumerableOfStringToArray(this IEnumerable<string> enumerable)
         {
             return enumerable.ToArray();
         }
 
-        public static List<string> CastEnumerableOfStringToList(IEnumerable<string> enumerable)
+        public static List<string> CastEnumerableOfStringToList(this IEnumerable<string> enumerable)
         {
             return enumerable.ToList();
         }

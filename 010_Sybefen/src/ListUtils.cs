@@ -14,12 +14,12 @@ namespace Sybefen
             return enumerable.ToList();
         }
 
-        public static bool IsNullOrEmpty(ICollection list)
+        public static bool IsNullOrEmpty(this ICollection list)
         {
             return list == null || list.Count == 0;
         }
 
-        public static int GetCount(ICollection list)
+        public static int GetCount(this ICollection list)
         {
             if (list == null)
             {
@@ -28,7 +28,7 @@ namespace Sybefen
             return list.Count;
         }
 
-        public static bool Compare(object a, object b)
+        public static bool Compare(this object a, object b)
         {
             var listA = (IList)a;
             var listB = (IList)b;
@@ -61,7 +61,7 @@ namespace Sybefen
             return ArrayUtils.CompareWithDelegate(arrayA, arrayB, ObjectUtils.EqualsComparison);
         }
 
-        public static Array CastToArray(IList list)
+        public static Array CastToArray(this IList list)
         {
             var type = list.GetType();
             foreach (var i in type.GetInterfaces())
@@ -78,7 +78,7 @@ namespace Sybefen
             throw new Exception("could not convert to array");
         }
 
-        public static Array CastToArray(ICollection list)
+        public static Array CastToArray(this ICollection list)
         {
             var type = list.GetType();
             foreach (var i in type.GetInterfaces())
@@ -159,7 +159,7 @@ namespace Sybefen
         }
 
         [ScriptIgnoreGenericArguments]
-        public static IList<T> Exclude<T>(IList<T> list, ItemFilterDelegate<T> itemFilterDelegate)
+        public static IList<T> Exclude<T>(this IList<T> list, ItemFilterDelegate<T> itemFilterDelegate)
         {
             if (EnumerableUtils.IsNullOrEmpty(list))
             {
@@ -187,7 +187,7 @@ namespace Sybefen
         }
 
         [ScriptIgnoreGenericArguments]
-        public static List<T> Copy<T>(List<T> source)
+        public static List<T> Copy<T>(this List<T> source)
         {
             if (source == null)
             {

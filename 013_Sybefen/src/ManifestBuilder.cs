@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Layout;
 using Sybefen.Manifests;
 using System.Collections.Generic;

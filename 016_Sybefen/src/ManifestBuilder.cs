@@ -1,3 +1,4 @@
+using System;
 using DSharp;
 using DSharp.Plugins;
 using Sybefen;

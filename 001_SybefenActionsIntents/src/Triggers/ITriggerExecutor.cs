@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Core.Notifications;
 
 namespace Sybefen.ActionsIntents.Triggers

@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Announcements.Modals.Widget
 {
     public class ModalAnnouncementsWidgetCustomisationModel

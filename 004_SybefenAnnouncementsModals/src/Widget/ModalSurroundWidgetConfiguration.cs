@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 using Sybefen.Widgets.Configuration;
 using Sybefen.Announcements.Visibility;

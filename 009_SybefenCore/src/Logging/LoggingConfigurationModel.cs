@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Core.Logging
 {
 	public class LoggingConfigurationModel

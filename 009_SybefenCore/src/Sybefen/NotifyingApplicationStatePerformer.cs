@@ -17,13 +17,13 @@ namespace Sybefen
 
         public void Transition(ApplicationExecutionStateEnum oldState, ApplicationExecutionStateEnum newState)
         {
-            if (oldState == ApplicationExecutionStateEnum.PAUSED &&
-                newState == ApplicationExecutionStateEnum.RESUMED)
+            if (oldState == ApplicationExecutionStateEnum.Paused &&
+                newState == ApplicationExecutionStateEnum.Running)
             {
                 notifier.SendNotification("APPLICATION_RESUME");
             }
-            else if(oldState == ApplicationExecutionStateEnum.RESUMED &&
-                newState == ApplicationExecutionStateEnum.PAUSED)
+            else if(oldState == ApplicationExecutionStateEnum.Running &&
+                newState == ApplicationExecutionStateEnum.Paused)
             {
                 notifier.SendNotification("APPLICATION_PAUSE");
             }

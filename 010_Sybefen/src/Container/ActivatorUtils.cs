@@ -15,7 +15,7 @@ namespace Sybefen.Container
         }
 
         //Proxy but removes dependancy inside factory references and supplies type instead of objects
-        public static T CreateInstanceAsT<T>(IServiceProvider serviceProvider, params object[] parameters)
+        public static T CreateInstanceAsT<T>(this IServiceProvider serviceProvider, params object[] parameters)
         {
             return (T)CreateInstance(serviceProvider, typeof(T), parameters);
         }

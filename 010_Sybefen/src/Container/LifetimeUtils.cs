@@ -6,7 +6,7 @@ namespace Sybefen.Container
     public static class LifetimeUtils
     {
         //Simple way to convert our custom enum into a nuget enum
-        internal static ServiceLifetime GetServiceLifetime(LifetimeScopeEnum value)
+        internal static ServiceLifetime GetServiceLifetime(this LifetimeScopeEnum value)
         {
             switch (value)
             {

@@ -10,7 +10,9 @@ namespace Sybefen.Platform
         AndroidXamarin  = 0b00000000000000000000000000000100,
         Blazor          = 0b00000000000000000000000000001000,
         Server          = 0b00000000000000000000000000010000,
+        NetCore         = 0b00000000000000000000000000100000,
         Xamarin         = IOSXamarin | AndroidXamarin,
-        Clr             = IOSXamarin | AndroidXamarin | Blazor | Server
+        Clr             = IOSXamarin | AndroidXamarin | Blazor | Server,
+        Native          = Clr | NetCore
     }
 }

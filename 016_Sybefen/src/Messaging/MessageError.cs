@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Messaging
 {
     public class MessageError

@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Messaging.ValueObjects;
 using System.Collections.Generic;
 namespace Sybefen.Messaging

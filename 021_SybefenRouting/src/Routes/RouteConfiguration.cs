@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Routing.Routes
 {
     using System.Collections.Generic;

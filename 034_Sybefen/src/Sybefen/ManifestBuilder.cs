@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Manifests;
 using Sybefen.Scrolling.Actions;
 

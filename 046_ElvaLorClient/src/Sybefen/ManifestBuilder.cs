@@ -1,3 +1,4 @@
+using System;
 /*
  * Assembles the library manifest as a string-keyed dictionary. The constructor seeds the
  * automatic-exports marker, the library name and version, and the reflected exports object. Build

@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Announcements.Configuration
 {
     public class AnnouncementConfigurationSection

@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Collections.Strategies;
 using Sybefen.Collections.Widget.Strategies;
 using Sybefen.Widgets.Configuration;

@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Layout.Behaviours
 {
     public interface ILayoutNodeBehaviourConfiguration

@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Core;
 
 namespace Sybefen.Layout.Behaviours

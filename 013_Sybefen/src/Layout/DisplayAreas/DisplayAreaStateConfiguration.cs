@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Variants.Lifetime;
 
 namespace Sybefen.Layout.DisplayAreas

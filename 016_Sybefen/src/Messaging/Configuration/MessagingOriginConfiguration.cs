@@ -1,3 +1,4 @@
+using System;
 namespace Sybefen.Messaging.Configuration
 {
     internal class MessagingOriginConfiguration

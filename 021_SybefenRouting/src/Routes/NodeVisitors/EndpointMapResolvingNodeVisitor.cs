@@ -1,3 +1,4 @@
+using System.Linq;
 using Sybefen.Routing.UrlBuilder;
 using System.Collections.Generic;
 

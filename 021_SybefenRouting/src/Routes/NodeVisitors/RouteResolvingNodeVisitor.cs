@@ -1,3 +1,4 @@
+using System.Linq;
 using Sybefen.Routing.Matcher;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Layout.DisplayAreas;
 
 namespace Sybefen.Transitions.Configuration

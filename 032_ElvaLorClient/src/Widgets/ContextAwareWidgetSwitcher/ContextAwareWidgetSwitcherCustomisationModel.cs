@@ -1,3 +1,4 @@
+using System;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 using Sybefen.CompilerServices;
 using ElvaLor.Client.Logic.Model.Widgets.WidgetSwitcher;

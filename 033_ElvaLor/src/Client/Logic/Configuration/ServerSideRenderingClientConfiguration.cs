@@ -1,3 +1,4 @@
+using System;
 namespace ElvaLor.Client.Logic.Configuration
 {
   public class ServerSideRenderingClientConfiguration

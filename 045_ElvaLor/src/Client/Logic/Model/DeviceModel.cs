@@ -1,3 +1,4 @@
+using System;
 using ElvaLor.Client.Logic.ValueObjects;
 
 namespace ElvaLor.Client.Logic.Model

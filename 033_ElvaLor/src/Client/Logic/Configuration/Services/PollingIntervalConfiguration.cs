@@ -1,3 +1,4 @@
+using System;
 namespace ElvaLor.Client.Logic.Configuration.Services
 {
   public class PollingIntervalConfiguration

@@ -1,3 +1,4 @@
+using System;
 using ElvaLor.Services.Client.ClientLib.Responses;
 using ElvaLor.Client.Logic.Model.Comms;
 

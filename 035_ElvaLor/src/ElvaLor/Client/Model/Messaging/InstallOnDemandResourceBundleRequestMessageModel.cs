@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using ElvaLor.Client.Logic.Model;
 

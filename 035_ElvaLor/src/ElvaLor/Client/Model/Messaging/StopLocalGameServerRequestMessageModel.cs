@@ -1,3 +1,4 @@
+using System;
 namespace ElvaLor.Client.Model.Messaging
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using DSharp.Attribute;
 using ElvaLor.Services.Client.ClientLib.Requests;
 

@@ -1,3 +1,4 @@
+using System;
 using ElvaLor.Client.Logic.Enums;
 
 namespace ElvaLor.Client.Logic.Model.MessageService.MessageData
