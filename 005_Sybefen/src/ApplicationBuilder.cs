@@ -127,8 +127,8 @@ namespace Sybefen
 
             this.services = this.servicesBuilder.Build();
 
-            this.RegisterServices();
             this.ReceiveConfiguration();
+            this.RegisterServices();
 
             this.BuildServiceProvider();
 
@@ -159,7 +159,8 @@ namespace Sybefen
             servicesCollection.AddSingletonInstance(typeof(ILoggerRegister), this.loggerManager);
             servicesCollection.AddSingletonFactory(typeof(IApplication), GetApplication);
             servicesCollection.AddSingletonFactory(typeof(IApplicationExecutionState), serviceProvider => serviceProvider.GetRequiredServiceAsT<IApplication>().State);
-            servicesCollection.AddSingletonInstance(typeof(IAppSettingsSource), this.appSettingsSource);
+            if (this.appSettingsSource != null)
+                servicesCollection.AddSingletonInstance(typeof(IAppSettingsSource), this.appSettingsSource);
         }
 
         private void BuildServiceProvider()

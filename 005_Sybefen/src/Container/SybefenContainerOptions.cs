@@ -1,0 +1,12 @@
+namespace Sybefen.Container
+{
+    public class SybefenContainerOptions : IContainerOptions
+    {
+        public IErrorHandler ErrorHandler { get; }
+
+        public SybefenContainerOptions(IErrorHandler errorHandler)
+        {
+            this.ErrorHandler = errorHandler;
+        }
+    }
+}
