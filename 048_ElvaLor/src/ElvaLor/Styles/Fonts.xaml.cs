@@ -12,6 +12,7 @@ namespace ElvaLor.Styles
         public Fonts()
         {
             InitializeComponent();
+            MergedDictionaries.Add(new FontDefaults());
         }
 
         private void InitializeComponent()

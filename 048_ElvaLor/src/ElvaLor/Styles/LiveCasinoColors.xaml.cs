@@ -12,6 +12,7 @@ namespace ElvaLor.Styles
         {
             // The generated method registers every key below. Adding a key twice throws.
             InitializeComponent();
+            MergedDictionaries.Add(new ColorDefaults());
         }
 
         /// <summary>

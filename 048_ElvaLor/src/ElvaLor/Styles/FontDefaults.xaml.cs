@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ElvaLor.Styles
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class FontDefaults : ResourceDictionary
+    {
+        public FontDefaults()
+        {
+            InitializeComponent();
+        }
+    }
+}
