@@ -1,6 +1,5 @@
 namespace Sybefen.Core
 {
-    using global::Sybefen.Core.Controller;
     using global::Sybefen.Core.Disposable;
     using global::Sybefen.Core.Interactions;
     using global::Sybefen.Core.Interactions.Processor;

@@ -10,6 +10,7 @@ using Sybefen.Core.Services;
 using Sybefen.Core.Fabrication;
 using Sybefen.Core.Utils;
 using Sybefen.Core.State;
+using Sybefen.Core.State.Visitors;
 
 namespace Sybefen.Core
 {
@@ -72,7 +73,7 @@ namespace Sybefen.Core
                 {
                     var services = context.Services;
 
-                    ObjectFactory.InitialiseFactory(services.GetRequiredServiceAsT<IPlatform>());
+                    Utils.ObjectFactory.InitialiseFactory(services.GetRequiredServiceAsT<IPlatform>());
 
                     services.RegisterFactory<ServiceFactory>("BUILD_SERVICE");
                     services.RegisterCollector<ServiceCollector>("DESTROY_SERVICE");

@@ -2,7 +2,7 @@ namespace Sybefen.Core
 {
     public interface ILibraryActivator
     {
-        void SetContainer(Sybefen.Container.IContainer container);
+        void SetContainer(global::Sybefen.Container.IContainer container);
         void Initialise();
     }
 }

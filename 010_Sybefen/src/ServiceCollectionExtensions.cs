@@ -70,6 +70,12 @@ namespace Sybefen {
             return services;
         }
 
+        public static IServiceCollection AddSegregatedSingleton<TImplementation>(
+            this IServiceCollection services,
+            params Type[] serviceTypes) {
+            return services.AddSegregatedSingleton(typeof(TImplementation), serviceTypes);
+        }
+
         public static IServiceCollection AddSegregatedSingletonFactory(
             this IServiceCollection services,
             Func<IServiceProvider, object> factoryMethod,

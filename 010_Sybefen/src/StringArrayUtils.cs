@@ -9,6 +9,11 @@ namespace Sybefen
             return values == null ? string.Empty : string.Join(separator, values);
         }
 
+        public static string Join(object[] values, string separator)
+        {
+            return values == null ? string.Empty : string.Join(separator, values);
+        }
+
         public static string[] JoinUnique(string[] a, string[] b)
         {
             var result = new List<string>();

@@ -1,7 +1,7 @@
 namespace Sybefen.Core.Fabrication
 {
-    using Sybefen.Core.Notifications;
-    using Sybefen.Core.Observers;
+    using global::Sybefen.Core.Notifications;
+    using global::Sybefen.Core.Observers;
     using System;
 
     public abstract class AbstractFabricationObserver :AbstractObserver

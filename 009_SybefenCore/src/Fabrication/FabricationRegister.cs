@@ -1,6 +1,6 @@
 namespace Sybefen.Core.Fabrication
 {
-    using Sybefen.Core.Observers;
+    using global::Sybefen.Core.Observers;
     using System;
     using System.Collections.Generic;
 

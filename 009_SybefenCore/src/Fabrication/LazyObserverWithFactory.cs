@@ -1,6 +1,6 @@
 namespace Sybefen.Core.Fabrication
 {
-    using Sybefen.Core.Notifications;
+    using global::Sybefen.Core.Notifications;
     using System;
 
     public class LazyObserverWithFactory : AbstractFabricationObserver

@@ -1,7 +1,7 @@
 namespace Sybefen.Core.Interactions
 {
-    using Sybefen.Core.Notifications;
-    using Sybefen.Core.Interactions.Processor;
+    using global::Sybefen.Core.Notifications;
+    using global::Sybefen.Core.Interactions.Processor;
     using System.Collections.Generic;
 
     public class InteractionRelay : IInteractionRelay

@@ -1,8 +1,8 @@
 namespace Sybefen.Core.Interactions
 {
-    using Sybefen.Container;
-    using Sybefen.Core.Interactions.Coordinator;
-    using Sybefen.Core.Notifications;
+    using global::Sybefen.Container;
+    using global::Sybefen.Core.Interactions.Coordinator;
+    using global::Sybefen.Core.Notifications;
     using System;
 
     public abstract class PlatformInteractor : IPlatformInteractorBuildContract, IInteractionObservable, IInteractionReporter, IInteractionReceiver, IDisposable

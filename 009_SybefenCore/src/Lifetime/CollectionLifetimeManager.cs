@@ -9,7 +9,7 @@ namespace Sybefen.Core.Lifetime
 		private readonly ICollectionLifetimeStateController lifetimeManager;
 		private readonly Dictionary<object, LifetimeState> lifetimeStates;
 
-		protected object[] Identifiers { get { return ListUtils.CastToArray(lifetimeStates.Keys); } }
+		protected object[] Identifiers { get { return (object[])ListUtils.CastToArray(lifetimeStates.Keys); } }
 
 		public CollectionLifetimeManager(ICollectionLifetimeStateController lifetimeManager)
 		{

@@ -45,18 +45,18 @@ namespace Sybefen.Core.Lifetime
 			if (results == null)
 				return;
 			
-			OperateAll(results.Removed, Destroy);
-			OperateAll(results.Added, Create);
+			OperateAll((object[])results.Removed, Destroy);
+			OperateAll((object[])results.Added, Create);
 			
 			UpdateCollectionLifetimeManager(newIds);
 
 			if (activateWidgetsAutomatically)
-				OperateAll(results.Added, Activate);
+				OperateAll((object[])results.Added, Activate);
 		}
 
 		private void CheckOrderHasChanged(ArrayComparisonResults results, object[] newIds)
 		{
-			var oldIds = results == null ? currentIds : results.Existing;
+			var oldIds = results == null ? currentIds : (object[])results.Existing;
 			var existingInNewArray = newIds.Exclude(item => !oldIds.Contains(item)).ToArray();
 			
 			if (OrderHasChanged(oldIds, existingInNewArray))

@@ -1,10 +1,10 @@
 namespace Sybefen.Core.Lifetime
 {
-    using Sybefen.Container;
-    using Sybefen.Core.Configuration;
-    using Sybefen.Core.Notifications;
-    using Sybefen.Core.Services;
-    using Sybefen.Core.Services.Register;
+    using global::Sybefen.Container;
+    using global::Sybefen.Core.Configuration;
+    using global::Sybefen.Core.Notifications;
+    using global::Sybefen.Core.Services;
+    using global::Sybefen.Core.Services.Register;
 
     public class ServiceLifetimeManager : AbstractLifetimeManager
     {

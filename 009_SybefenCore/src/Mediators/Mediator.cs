@@ -78,7 +78,7 @@ namespace Sybefen.Core.Mediators
 		public virtual void OnRemove() { }
 
 
-		public void SendNotification(string notificationName, object body, string type)
+		public void SendNotification(string notificationName, object body = null, string type = null)
 		{
 			NotificationHandlerRegistry.SendNotification(notificationName, body, type);
 		}

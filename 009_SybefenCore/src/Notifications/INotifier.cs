@@ -2,6 +2,6 @@ namespace Sybefen.Core.Notifications
 {
     public interface INotifier
     {
-        void SendNotification(string notificationName, object body, string type);
+        void SendNotification(string notificationName, object body = null, string type = null);
     }
 }

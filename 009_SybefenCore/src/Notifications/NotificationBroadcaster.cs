@@ -26,7 +26,7 @@ namespace Sybefen.Core.Notifications
         /// <param name="notificationName">The name of the notification to send.</param>
         /// <param name="type">The description of the notification to send.</param>
         /// <param name="body">The body of the notification (optional).</param>
-        public void SendNotification(string notificationName, object body, string type)
+        public void SendNotification(string notificationName, object body = null, string type = null)
         {
             // Logging happens before delivery, so the entry is written even if an observer then
             // throws.

@@ -4,7 +4,6 @@
  * given at construction is added as the first entry.
  */
 using System.Collections.Generic;
-using Sybefen.Data.Contracts.Collections;
 using Sybefen.Logging;
 
 namespace Sybefen.Core.Notifications
@@ -50,7 +49,6 @@ namespace Sybefen.Core.Notifications
 			var index = GetIndex(handler);
 			if (index >= 0)
 			{
-				handlers.Insert(index, handler);
 				return;
 			}
 
@@ -58,7 +56,7 @@ namespace Sybefen.Core.Notifications
 		}
 
 
-		public void SendNotification(string notificationName, object body, string type)
+		public void SendNotification(string notificationName, object body = null, string type = null)
 		{
 			// A null or empty name is logged and dropped, so no handler sees it.
 			if (string.IsNullOrEmpty(notificationName))

@@ -5,7 +5,6 @@
  * explicit interface prefix.
  */
 using Sybefen.Core.Notifications;
-using Sybefen.Extensions;
 using System;
 using System.Linq;
 using System.Reflection;

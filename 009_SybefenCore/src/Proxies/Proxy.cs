@@ -48,7 +48,7 @@ namespace Sybefen.Core.Proxies
             notifier = (INotifier)ReadonlyContainer.Instance.GetService(typeof(INotifier));
         }
 
-        protected void SendNotification(string notificationName, object body, string type)
+        protected void SendNotification(string notificationName, object body = null, string type = null)
         {
             notifier.SendNotification(notificationName, body, type);
         }

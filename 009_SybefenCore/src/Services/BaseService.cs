@@ -11,7 +11,7 @@ namespace Sybefen.Core.Services
     /// 
     /// The service is registered with SYBEFEN and associated with a broker which handles view related interaction.
     /// </summary>
-    public abstract class BaseService : BaseMediator, IBaseServiceBuildContract
+    public abstract class BaseService : BaseMediator, IBaseServiceBuildContract, IService
     {
         protected string ServiceKey { get { return mediatorName; } }
 

@@ -19,7 +19,7 @@ namespace Sybefen.Core.Services
     /// brokerType - the type of broker to use to handle service to view communication, the type should exist in the container
     /// serviceState - the state parameters used to control the service
     /// </summary>
-    public abstract class ServiceConfiguration : IInitialisableServiceConfiguration
+    public abstract class ServiceConfiguration : IInitialisableServiceConfiguration, IServiceConfiguration
     {
         protected abstract string ServiceName { get; }
 

@@ -5,7 +5,6 @@
  * configuration first, then container, handler registry, a new interaction relay and event maps,
  * and the broker last, because SetBroker passes the broker the relay that was already set.
  */
-using Sybefen.Core.Container;
 using Sybefen.Core.Fabrication;
 using Sybefen.Core.Interactions;
 using Sybefen.Core.Notifications;

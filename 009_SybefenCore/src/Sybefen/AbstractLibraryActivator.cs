@@ -7,7 +7,6 @@ namespace Sybefen
     using Sybefen.Core.Configuration;
     using Sybefen.Core.Fabrication;
     using Sybefen.Core.Notifications;
-    using Sybefen.Core.Plugins;
     using Sybefen.Core.Proxies;
     using Sybefen.Core.Services;
     using Sybefen.Logging;
@@ -202,7 +201,7 @@ namespace Sybefen
         /// <param name="type">
         /// Type of the notification.
         /// </param>
-        protected void SendNotification(string notificationName, object body, string type)
+        protected void SendNotification(string notificationName, object body = null, string type = null)
         {
             this.notifier.SendNotification(notificationName, body, type);
         }

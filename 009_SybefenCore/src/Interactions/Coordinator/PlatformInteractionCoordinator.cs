@@ -1,6 +1,6 @@
 namespace Sybefen.Core.Interactions.Coordinator
 {
-    using Sybefen.Core.Collections;
+    using global::Sybefen.Core.Collections;
     using System.Collections.Generic;
 
     public class PlatformInteractionCoordinator : IPlatformInteractionCoordinator, IPlatformInteractionRegister

@@ -1,7 +1,7 @@
 namespace Sybefen.Core.Lifetime.Builders
 {
     using System;
-    using Sybefen.Core.Disposable;
+    using global::Sybefen.Core.Disposable;
 
     public abstract class AbstractLifetimeManagerBuilder
     {

@@ -9,6 +9,8 @@ namespace Sybefen.Container.ServiceFactory
         {
             Container container = new Container(new DefaultContainerOptions());
             ReadonlyContainer.Instance = container;
+            container.AddSingletonInstance(typeof(IContainer), container);
+            container.AddSingletonInstance(typeof(System.IServiceProvider), container);
             return container;
         }
     }

@@ -9,16 +9,16 @@ namespace Sybefen.Container.ServiceFactory
     {
         private readonly Container container = new Container(new DefaultContainerOptions());
 
-        //Returns the factory's own container; the provided collection is not used
+        //Returns the provided collection; the factory's own container is used when none is given
         public IServiceCollection CreateBuilder(IServiceCollection services)
         {
-            return this.container;
+            return services ?? this.container;
         }
 
         //Create a service provider referencing the container instance
         public IServiceProvider CreateServiceProvider(IServiceCollection containerBuilder)
         {
-            return this.container;
+            return containerBuilder.AsServiceProvider();
         }
     }
 }

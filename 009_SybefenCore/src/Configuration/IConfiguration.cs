@@ -1,0 +1,6 @@
+namespace Sybefen.Core.Configuration
+{
+    public interface IConfiguration
+    {
+    }
+}

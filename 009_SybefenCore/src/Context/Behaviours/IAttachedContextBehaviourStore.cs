@@ -1,0 +1,6 @@
+namespace Sybefen.Core.Context.Behaviours
+{
+    public interface IAttachedContextBehaviourStore : IAttachedContextBehaviourProvider, IAttachedContextBehaviourRegister
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Sybefen.Core.Context.Behaviours
+{
+    public interface IContextBehaviourConfigurationStore : IContextBehaviourConfigurationProvider, IContextBehaviourConfigurationRegister
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Sybefen.Core.Mediators;
+
+namespace Sybefen.Core.Services
+{
+    public interface IService : IMediator
+    {
+    }
+}

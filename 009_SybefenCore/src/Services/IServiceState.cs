@@ -1,0 +1,6 @@
+namespace Sybefen.Core.Services
+{
+    public interface IServiceState
+    {
+    }
+}

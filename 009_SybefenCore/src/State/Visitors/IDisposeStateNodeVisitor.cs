@@ -1,0 +1,6 @@
+namespace Sybefen.Core.State.Visitors
+{
+    public interface IDisposeStateNodeVisitor : IStateNodeVisitor
+    {
+    }
+}
