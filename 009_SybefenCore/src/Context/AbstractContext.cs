@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Sybefen.Core.Context
 {
-    public abstract class AbstractContext : PropertiesContainer, IWritableContext, IContextObserver
+    public abstract class AbstractContext : PropertiesContainer, IWritableContext, IContextObserver, ILockableContext
     {
         private static readonly List<string> interestedProperties = new List<string> {"$ALL$"};
 

@@ -80,7 +80,7 @@ namespace Sybefen.Core.Interactions
                 return;
             }
 
-            this.ForwardInteraction(new Notification("TrackInteraction", notification, null));
+            this.ForwardInteraction(new Notification("1xq6rS", notification, null));
             this.ForwardInteraction(notification);
         }
 
