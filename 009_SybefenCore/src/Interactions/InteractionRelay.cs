@@ -1,7 +1,7 @@
 namespace Sybefen.Core.Interactions
 {
-    using Sybefen.Core.Notifications;
-    using Sybefen.Core.Interactions.Processor;
+    using global::Sybefen.Core.Notifications;
+    using global::Sybefen.Core.Interactions.Processor;
     using System.Collections.Generic;
 
     public class InteractionRelay : IInteractionRelay
@@ -80,7 +80,7 @@ namespace Sybefen.Core.Interactions
                 return;
             }
 
-            this.ForwardInteraction(new Notification("TrackInteraction", notification, null));
+            this.ForwardInteraction(new Notification("1xq6rS", notification, null));
             this.ForwardInteraction(notification);
         }
 
