@@ -4,6 +4,9 @@ namespace Sybefen.Core.Lifetime
 	{
 		None,
 		Create,
-		Activate
+		Activate,
+		NONE = None,
+		CREATE = Create,
+		START = Activate
 	}
 }

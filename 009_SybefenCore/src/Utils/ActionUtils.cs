@@ -4,7 +4,7 @@ namespace Sybefen.Core.Utils
 
     public static class ActionUtils
     {
-        public static void InvokeSafely(Action action)
+        public static void InvokeSafely(this Action action)
         {
             if (action == null)
             {
@@ -14,7 +14,7 @@ namespace Sybefen.Core.Utils
             action();
         }
 
-        public static void InvokeSafely1<T>(Action<T> action, T param0)
+        public static void InvokeSafely1<T>(this Action<T> action, T param0)
         {
             if (action == null)
             {
@@ -23,7 +23,7 @@ namespace Sybefen.Core.Utils
 
             action(param0);
         }
-        public static void InvokeSafely2<T0,T1>(Action<T0,T1> action, T0 param0, T1 param1)
+        public static void InvokeSafely2<T0,T1>(this Action<T0,T1> action, T0 param0, T1 param1)
         {
             if (action == null)
             {

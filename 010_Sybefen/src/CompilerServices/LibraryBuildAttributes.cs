@@ -22,7 +22,7 @@ namespace Sybefen.Library.Build.CompilerServices.Attributes
         public Type Type { get; }
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple = false, Inherited = false)]
     public sealed class RegisterLibraryInitialiserAttribute : Attribute
     {
     }

@@ -4,7 +4,7 @@ namespace Sybefen.ResourceLoading
 {
     public enum ResourceState
     {
-        Errored = -1, None = 0, Fetching, Fetched, Loading, Loaded, Executing, Available
+        Errored = -1, None = 0, Defined = None, Fetching, Fetched, Loading, Loaded, Executing, Available
     }
 
     public interface IReadOnlyResource

@@ -17,7 +17,7 @@ namespace Sybefen.ResourceLoading
 			Dependencies = new string[0];
 		}
 
-		public ResourceDefinition(string name, string type, string resource, IEnumerable<string> dependencies, string version)
+		public ResourceDefinition(string name, string type, string resource, IEnumerable<string> dependencies, string version = null)
 		{
 			Name = name;
 			Type = type;
@@ -26,12 +26,12 @@ namespace Sybefen.ResourceLoading
 			Dependencies = dependencies != null ? dependencies.ToArray() : new string[0];
 		}
 
-		public static ResourceDefinition CreatePackage(string name, IEnumerable <string> dependencies, string version)
+		public static ResourceDefinition CreatePackage(string name, IEnumerable <string> dependencies, string version = null)
 		{
 			return new ResourceDefinition(name, "PACKAGE", name, dependencies, version);
 		}
 
-		public static ResourceDefinition CreateLibrary(string name, IEnumerable <string> dependencies, string version)
+		public static ResourceDefinition CreateLibrary(string name, IEnumerable <string> dependencies, string version = null)
 		{
 			return new ResourceDefinition(name, "LIBRARY", name, dependencies, version);
 		}

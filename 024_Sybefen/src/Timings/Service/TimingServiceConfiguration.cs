@@ -1,5 +1,4 @@
 using DSharp.Installer.Attributes;
-using Sybefen.Core.Config;
 using Sybefen.Core.Services;
 
 namespace Sybefen.Timings.Service

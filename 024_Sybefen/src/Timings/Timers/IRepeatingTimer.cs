@@ -1,0 +1,6 @@
+namespace Sybefen.Timings.Timers
+{
+    public interface IRepeatingTimer : ITimer
+    {
+    }
+}
