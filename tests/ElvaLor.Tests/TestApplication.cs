@@ -7,6 +7,10 @@ using Sybefen.Core.Notifications;
 using Sybefen.Logging;
 using Sybefen.Platform;
 using Sybefen.ResourceLoading;
+using Sybefen.Builder;
+
+// The framework keeps one container and one task executor per process (ReadonlyContainer, GlobalTasking).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ElvaLor.Tests
 {
@@ -22,6 +26,7 @@ namespace ElvaLor.Tests
             { "Resources", new ResourceDefinition[0] }
         };
 
+        public readonly List<string> RequiredResources = new List<string>();
         public Action<IServiceCollection> OnRegister = _ => { };
         public Action<IApplicationConfigurator> OnConfigure = _ => { };
         public Action<IApplicationInitialiser> OnInitialise = _ => { };
@@ -36,6 +41,7 @@ namespace ElvaLor.Tests
                 .AddLogger(this)
                 .UseStartup(this)
                 .UseConfigurationSource(new LocalConfigurationSource(Sections))
+                .ConfigureRequiredResources((context, builder) => builder.AddDependencyResourcesByIds(RequiredResources))
                 .Build();
             Application.Start();
             return Application;
