@@ -4,7 +4,6 @@ using DSharp.Library.AbstractInheritanceTree;
 using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
 using Attribute = DSharp.Attribute;
 using Sybefen;
-using Sybefen.RoutingTable;
 
 namespace Sybefen
 {

@@ -5,7 +5,6 @@ using Sybefen.Logging;
 using Sybefen.Messaging;
 using Sybefen.Messaging.Configuration;
 using Sybefen.Messaging.Proxies;
-using Sybefen.Service;
 using Sybefen.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
 using Sybefen;
-using Sybefen.RoutingTable;
 using Sybefen.Messaging;
 
 namespace Sybefen
@@ -11,9 +10,9 @@ namespace Sybefen
     internal static class LibraryRegisteredCallbacks
     {
         [ManifestSectionBuilder("LibraryRegisteredCallbacks")]
-        internal static Dictionary<string, Action<Sybefen.Manifests.ILibraryManifestProperties,object>> Build()
+        internal static Dictionary<string, Action<global::Sybefen.Manifests.ILibraryManifestProperties,object>> Build()
         {
-            var sections = new Dictionary<string, Action<Sybefen.Manifests.ILibraryManifestProperties,object>>();
+            var sections = new Dictionary<string, Action<global::Sybefen.Manifests.ILibraryManifestProperties,object>>();
             
             sections.Add("Messaging", ManifestRegisteredCallbacks.HandleMessagingConfigurationSection);
             

@@ -3,7 +3,6 @@ using DSharp;
 using DSharp.Plugins;
 using Sybefen;
 using Sybefen.Messaging;
-using Sybefen.RoutingTable;
 using Sybefen.Library.Build.CompilerServices;
 using Sybefen.Manifests;
 using System.Collections.Generic;

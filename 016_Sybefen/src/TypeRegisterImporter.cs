@@ -1,4 +1,3 @@
-using Sybefen.Framework;
 using DSharp.Library.AbstractInheritanceTree;
 using Sybefen.Library.Build.CompilerServices.Attributes.Dependency;
 using Microsoft.Extensions.DependencyInjection;
@@ -10,14 +9,14 @@ namespace Sybefen
     {
         internal static void ImportTypes(IServiceCollection serviceCollection)
         {
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.BuildRequestMessageActionService), typeof(Sybefen.Messaging.Actions.BuildRequestMessageActionService), @"1atA70", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.BuildRequestMessageToChannelActionService), typeof(Sybefen.Messaging.Actions.BuildRequestMessageToChannelActionService), @"2B9WFa", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.BuildResponseMessageActionService), typeof(Sybefen.Messaging.Actions.BuildResponseMessageActionService), @"1QAljC", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.DeregisterMessageOriginActionService), typeof(Sybefen.Messaging.Actions.DeregisterMessageOriginActionService), @"3rN6Ql", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.RegisterMessageOriginActionService), typeof(Sybefen.Messaging.Actions.RegisterMessageOriginActionService), @"48DtO7", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.ResponseMessageProcessingActionService), typeof(Sybefen.Messaging.Actions.ResponseMessageProcessingActionService), @"4Fkv4N", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Actions.SendMessageActionService), typeof(Sybefen.Messaging.Actions.SendMessageActionService), @"40HUWj", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
-            serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Messaging.Services.InboundMessage.InboundMessageService), typeof(Sybefen.Messaging.Services.InboundMessage.InboundMessageService), @"3Gsjmh", Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.BuildRequestMessageActionService), typeof(global::Sybefen.Messaging.Actions.BuildRequestMessageActionService), @"1atA70", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.BuildRequestMessageToChannelActionService), typeof(global::Sybefen.Messaging.Actions.BuildRequestMessageToChannelActionService), @"2B9WFa", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.BuildResponseMessageActionService), typeof(global::Sybefen.Messaging.Actions.BuildResponseMessageActionService), @"1QAljC", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.DeregisterMessageOriginActionService), typeof(global::Sybefen.Messaging.Actions.DeregisterMessageOriginActionService), @"3rN6Ql", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.RegisterMessageOriginActionService), typeof(global::Sybefen.Messaging.Actions.RegisterMessageOriginActionService), @"48DtO7", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.ResponseMessageProcessingActionService), typeof(global::Sybefen.Messaging.Actions.ResponseMessageProcessingActionService), @"4Fkv4N", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Actions.SendMessageActionService), typeof(global::Sybefen.Messaging.Actions.SendMessageActionService), @"40HUWj", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
+            serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Messaging.Services.InboundMessage.InboundMessageService), typeof(global::Sybefen.Messaging.Services.InboundMessage.InboundMessageService), @"3Gsjmh", global::Sybefen.Container.LifetimeScopeEnum.RequestScoped);
         }
     }
 }

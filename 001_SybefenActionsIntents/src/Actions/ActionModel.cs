@@ -40,7 +40,7 @@ namespace Sybefen.ActionsIntents.Actions
             set { this.executionState = value; }
         }
 
-        public ActionModel(string name, Dictionary<string, object> properties)
+        public ActionModel(string name, Dictionary<string, object> properties = null)
         {
             this.name = name;
             this.properties = InitialiseProperties(name, properties);

@@ -3,7 +3,6 @@ using Sybefen.Platform;
 using Sybefen.ResourceLoading;
 using DSharp.Plugins;
 using Sybefen;
-using Sybefen.RoutingTable;
 
 namespace Sybefen.Messaging
 {

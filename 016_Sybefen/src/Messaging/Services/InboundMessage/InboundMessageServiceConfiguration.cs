@@ -1,4 +1,3 @@
-using Sybefen.Application;
 using Sybefen.Core.Services;
 
 namespace Sybefen.Messaging.Services.InboundMessage

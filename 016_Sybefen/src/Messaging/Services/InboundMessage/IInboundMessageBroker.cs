@@ -1,0 +1,8 @@
+using Sybefen.Core.Services;
+
+namespace Sybefen.Messaging.Services.InboundMessage
+{
+    public interface IInboundMessageBroker : IBroker
+    {
+    }
+}
