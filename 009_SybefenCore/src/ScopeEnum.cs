@@ -7,6 +7,11 @@ namespace Sybefen.Core
         Widget,
         Inherited,
         Page,
-        Application
+        Application,
+        State,
+        StateLocal,
+        Personal,
+        Ancestor,
+        Empty
     }
 }

@@ -6,7 +6,6 @@ namespace Sybefen.Widgets
     using global::Sybefen.Logging;
     using global::Sybefen.Manifests;
     using global::Sybefen.Variants.Configuration.Application;
-    using global::Sybefen.Widgets.Management;
     using global::Sybefen.Widgets.Variants;
     using DSharp.Attribute;
     using System;
@@ -35,7 +34,7 @@ namespace Sybefen.Widgets
 
         private static void RegisterWidgetVariants(List<VariantConfiguration> variantConfiguration, string libraryName)
         {
-            IServiceProvider serviceProvider = Container.ReadonlyContainer.Instance;
+            IServiceProvider serviceProvider = global::Sybefen.Container.ReadonlyContainer.Instance;
             ILogger logger = (ILogger)serviceProvider.GetService(typeof(ILogger));
             WidgetVariantsProxy variantsProxy = GetWidgetVariantsProxy(serviceProvider);
 

@@ -4,20 +4,14 @@ namespace Sybefen.Widgets
     using System.Collections.Generic;
     using global::Sybefen.Configuration;
     using global::Sybefen.ActionsIntents.Actions;
-    using global::Sybefen.ActionsIntents.Actions.Executing.Operations.Bootstrap;
     using global::Sybefen.ActionsIntents.Triggers;
-    using global::Sybefen.ActionsIntents.Triggers.Configuration;
     using global::Sybefen.ActionsIntents.Triggers.Processing;
-    using global::Sybefen.View;
-    using global::Sybefen.App;
     using global::Sybefen.Core;
-    using global::Sybefen.Core.Application;
     using global::Sybefen.Core.Configuration;
     using global::Sybefen.Core.Context;
     using global::Sybefen.Core.Disposable;
     using global::Sybefen.Core.Lifetime;
     using global::Sybefen.Variants.Configuration.Application;
-    using global::Sybefen.Widgets.Activation;
     using global::Sybefen.Widgets.Configuration;
     using global::Sybefen.Widgets.Factories;
     using global::Sybefen.Widgets.Presentation;
@@ -26,11 +20,37 @@ namespace Sybefen.Widgets
     using global::Sybefen.Widgets.Collectors;
     using global::Sybefen.Widgets.Startup;
     using global::Sybefen.Widgets.Tree;
+    using global::Sybefen.Widgets.State;
+    using global::Sybefen.Widgets.Container;
     using global::Sybefen.Widgets.Variants;
     using global::Sybefen.Variants;
+    using Microsoft.Extensions.DependencyInjection;
 
     public static class WidgetsApplicationBuilderExtensions
         {
+            public static IServiceCollection AddWidgets(this IServiceCollection services)
+            {
+                services.AddSingleton(typeof(WidgetFactory), typeof(WidgetFactory));
+                services.AddSingleton(typeof(WidgetCollector), typeof(WidgetCollector));
+
+                services.AddSingleton(typeof(IContextFactory), typeof(ContextFactory));
+                services.AddSingleton(typeof(IStateNodeFactory), typeof(StateNodeFactory));
+                services.AddSingleton(typeof(IWidgetStateFactory), typeof(WidgetStateFactory));
+                services.AddSingleton(typeof(IWidgetsProxy), typeof(WidgetsProxy));
+
+                services.AddSegregatedSingleton(typeof(WidgetVariantsProxy), typeof(IWidgetVariantsProxy));
+                services.AddSingleton(typeof(IWidgetVariantLifetimeManagerFactory), typeof(WidgetVariantLifetimeManagerFactory));
+
+                services.AddSegregatedSingleton(typeof(WidgetContainerStore), typeof(IWidgetContainerStore), typeof(IWidgetContainerMonitor));
+                services.AddSingleton(typeof(IWidgetContainerMappingStore), typeof(WidgetContainerMappingStore));
+
+                services.AddSingleton(typeof(IWidgetStartup), typeof(WidgetStartup));
+
+                global::Sybefen.TypeRegisterImporter.ImportTypes(services);
+
+                return services;
+            }
+
             public static IApplicationConfigurator ConfigureWidgets(this IApplicationConfigurator applicationConfigurator)
             {
                 applicationConfigurator.AddConfigurator(Configure);

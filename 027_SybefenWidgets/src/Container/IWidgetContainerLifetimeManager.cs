@@ -1,6 +1,8 @@
+using System;
+
 namespace Sybefen.Widgets.Container
 {
-    public interface IWidgetContainerLifetimeManager
+    public interface IWidgetContainerLifetimeManager : IDisposable
     {
         string GetContainerKey();
 

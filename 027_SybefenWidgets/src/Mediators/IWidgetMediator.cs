@@ -19,5 +19,7 @@ namespace Sybefen.Widgets.Mediators
         bool IsActive { get; }
 
         bool IsReady { get; }
+
+        void Dispose();
     }
 }

@@ -1,7 +1,7 @@
 using System;
 namespace Sybefen
 {
-    using Sybefen.Manifests;
+    using global::Sybefen.Manifests;
     using System.Collections.Generic;
 
     internal class ManifestBuilder

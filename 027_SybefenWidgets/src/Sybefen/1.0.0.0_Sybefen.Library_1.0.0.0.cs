@@ -1,9 +1,7 @@
 namespace Sybefen
 {
-    using Sybefen.ActionsIntents.Actions;
-    using Sybefen.JSUtils;
-    using Sybefen.JSUtils.Json;
-    using Sybefen.Manifests;
+    using global::Sybefen.ActionsIntents.Actions;
+    using global::Sybefen.Manifests;
     using DSharp.Attribute;
     using Microsoft.Extensions.DependencyInjection;
     using System;
@@ -12,20 +10,33 @@ namespace Sybefen
 
     internal static class ActionManifestSection
         {
-            [Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilder("ActionServices")]
+            [global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilder("ActionServices")]
             internal static object Build()
             {
                 var actions = new List<ActionConfiguration>();
+                actions.Add(Build2gX4lF());
                 return actions;
+            }
+
+            private static ActionConfiguration Build2gX4lF()
+            {
+                var config = new ActionConfiguration();
+                config.Name = "2gX4lF";
+                config.Performer = "RemoveUnusedStateNodesActionService";
+                config.PlatformPerformer = null;
+                config.RequiredProperties = new string[] {};
+                config.Validators = new string[] {};
+                config.DefaultProperties = new Dictionary<string, object>();
+                return config;
             }
         }
     internal static class LibraryRegisteredCallbacks
         {
-            [Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilder("LibraryRegisteredCallbacks")]
+            [global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilder("LibraryRegisteredCallbacks")]
             internal static Dictionary<string, Action<ILibraryManifestProperties, object>> Build()
             {
                 var callbacks = new Dictionary<string, Action<ILibraryManifestProperties, object>>();
-                callbacks["WidgetVariants"] = Sybefen.Widgets.WidgetLibraryRegisteredCallbacks.HandleLibraryWidgetVariantsRegistered;
+                callbacks["WidgetVariants"] = global::Sybefen.Widgets.WidgetLibraryRegisteredCallbacks.HandleLibraryWidgetVariantsRegistered;
                 return callbacks;
             }
         }
@@ -34,7 +45,7 @@ namespace Sybefen
         {
             internal static void ImportTypes(IServiceCollection serviceCollection)
             {
-
+                AliasedContainerExtensions.AddAliasedWithLifetime(serviceCollection, typeof(global::Sybefen.Widgets.Actions.RemoveUnusedStateNodesActionService), typeof(global::Sybefen.Widgets.Actions.RemoveUnusedStateNodesActionService), "RemoveUnusedStateNodesActionService", global::Sybefen.Container.LifetimeScopeEnum.Transient);
             }
         }
 }

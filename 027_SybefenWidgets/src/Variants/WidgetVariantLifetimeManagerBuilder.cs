@@ -1,7 +1,6 @@
 namespace Sybefen.Widgets.Variants
 {
     using System;
-    using global::Sybefen.Core.CompositeLifetimes;
     using global::Sybefen.Core.Configuration;
     using global::Sybefen.Core.Context;
     using global::Sybefen.Core.Disposable;

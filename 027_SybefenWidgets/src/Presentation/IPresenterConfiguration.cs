@@ -1,0 +1,6 @@
+namespace Sybefen.Widgets.Presentation
+{
+    public interface IPresenterConfiguration
+    {
+    }
+}

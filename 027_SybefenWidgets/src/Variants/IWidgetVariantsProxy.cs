@@ -1,0 +1,8 @@
+namespace Sybefen.Widgets.Variants
+{
+    using global::Sybefen.Variants;
+
+    public interface IWidgetVariantsProxy : IAbstractVariantsProxy
+    {
+    }
+}
