@@ -1,0 +1,275 @@
+// Stand-in for Android.Content and Android.Content.PM as the launcher calls them: Context (the app's package
+// name, folders, package manager and system services on this machine), Intent, ComponentName,
+// DialogClickEventArgs, ISharedPreferences; PackageManager, ResolveInfo, ActivityInfo, PackageInfoFlags.
+// Starting an activity writes the intent as one line ("[Intent] StartActivity ..."). Every intent that has
+// an action resolves to one handler here (the line written is what handles it); no installer is known.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    [Register("android/content/Context", DoNotGenerateAcw = true)]
+    public abstract class Context : Java.Lang.Object
+    {
+        public const string NotificationService = "notification";
+        public const string JobSchedulerService = "jobscheduler";
+
+        protected Context()
+        {
+        }
+
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public virtual Context ApplicationContext => Android.App.Application.Context;
+
+        public virtual string PackageName => Android.App.Application.PackageNameOnThisMachine;
+
+        public virtual PM.PackageManager PackageManager => PM.PackageManager.OnThisMachine;
+
+        public virtual Java.IO.File CacheDir => new Java.IO.File(Xamarin.Essentials.FileSystem.CacheDirectory);
+
+        public virtual void StartActivity(Intent intent)
+        {
+            HostOutput.Line("Intent", "StartActivity " + intent);
+        }
+
+        public virtual Java.Lang.Object GetSystemService(string name)
+        {
+            switch (name)
+            {
+                case NotificationService:
+                    return Android.App.NotificationManager.OnThisMachine;
+                case JobSchedulerService:
+                    return Android.App.Job.JobScheduler.OnThisMachine;
+                default:
+                    return null;
+            }
+        }
+    }
+
+    [Register("android/content/Intent", DoNotGenerateAcw = true)]
+    public class Intent : Java.Lang.Object, Android.OS.IParcelable
+    {
+        public const string ActionView = "android.intent.action.VIEW";
+        const string ActionChooser = "android.intent.action.CHOOSER";
+        const string ExtraIntent = "android.intent.extra.INTENT";
+        const string ExtraTitle = "android.intent.extra.TITLE";
+
+        readonly Dictionary<string, object> extras = new Dictionary<string, object>();
+
+        public Intent()
+        {
+        }
+
+        public Intent(Intent original)
+        {
+            Action = original.Action;
+            Data = original.Data;
+            Type = original.Type;
+            Flags = original.Flags;
+            Component = original.Component;
+            Package = original.Package;
+            extras = new Dictionary<string, object>(original.extras);
+        }
+
+        public Intent(string action)
+        {
+            Action = action;
+        }
+
+        public Intent(string action, Android.Net.Uri uri)
+        {
+            Action = action;
+            Data = uri;
+        }
+
+        public Intent(Context packageContext, Type type)
+        {
+            Component = new ComponentName(packageContext.PackageName, type.FullName);
+        }
+
+        public string Action { get; private set; }
+
+        public Android.Net.Uri Data { get; private set; }
+
+        public string DataString => Data?.ToString();
+
+        public string Type { get; private set; }
+
+        public ActivityFlags Flags { get; private set; }
+
+        public ComponentName Component { get; private set; }
+
+        public string Package { get; private set; }
+
+        public static Intent CreateChooser(Intent target, string title)
+        {
+            var chooser = new Intent(ActionChooser);
+            chooser.extras[ExtraIntent] = target;
+            if (title != null)
+            {
+                chooser.extras[ExtraTitle] = title;
+            }
+
+            return chooser;
+        }
+
+        public Intent SetAction(string action)
+        {
+            Action = action;
+            return this;
+        }
+
+        public Intent SetComponent(ComponentName component)
+        {
+            Component = component;
+            return this;
+        }
+
+        public Intent SetPackage(string packageName)
+        {
+            Package = packageName;
+            return this;
+        }
+
+        public Intent SetDataAndType(Android.Net.Uri data, string type)
+        {
+            Data = data;
+            Type = type;
+            return this;
+        }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
+
+        public Intent SetFlags(ActivityFlags flags)
+        {
+            Flags = flags;
+            return this;
+        }
+
+        public Intent PutExtra(string name, Android.OS.IParcelable value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public override string ToString()
+        {
+            var parts = new List<string>();
+            if (Action != null) parts.Add("action=" + Action);
+            if (Data != null) parts.Add("data=" + Data);
+            if (Type != null) parts.Add("type=" + Type);
+            if (Component != null) parts.Add("component=" + Component);
+            if (Package != null) parts.Add("package=" + Package);
+            if (Flags != 0) parts.Add("flags=" + Flags);
+            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + (extra.Value is Intent ? "(" + extra.Value + ")" : extra.Value)));
+            return string.Join(" ", parts);
+        }
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        GrantReadUriPermission = 0x00000001,
+        NewTask = 0x10000000
+    }
+
+    [Register("android/content/ComponentName", DoNotGenerateAcw = true)]
+    public sealed class ComponentName : Java.Lang.Object
+    {
+        public ComponentName(string pkg, string cls)
+        {
+            PackageName = pkg;
+            ClassName = cls;
+        }
+
+        public ComponentName(Context pkg, Java.Lang.Class cls) : this(pkg.PackageName, cls.Name)
+        {
+        }
+
+        public string PackageName { get; }
+
+        public string ClassName { get; }
+
+        public override string ToString() => PackageName + "/" + ClassName;
+    }
+
+    public class DialogClickEventArgs : EventArgs
+    {
+        public DialogClickEventArgs(int which)
+        {
+            Which = which;
+        }
+
+        public int Which { get; }
+    }
+
+    [Register("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
+    public interface ISharedPreferences : IJavaObject
+    {
+    }
+}
+
+namespace Android.Content.PM
+{
+    [Register("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
+    public class PackageManager : Java.Lang.Object
+    {
+        internal static readonly PackageManager OnThisMachine = new PackageManager();
+
+        PackageManager()
+        {
+        }
+
+        public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
+        {
+            var handlers = new List<ResolveInfo>();
+            if (intent.Action != null)
+            {
+                handlers.Add(new ResolveInfo(new ActivityInfo("host", "host.StandardOutput")));
+            }
+
+            return handlers;
+        }
+
+        public string GetInstallerPackageName(string packageName) => null;
+    }
+
+    [Register("android/content/pm/ResolveInfo", DoNotGenerateAcw = true)]
+    public class ResolveInfo : Java.Lang.Object
+    {
+        internal ResolveInfo(ActivityInfo activityInfo)
+        {
+            ActivityInfo = activityInfo;
+        }
+
+        public ActivityInfo ActivityInfo { get; }
+    }
+
+    [Register("android/content/pm/ActivityInfo", DoNotGenerateAcw = true)]
+    public class ActivityInfo : Java.Lang.Object
+    {
+        internal ActivityInfo(string packageName, string name)
+        {
+            PackageName = packageName;
+            Name = name;
+        }
+
+        public string PackageName { get; }
+
+        public string Name { get; }
+    }
+
+    [Flags]
+    public enum PackageInfoFlags
+    {
+    }
+}
