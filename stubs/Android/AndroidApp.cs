@@ -55,8 +55,6 @@ namespace Android.App
 
         public Intent Intent { get; set; }
 
-        public bool IsFinishing { get; private set; }
-
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
         }
@@ -97,7 +95,6 @@ namespace Android.App
 
         public virtual void Finish()
         {
-            IsFinishing = true;
             HostOutput.Line("Activity", "Finish " + GetType().Name);
         }
 

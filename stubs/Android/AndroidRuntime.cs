@@ -87,7 +87,7 @@ namespace Android.Runtime
         public static IntPtr FindClass(string className, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
         public static IntPtr GetObjectClass(IntPtr jobject) => IntPtr.Zero;
         public static string GetClassNameFromInstance(IntPtr jobject) => null;
-        public static bool IsInstanceOf(IntPtr jobject, IntPtr jclass) => true;
+        public static bool IsInstanceOf(IntPtr jobject, IntPtr jclass) => false;
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => IntPtr.Zero;
         public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => IntPtr.Zero;
         public static IntPtr GetStaticObjectField(IntPtr kls, IntPtr fieldID) => IntPtr.Zero;
@@ -126,6 +126,7 @@ namespace Android.Runtime
     public class JavaList<T>
     {
         public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
+        public static IntPtr ToLocalJniHandle(IList<T> items) => IntPtr.Zero;
     }
 
     public class JavaSet<T>

@@ -36,8 +36,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Init(Context activity, Bundle bundle)
         {
             Device.PlatformServices = new PlatformServices();
@@ -45,7 +43,6 @@ namespace Xamarin.Forms.Platform.Android
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.RegisterSingleton<ISystemResourcesProvider>(new SystemResourcesProvider());
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-            IsInitialized = true;
         }
 
         class SystemResourcesProvider : ISystemResourcesProvider
@@ -153,12 +150,16 @@ namespace Xamarin.Forms.Platform.Android
         {
             this.application = application;
             Application.SetCurrentApplication(application);
-            application.DescendantAdded += (sender, args) => AddRenderer(args.Element);
-            application.DescendantRemoved += (sender, args) => RemoveRenderer(args.Element);
-            foreach (var element in application.Descendants().ToList())
+            application.DescendantAdded += (sender, args) => UpdateRenderers();
+            application.DescendantRemoved += (sender, args) => UpdateRenderers();
+            application.PropertyChanged += (sender, args) =>
             {
-                AddRenderer(element);
-            }
+                if (args.PropertyName == nameof(Application.MainPage))
+                {
+                    UpdateRenderers();
+                }
+            };
+            UpdateRenderers();
         }
 
         protected override void OnStart()
@@ -198,47 +199,29 @@ namespace Xamarin.Forms.Platform.Android
             base.OnBackPressed();
         }
 
-        void AddRenderer(Element element)
+        // Elements that joined the application get their renderer; those that left lose it.
+        void UpdateRenderers()
         {
-            if (!(element is VisualElement visualElement) || renderers.ContainsKey(visualElement))
+            var elements = new HashSet<Element>(application.Descendants());
+            foreach (var element in renderers.Keys.Where(element => !elements.Contains(element)).ToList())
             {
-                return;
+                renderers[element].Dispose();
+                renderers.Remove(element);
             }
 
-            var rendererType = Registrar.Registered.GetHandlerType(element.GetType());
-            if (rendererType == null || !typeof(IVisualElementRenderer).IsAssignableFrom(rendererType))
+            foreach (var visualElement in elements.OfType<VisualElement>().Where(element => !renderers.ContainsKey(element)))
             {
-                return;
-            }
-
-            var renderer = (IVisualElementRenderer)Activator.CreateInstance(rendererType, (Context)this);
-            renderers[visualElement] = renderer;
-            renderer.SetElement(visualElement);
-            ((global::Android.Views.View)renderer).PerformAttachedToWindow();
-        }
-
-        void RemoveRenderer(Element element)
-        {
-            if (!(element is VisualElement visualElement) || !renderers.TryGetValue(visualElement, out var renderer) || IsInApplication(element))
-            {
-                return;
-            }
-
-            renderers.Remove(visualElement);
-            renderer.Dispose();
-        }
-
-        bool IsInApplication(Element element)
-        {
-            for (var parent = element.Parent; parent != null; parent = parent.Parent)
-            {
-                if (parent == application)
+                var rendererType = Registrar.Registered.GetHandlerType(visualElement.GetType());
+                if (rendererType == null || !typeof(IVisualElementRenderer).IsAssignableFrom(rendererType))
                 {
-                    return true;
+                    continue;
                 }
-            }
 
-            return false;
+                var renderer = (IVisualElementRenderer)Activator.CreateInstance(rendererType, (Context)this);
+                renderers[visualElement] = renderer;
+                renderer.SetElement(visualElement);
+                ((global::Android.Views.View)renderer).PerformAttachedToWindow();
+            }
         }
     }
 
