@@ -1,6 +1,6 @@
-// Stand-in for Xamarin.Forms.Platform.Android as the launcher uses it: Forms.Init, FormsAppCompatActivity
-// (LoadApplication and the app's start, sleep, resume and back button), ViewRenderer<,>, IVisualElementRenderer,
-// ElementChangedEventArgs and [ExportRenderer].
+// Stand-in for Xamarin.Forms.Platform.Android as the launcher uses it: Forms.Init (in Xamarin.Forms, as on
+// Android), FormsAppCompatActivity (LoadApplication and the app's start, sleep, resume and back button),
+// ViewRenderer<,>, IVisualElementRenderer, ElementChangedEventArgs and [ExportRenderer].
 // Forms.Init installs Device.PlatformServices and Device.Info for this machine, gives Xamarin.Forms the
 // ISystemResourcesProvider it asks DependencyService for, and registers the [ExportRenderer]/[ExportEffect]
 // attributes of the loaded assemblies. Nothing is drawn here: a loaded application's elements that have an
@@ -30,10 +30,7 @@ namespace Xamarin.Forms
         {
         }
     }
-}
 
-namespace Xamarin.Forms.Platform.Android
-{
     public static class Forms
     {
         public static void Init(Context activity, Bundle bundle)
@@ -107,6 +104,9 @@ namespace Xamarin.Forms.Platform.Android
             public void OpenUriAction(Uri uri) =>
                 global::Android.App.Application.Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString())));
 
+            // The running timers, kept here so that they are not collected while they run.
+            static readonly HashSet<Timer> timers = new HashSet<Timer>();
+
             public void StartTimer(TimeSpan interval, Func<bool> callback)
             {
                 Timer timer = null;
@@ -114,9 +114,20 @@ namespace Xamarin.Forms.Platform.Android
                 {
                     if (!callback())
                     {
+                        lock (timers)
+                        {
+                            timers.Remove(timer);
+                        }
+
                         timer.Dispose();
                     }
-                }, null, interval, interval);
+                }, null, Timeout.InfiniteTimeSpan, interval);
+                lock (timers)
+                {
+                    timers.Add(timer);
+                }
+
+                timer.Change(interval, interval);
             }
 
             public void QuitApplication() => global::Android.HostOutput.Line("Activity", "Quit");
@@ -138,7 +149,10 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
     }
+}
 
+namespace Xamarin.Forms.Platform.Android
+{
     public class FormsAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
     {
         readonly Dictionary<VisualElement, IVisualElementRenderer> renderers = new Dictionary<VisualElement, IVisualElementRenderer>();
