@@ -87,7 +87,7 @@ namespace ElvaLor.Client.Logic.Services
 		}
 
 		public ProxyUpdateServiceAdaptor(IProxyUpdateServiceDriver proxyUpdateServiceDriver, string serviceKey)
-			: base(serviceKey)
+			: base(serviceKey, null)
 		{
 			this.proxyUpdateServiceDriver = proxyUpdateServiceDriver;
 			proxyUpdateServiceDriver.RegisterProxyUpdateServiceAdaptor(this);

@@ -1,9 +1,6 @@
 using Sybefen.Core.Lifetime;
 using Sybefen.Core.Services;
 using ElvaLor.Client.Logic.Interfaces.Application.State;
-using ElvaLor.Client.Logic.Interfaces.Session;
-using ElvaLor.Client.Logic.Interface.Session;
-using ElvaLor.Client.Logic.Interface.Session.Poll;
 using ElvaLor.Client.Logic.Configuration.Services;
 
 namespace ElvaLor.Client.Logic.Interface.Services

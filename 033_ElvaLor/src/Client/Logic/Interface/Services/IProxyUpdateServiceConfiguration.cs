@@ -1,5 +1,3 @@
-using ElvaLor.Client.Logic.Interface.Session.Poll;
-
 namespace ElvaLor.Client.Logic.Interface.Services
 {
     public interface IProxyUpdateServiceConfiguration

@@ -1,4 +1,3 @@
-using ElvaLor.Services.Client.ClientLib.Elements;
 using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V2.Data;
 using System.Collections.Generic;
 

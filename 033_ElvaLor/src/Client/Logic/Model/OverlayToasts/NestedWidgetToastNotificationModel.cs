@@ -130,7 +130,7 @@ namespace ElvaLor.Client.Logic.Model.OverlayToasts
         public NestedWidgetToastNotificationModel(IProperties properties)
         {
             _availableSkins = new List<string>();
-            _nestedWidgetProperties = properties ?? new PropertiesContainer();
+            _nestedWidgetProperties = properties ?? new PropertiesContainer(null);
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Helpers.Tokenization.TokenStrategies
 {
-	using ElvaLor.Client.Logic.Interface.Tokenization;
+	using global::ElvaLor.Client.Logic.Interface.Tokenization;
 	using Sybefen.Core.Notifications;
 	using Sybefen.Core.Services.Register;
 

@@ -36,7 +36,7 @@ namespace ElvaLor.Client.Module.ApplicationState.Restoration.Blocking.Strategies
 		{
 			return
 				stateInfo != null
-				&& restorationDetails.Navigationdirection == NavigationDirectionEnum.BACKWARD
+				&& restorationDetails.Navigationdirection == NavigationDirectionEnum.Backwards
 				&& (!SingleBackstepOnly || restorationDetails.NavigationStepsTaken < 2);
 		}
 

@@ -3,10 +3,10 @@ namespace ElvaLor.Client.Module.DataPolling.Logic.Services.Application.Actions
 	using Sybefen.Core.Configuration;
 	using Sybefen.Core.Notifications;
 	using Sybefen.ActionsIntents.Actions;
-	using ElvaLor.Client.Logic.Helpers.Builders;
-	using ElvaLor.Client.Logic.Helpers.Managers.Lifetime.Services;
+	using global::ElvaLor.Client.Logic.Helpers.Builders;
+	using global::ElvaLor.Client.Logic.Helpers.Managers.Lifetime.Services;
 
-	using NotificationNames = Logic.NotificationNames;
+	using NotificationNames = global::ElvaLor.Client.Logic.NotificationNames;
 
 	public abstract class AbstractDataValidationActionService : AbstractActionService
 	{

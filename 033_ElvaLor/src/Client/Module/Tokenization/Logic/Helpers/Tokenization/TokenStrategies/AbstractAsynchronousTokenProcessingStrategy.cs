@@ -1,8 +1,10 @@
 namespace ElvaLor.Client.Module.Tokenization.Logic.Helpers.Tokenization.TokenStrategies
 {
-	using ElvaLor.Client.Logic.Interface.Tokenization;
+	using global::ElvaLor.Client.Logic.Interface.Tokenization;
 	using Sybefen.Core.Notifications;
 	using Sybefen.Core.Services.Register;
+
+	using NotificationNames = global::ElvaLor.Client.Logic.NotificationNames;
 
 	public abstract class AbstractAsynchronousTokenProcessingStrategy : ITokenProcessingStrategy
 	{

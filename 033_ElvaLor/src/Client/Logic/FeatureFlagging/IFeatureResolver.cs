@@ -1,0 +1,6 @@
+namespace ElvaLor.Client.Logic.FeatureFlagging
+{
+    public interface IFeatureResolver
+    {
+    }
+}

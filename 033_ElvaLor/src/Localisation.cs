@@ -1,0 +1,24 @@
+/*
+ * The global table of display texts the client code reads as Localisation.X. Only the texts the
+ * code calls are here, in English.
+ */
+public static class Localisation
+{
+    public const string MINUTE = "minute";
+    public const string MINUTES = "minutes";
+    public const string HOUR = "hour";
+    public const string HOURS = "hours";
+    public const string DAY = "day";
+    public const string DAYS = "days";
+    public const string WEEK = "week";
+    public const string WEEKS = "weeks";
+    public const string MONTH = "month";
+    public const string MONTHS = "months";
+    public const string TODAY = "Today";
+    public const string TOMORROW = "Tomorrow";
+
+    /// <summary>
+    /// {0} is the date and time, {1} the name of its day.
+    /// </summary>
+    public const string TIME_FORMATTER = "{1} {0:HH:mm}";
+}
