@@ -1,5 +1,4 @@
 using System;
-using Sybefen.Configurations;
 using Sybefen.ActionsIntents.Actions;
 using Sybefen.Announcements.Completion;
 using Sybefen.Announcements.Completion.Results;

@@ -32,7 +32,7 @@ namespace Sybefen.Core.Proxies
             set { data = value; }
         }
 
-        public Proxy(string proxyName, object data)
+        public Proxy(string proxyName, object data = null)
         {
             // A null name falls back to NAME, "Proxy".
             this.proxyName = proxyName != null ? proxyName : NAME;

@@ -2,12 +2,12 @@ namespace Sybefen.Announcements.Model
 {
     using System;
 
-    using Sybefen.Announcements.Completion;
-    using Sybefen.Announcements.Display;
-    using Sybefen.Announcements.Visibility;
-    using Sybefen.Core;
-    using Sybefen.Core.Collections;
-    using Sybefen.Tasking.Cancellation;
+    using global::Sybefen.Announcements.Completion;
+    using global::Sybefen.Announcements.Display;
+    using global::Sybefen.Announcements.Visibility;
+    using global::Sybefen.Core;
+    using global::Sybefen.Core.Collections;
+    using global::Sybefen.Tasking.Cancellation;
 
     public enum AnnouncementDuplicationBehaviourEnum
     {

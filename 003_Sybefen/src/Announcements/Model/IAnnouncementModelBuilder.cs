@@ -2,12 +2,12 @@ namespace Sybefen.Announcements.Model
 {
     using System.Collections.Generic;
 
-    using Sybefen.Announcements.Completion;
-    using Sybefen.Announcements.Display;
-    using Sybefen.Announcements.Values;
-    using Sybefen.Announcements.Visibility;
-    using Sybefen.Core.Collections;
-    using Sybefen.Tasking.Cancellation;
+    using global::Sybefen.Announcements.Completion;
+    using global::Sybefen.Announcements.Display;
+    using global::Sybefen.Announcements.Values;
+    using global::Sybefen.Announcements.Visibility;
+    using global::Sybefen.Core.Collections;
+    using global::Sybefen.Tasking.Cancellation;
 
     public interface IAnnouncementModelBuilder
     {

@@ -1,6 +1,6 @@
 namespace Sybefen.Announcements.Occurence
 {
-    using Sybefen.Announcements.Completion.Results;
+    using global::Sybefen.Announcements.Completion.Results;
 
     public interface IAnnouncementOccurrenceStrategy
     {

@@ -1,6 +1,6 @@
 namespace Sybefen.Announcements.Scheduling
 {
-    using Sybefen.Announcements.Model;
+    using global::Sybefen.Announcements.Model;
 
     public interface IAnnouncement
     {

@@ -2,7 +2,7 @@ namespace Sybefen.Announcements.Scheduling
 {
     using System;
 
-    using Sybefen.Announcements.Configuration;
+    using global::Sybefen.Announcements.Configuration;
 
     /// <summary>
     /// This is where announcements will be moved through a series of states until the announcement is either added to a 

@@ -1,6 +1,6 @@
 namespace Sybefen.Announcements.Scheduling
 {
-    using Sybefen.Announcements.Model;
+    using global::Sybefen.Announcements.Model;
 
     /// <summary>
     /// This is intended to be implemented by the DisplayQueue to handle these events.

@@ -1,0 +1,9 @@
+namespace Sybefen.Announcements.Configuration
+{
+    public interface IAnnouncementConfigurationProxy
+        : IAnnouncementConfigurationSource,
+          IAnnouncementPipelineConfigurationSource,
+          IAnnouncementPrioritisationConfigurationSource
+    {
+    }
+}
