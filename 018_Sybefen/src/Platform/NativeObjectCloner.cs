@@ -11,7 +11,7 @@ namespace Sybefen.Platform
                 return (value as System.ICloneable).Clone();
             }
 
-            throw new System.NotImplementedException();
+            return Newtonsoft.Json.JsonConvert.DeserializeObject(Newtonsoft.Json.JsonConvert.SerializeObject(value), value.GetType());
         }
 
         public object ShallowClone(object value)
