@@ -59,7 +59,7 @@ namespace Sybefen {
 
 		[ManifestSectionBuilder("ActionServices")]
 		internal static object Build () {
-			var services = new System.Collections.Generic.List<Sybefen.ActionsIntents.Actions.ActionConfiguration>();
+			var services = new System.Collections.Generic.List<global::Sybefen.ActionsIntents.Actions.ActionConfiguration>();
 			return services;
 		}
 
