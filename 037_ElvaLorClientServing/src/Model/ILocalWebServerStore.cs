@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Serving.Model
+{
+    public interface ILocalWebServerStore
+        : ILocalWebServerProvider, ILocalWebServerRegister, ILocalWebServerInfoProvider
+    {
+    }
+}
