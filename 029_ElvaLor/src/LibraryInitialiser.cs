@@ -4,7 +4,6 @@ using Sybefen.Libraries;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 using Sybefen.Logging;
 using Sybefen.Manifests;
-using Sybefen.Statistics;
 
 
 

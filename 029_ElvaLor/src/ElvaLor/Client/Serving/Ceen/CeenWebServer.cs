@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
+using System.Threading.Tasks;
 using C = Ceen;
 
 namespace ElvaLor.Client.Serving.Ceen
@@ -47,7 +48,12 @@ namespace ElvaLor.Client.Serving.Ceen
         {
             C.Httpd.ServerConfig config = this.GetConfiguration(settings);
             config.SSLCertificate = settings.SslCertificate;
-            C.Httpd.HttpServer.ListenAsync(new System.Net.IPEndPoint(System.Net.IPAddress.Any, settings.Port), settings.SslCertificate != null, config, cancellationToken);
+            var listening = C.Httpd.HttpServer.ListenAsync(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, settings.Port), settings.SslCertificate != null, config, cancellationToken);
+            if (listening.IsFaulted)
+            {
+                listening.GetAwaiter().GetResult();
+            }
+            listening.ContinueWith(t => logger.Error($"web server stopped: {t.Exception?.GetBaseException().Message}", "CeenWebServer"), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         private string DefaultMimeTypesLookup(C.IHttpRequest request, string mappedpath)
