@@ -108,15 +108,16 @@ namespace ElvaLor.Tests
 
             app.Send("START_TIMER", 10u, "once");
             app.Send("START_UPDATE_SERVICE", 10u, "repeat");
-            System.Threading.Thread.Sleep(200);
+            Func<string, int> count = name => { lock (fired) return fired.FindAll(n => n.Name == name).Count; };
+            System.Threading.SpinWait.SpinUntil(() => count("UPDATE") > 1 && count("TIMER") > 0, 5000);
             app.Send("STOP_UPDATE_SERVICE", null, "repeat");
-            System.Threading.Thread.Sleep(50);
-            int updates = fired.FindAll(n => n.Name == "UPDATE").Count;
             System.Threading.Thread.Sleep(100);
+            int updates = count("UPDATE");
+            System.Threading.Thread.Sleep(200);
 
             Assert.Single(fired.FindAll(n => n.Name == "TIMER" && n.Type == "once"));
             Assert.True(updates > 1);
-            Assert.Equal(updates, fired.FindAll(n => n.Name == "UPDATE").Count);
+            Assert.Equal(updates, count("UPDATE"));
         }
     }
 }

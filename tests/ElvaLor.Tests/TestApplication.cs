@@ -66,7 +66,11 @@ namespace ElvaLor.Tests
         {
             public readonly List<INotification> Seen = new List<INotification>();
 
-            public void ObserveNotification(INotification notification) => Seen.Add(notification);
+            public void ObserveNotification(INotification notification)
+            {
+                lock (Seen)
+                    Seen.Add(notification);
+            }
         }
 
         public void Register(IServiceCollection services)

@@ -7,10 +7,12 @@ namespace Sybefen.Platform
 	using Timings.Timers;
 
 	/// <summary>
-	/// Timers on System.Threading.Timer; a callback runs on the synchronisation context that set it, where there is one.
+	/// Timers on System.Threading.Timer; a callback runs on the synchronisation context that set it, where there is one,
+	/// else one callback at a time, as on a single UI thread.
 	/// </summary>
 	internal class NativePlatformTimerProvider : IPlatformTimerProvider
 	{
+		private static readonly object callbackGate = new object();
 		private readonly Dictionary<int, Timer> timers = new Dictionary<int, Timer>();
 		private int lastId;
 
@@ -60,7 +62,10 @@ namespace Sybefen.Platform
 				}
 				else
 				{
-					callback();
+					lock (callbackGate)
+					{
+						callback();
+					}
 				}
 			};
 
