@@ -27,7 +27,7 @@ namespace ElvaLor.Client.Extensions
         /// A task that represents the asynchronous read operation. The task result contains the deserialized data of 
         /// type <typeparamref name="T"/>.
         /// </returns>
-        public static async Task<T> ReadAsAsync<T>(this HttpContent content, Action<JsonSerializer> configureSerializer = null)
+        public static async Task<T> ReadAsJsonAsync<T>(this HttpContent content, Action<JsonSerializer> configureSerializer = null)
         {
             var serializer = new JsonSerializer();
             configureSerializer?.Invoke(serializer);

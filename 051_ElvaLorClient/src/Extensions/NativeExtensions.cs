@@ -21,6 +21,7 @@ namespace ElvaLor.Client.Extensions
         public static IServiceCollection AddXamarinAbstraction(this IServiceCollection services)
         {
             services.AddTransient(typeof(ElvaLor.Client.Native.Xamarin.IXamarinTimer), typeof(ElvaLor.Client.Native.Xamarin.XamarinTimer));
+            services.AddSingleton(typeof(ElvaLor.Client.Native.Xamarin.IXamarinApplicationProvider), typeof(ElvaLor.Client.Native.Xamarin.XamarinApplicationProvider));
 
             return services;
         }
