@@ -4,7 +4,7 @@ namespace Sybefen
 {
     public static class StringArrayUtils
     {
-        public static string Join(string[] values, string separator)
+        public static string Join(this string[] values, string separator)
         {
             return values == null ? string.Empty : string.Join(separator, values);
         }

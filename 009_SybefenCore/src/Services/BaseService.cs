@@ -19,7 +19,7 @@ namespace Sybefen.Core.Services
 
         private IServiceConfiguration serviceConfiguration;
 
-        public BaseService(string name, object view) : base( name, view)
+        public BaseService(string name, object view = null) : base( name, view)
         {
         }
        

@@ -30,7 +30,7 @@ namespace Sybefen.Core.Services
         private string parentName;
         private object customisationModel;
 
-        public ServiceConfiguration(string parentName, IServiceState serviceState)
+        public ServiceConfiguration(string parentName = null, IServiceState serviceState = null)
         {
             this.parentName = parentName;
             this.serviceState = serviceState;

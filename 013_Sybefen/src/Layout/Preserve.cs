@@ -2,7 +2,6 @@ namespace Sybefen.Layout
 {
     using global::Sybefen.Layout.DisplayAreas;
     using global::Sybefen.Layout.DisplayAreas.Management;
-    using global::Sybefen.Layout.DisplayAreas.Management.Commands;
     using global::Sybefen.Layout.DisplayAreas.Management.Observers;
     using global::Sybefen.Layout.Widget;
     public class Preserve

@@ -10,7 +10,7 @@ namespace Sybefen.Layout.DisplayAreas.Management.Hierarchy.Visitors
         {
             get
             {
-                return displayAreaNames.CastToArray();
+                return (string[])displayAreaNames.CastToArray();
             }
         }
 
