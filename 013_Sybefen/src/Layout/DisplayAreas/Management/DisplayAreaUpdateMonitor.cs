@@ -37,7 +37,7 @@ namespace Sybefen.Layout.DisplayAreas.Management
             {
                 observer.DisplayAreaUpdated(displayArea);
 
-                var nextObserver = observersQueue.Dequeue();
+                var nextObserver = observersQueue.Count > 0 ? observersQueue.Dequeue() : null;
                 observer = nextObserver;
             } while (observer != null);
         }
