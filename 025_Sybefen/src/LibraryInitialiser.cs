@@ -2,7 +2,6 @@ using Sybefen;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 using Sybefen.Core;
 using Sybefen.Layout;
-using Sybefen.Layout.Build;
 using Sybefen.Libraries;
 using Sybefen.Manifests;
 using Sybefen.Transitions.Configuration;

@@ -1,4 +1,3 @@
-using Sybefen.Layout.Build;
 using Sybefen.Libraries;
 using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Sybefen.Layout.Build;
 using Sybefen.Libraries;
 using Sybefen.Manifests;
 using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;

@@ -1,9 +1,7 @@
 using Sybefen.Core.Collections;
 using Sybefen.ActionsIntents.Actions;
 using Sybefen.Library.Build.CompilerServices.Attributes.Actions;
-using Sybefen.Layout.DisplayAreas.Configuration;
 using Sybefen.Transitions.Configuration;
-using Sybefen.Transitions.Loader;
 using Sybefen.Transitions.Performer;
 using Sybefen.Transitions.Builder;
 
