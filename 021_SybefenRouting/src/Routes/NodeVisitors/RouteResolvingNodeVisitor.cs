@@ -153,7 +153,10 @@ namespace Sybefen.Routing.Routes.NodeVisitors
 
         void BuildParameters(IRouteNode routeNode, string token)
         {
-            parameters[routeNode.Key] = token;
+            if (routeNode.Key != null)
+            {
+                parameters[routeNode.Key] = token;
+            }
             
             if (routeNode.AdditionalParameters.IsDictionaryNullOrEmpty())
             {
