@@ -1,10 +1,9 @@
-using System;
 using System.Collections.Generic;
 using Sybefen.Core.Utils;
 
 namespace Sybefen.Layout.DisplayAreas
 {
-    public class DisplayAreaState : ICloneable
+    public class DisplayAreaState
     {
         private const string UNDERSCORE_DELIMITER = "_";
 
@@ -125,13 +124,6 @@ namespace Sybefen.Layout.DisplayAreas
                 widgetType == displayAreaState.WidgetType &&
                 widgetVariant == displayAreaState.WidgetVariant &&
                 PersistWidgets == displayAreaState.PersistWidgets;
-        }
-
-        public object Clone()
-        {
-            var clone = (DisplayAreaState)MemberwiseClone();
-            clone.actionProperties = actionProperties != null ? actionProperties.ShallowClone<string, object>() : null;
-            return clone;
         }
 
         private string[] GetKeyComponents()
