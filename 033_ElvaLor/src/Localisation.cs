@@ -21,4 +21,17 @@ public static class Localisation
     /// {0} is the date and time, {1} the name of its day.
     /// </summary>
     public const string TIME_FORMATTER = "{1} {0:HH:mm}";
+
+    public const string CANCEL = "Cancel";
+    public const string CONTINUE = "Continue";
+    public const string CONFIRM_NAVIGATION_TITLE = "Leave this page?";
+    public const string CONFIRM_NAVIGATION_BODY = "Do you want to leave this page?";
+
+    /// <summary>
+    /// Ordinal numbers: {0} is the number.
+    /// </summary>
+    public const string FIRST_ABBREVIATED = "{0}st";
+    public const string SECOND_ABBREVIATED = "{0}nd";
+    public const string THIRD_ABBREVIATED = "{0}rd";
+    public const string FOURTH_ABBREVIATED = "{0}th";
 }

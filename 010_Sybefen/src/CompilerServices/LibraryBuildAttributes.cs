@@ -7,6 +7,8 @@ namespace Sybefen.Library.Build.CompilerServices.Attributes
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = false)]
     public sealed class RegisterTypeAttribute : Attribute
     {
+        public RegisterTypeAttribute() { }
+
         public RegisterTypeAttribute(string alias)
         {
             Alias = alias;

@@ -1,8 +1,8 @@
 namespace Sybefen;
 
 using System;
-using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
-using Sybefen.ActionsIntents.Actions;
+using global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
+using global::Sybefen.ActionsIntents.Actions;
 using System.Collections.Generic;
 
 internal static class ActionManifestSection

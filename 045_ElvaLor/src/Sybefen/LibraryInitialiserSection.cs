@@ -3,8 +3,8 @@ namespace Sybefen;
 using System;
 using Library.Build.CompilerServices.Attributes;
 using Library.Build.CompilerServices.Attributes.Manifest;
-using Sybefen.Libraries;
-using Sybefen.ActionsIntents.Actions;
+using global::Sybefen.Libraries;
+using global::Sybefen.ActionsIntents.Actions;
 
 internal static class LibraryInitialiserSection
 {

@@ -9,16 +9,16 @@ namespace Sybefen
     public ManifestBuilder(string name, string version, object exports)
     {
       this.manifest = new Dictionary<string, object>();
-      this.manifest[a.q.jx()] = (object)a.q.jy();
-      this.manifest[a.q.jz()] = new Sybefen.Manifests.LibraryManifestLibraryProperties(name, version);
-      this.manifest[a.q.ka()] = exports;
+      this.manifest["ManifestVersion"] = "DSharp";
+      this.manifest["LibraryProperties"] = new global::Sybefen.Manifests.LibraryManifestLibraryProperties(name, version);
+      this.manifest["Api"] = exports;
     }
     
     [System.ScriptNameAttribute(PreserveCase = true)]
     public Dictionary<string, object> Build()
     {
-      this.manifest[a.q.kb()] = ElvaLor.ModuleCore.InitialiserManifestSection.Build();
-      this.manifest[a.q.kc()] = ElvaLor.ModuleCore.ActionServicesManifestSection.Build();
+      this.manifest["Initialiser"] = LibraryInitialiserSection.Build();
+      this.manifest["ActionServices"] = ActionManifestSection.Build();
       return this.manifest;
     }
   }

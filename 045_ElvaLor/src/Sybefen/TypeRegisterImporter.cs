@@ -1,6 +1,6 @@
 namespace Sybefen;
 
-using Sybefen.Container;
+using global::Sybefen.Container;
 
 internal static class TypeRegisterImporter
 {

@@ -1,7 +1,7 @@
 namespace ElvaLor.Client.Logic.ConfirmationPrompt
 {
     using System;
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
 
     /// <summary>

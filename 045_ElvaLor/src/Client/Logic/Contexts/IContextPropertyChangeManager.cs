@@ -1,7 +1,7 @@
 namespace ElvaLor.Client.Logic.Contexts
 {
     using System;
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
     using Sybefen.Core.Context;
 
     /// <summary>

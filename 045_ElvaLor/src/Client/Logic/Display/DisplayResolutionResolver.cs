@@ -2,7 +2,6 @@ namespace  ElvaLor.Client.Logic.Display
 {
 	using System;
 	using Sybefen.Core.Util.Attributes;
-	using Sybefen.Foundations.Utils;
 	using Sybefen.Library;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
 

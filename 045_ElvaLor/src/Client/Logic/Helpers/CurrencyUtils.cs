@@ -1,8 +1,6 @@
 namespace ElvaLor.Client.Logic.Helpers
 {
 	using System;
-	using Sybefen.Core.Localisation.Abstractions;
-	using Sybefen.Core.Logic;
 	using Sybefen.Core.Util.Attributes;
 	using Sybefen.Extensions;
 	using global::ElvaLor.Client.Logic.Helpers.LogicUtils;

@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Helpers
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
     /// <summary>
     /// Contract exposing an API for rotator

@@ -1,8 +1,6 @@
 namespace ElvaLor.Client.Logic.Helpers
 {
 	using Sybefen.Core.Util.Attributes;
-	using Sybefen.Foundations.Device.Utils;
-	using Sybefen.Foundations.Utils;
 	using Sybefen.Library;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
 	using Sybefen.Timings.Timers;

@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Interface
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
     using global::System;
 
     /// <summary>

@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Model
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
     /// <summary>
     /// Provider interface for device status properties

@@ -1,7 +1,7 @@
 namespace ElvaLor.Client.Logic.Model
 {
     using System.Collections.Generic;
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
     /// <summary>
     /// Provider interface for Regulatory User Information

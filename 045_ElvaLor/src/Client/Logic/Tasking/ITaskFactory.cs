@@ -3,7 +3,7 @@ namespace ElvaLor.Client.Logic.Tasking
     using System;
     using Sybefen.ActionsIntents.Actions;
     using Sybefen.ActionsIntents.Intents;
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
     using Sybefen.Tasking.Tasks;
 
     /// <summary>

@@ -28,7 +28,7 @@ internal class ApplicationViewModeController : IApplicationViewModeProvider, IAp
 
     public void ExitFullscreen()
     {
-        this.CurrentViewMode = ApplicationViewModeEnum.Default;
+        this.CurrentViewMode = ApplicationViewModeEnum.Normal;
     }
 
     private void ReportViewModeChanged(ApplicationViewModeEnum previous, ApplicationViewModeEnum current)

@@ -1,15 +1,11 @@
 namespace ElvaLor.Client.Logic.Helpers.Formatters
 {
-	using Sybefen.Core.Logic;
 	using Sybefen.Core.Util.Attributes;
-	using Sybefen.Device.Utils;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
 	using System;
-    using Sybefen.Foundations.Device.Utils;
-    using Sybefen.Foundations.Utils;
-    using ElvaLor.Client.Logic.Helpers.LogicUtils;
-    using ElvaLor.Client.Logic.Model;
-    using ElvaLor.Numerics;
+    using global::ElvaLor.Client.Logic.Helpers.LogicUtils;
+    using global::ElvaLor.Client.Logic.Model;
+    using global::ElvaLor.Numerics;
 
 #if DOTNET35
     using Sybefen.Core.Utils;
@@ -52,22 +48,22 @@ namespace ElvaLor.Client.Logic.Helpers.Formatters
 
 		public string FormatStringValue(string value)
 		{
-			if (currencyProvider.CashCurrency == null)
+			if (currencyProvider.Currency == null)
 			{
 				return string.Empty;
 			}
 
-			return ParseAmountAndFormat(currencyProvider.CashCurrency.Format, value);
+			return ParseAmountAndFormat(currencyProvider.CurrencyFormat, value);
 		}
 
 		public string FormatNumberValue(double? value)
 		{
-			if (currencyProvider.CashCurrency == null)
+			if (currencyProvider.Currency == null)
 			{
 				return string.Empty;
 			}
 
-			return Format(currencyProvider.CashCurrency.Format, value);
+			return Format(currencyProvider.CurrencyFormat, value);
 		}
 
 		public static string ParseAmountAndFormat(string currencyFormat, string amount)

@@ -3,8 +3,8 @@ namespace ElvaLor.Client.Logic.Helpers.Formatters
 	using System;
 	using Sybefen.Core.Util.Attributes;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
-	using ElvaLor.Client.Logic.Helpers;
-    using ElvaLor.Numerics;
+	using global::ElvaLor.Client.Logic.Helpers;
+    using global::ElvaLor.Numerics;
 
     public static class NumberFormatter
 	{

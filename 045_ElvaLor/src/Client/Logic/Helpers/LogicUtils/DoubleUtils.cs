@@ -1,13 +1,10 @@
 namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 {
 	using Sybefen.Core.Util.Attributes;
-	using Sybefen.Device.Utils;
 	using System;
-	using Sybefen.Foundations.Device.Utils;
-	using Sybefen.Foundations.Utils;
 	using Sybefen.Library;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
-	using ElvaLor.Client.Logic.Helpers;
+	using global::ElvaLor.Client.Logic.Helpers;
 
 	public static class DoubleUtils
 	{

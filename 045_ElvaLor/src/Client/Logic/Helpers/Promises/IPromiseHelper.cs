@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Helpers.Promises
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
     using global::Promises;
 
     /// <summary>

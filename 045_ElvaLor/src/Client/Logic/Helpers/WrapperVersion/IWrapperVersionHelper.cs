@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Helpers.WrapperVersion
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
     /// <summary>
     /// Provides a method to determine whether or not the client should display an update screen.

@@ -1,13 +1,11 @@
 namespace ElvaLor.Client.Logic.Helpers.WrapperVersion
 {
-	using Sybefen.Foundations.Utils;
 	using Sybefen.Core.Util.Attributes;
 	using Sybefen.Library;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
-	using Sybefen.Device.Utils;
-	using ElvaLor.Client.Logic.Model.Config;
+	using global::ElvaLor.Client.Logic.Model.Config;
 	using System;
-	using ElvaLor.Client.Logic.Platform.Device;
+	using global::ElvaLor.Client.Logic.Platform.Device;
 
 	[RegisterType(typeof(IWrapperVersionHelper))]
 	public class WrapperVersionHelper : IWrapperVersionHelper

@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Interface.FontPreload
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
     /// <summary>
     /// Contract for the font preloader manager.

@@ -1,9 +1,9 @@
 namespace ElvaLor.Client.Logic.Model.Application
 {
 	using Sybefen.Core.Notifications;
-	using ElvaLor.Client.Logic.Account.User;
-	using ElvaLor.Client.Logic.Helpers.LogicUtils;
-	using ElvaLor.Client.Logic.Helpers;
+	using global::ElvaLor.Client.Logic.Account.User;
+	using global::ElvaLor.Client.Logic.Helpers.LogicUtils;
+	using global::ElvaLor.Client.Logic.Helpers;
 	using System;
 
 	public class ApplicationProxy : IApplicationProxy

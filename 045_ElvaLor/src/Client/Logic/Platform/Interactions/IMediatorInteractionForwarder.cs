@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Platform.Interactions
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
     using Sybefen.Core.Mediators;
 
     /// <summary>

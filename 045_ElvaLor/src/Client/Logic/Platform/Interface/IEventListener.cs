@@ -1,6 +1,6 @@
 namespace ElvaLor.Client.Logic.Platform.Interface
 {
-    using Sybefen.Core.Constants;
+    using Sybefen.Core.Util.Attributes;
 
     /// <summary>
     /// Interface for an event listener.

@@ -44,7 +44,7 @@ namespace ElvaLor.Client.Logic.Services.Application
 
         private void onApplicationStateChanged(ApplicationExecutionStateEnum previousState, ApplicationExecutionStateEnum newState)
         {
-            if (newState != ApplicationExecutionStateEnum.READY || previousState != ApplicationExecutionStateEnum.INITIALIZED)
+            if (newState != ApplicationExecutionStateEnum.Running || previousState != ApplicationExecutionStateEnum.NotStarted)
             {
                 return;
             }

@@ -1,7 +1,7 @@
 namespace ElvaLor.Client.Logic.Platform.Services.ExternalScripts
 {
     using System.Collections.Generic;
-    using ElvaLor.Client.Logic.Interface.ExternalScripts;
+    using global::ElvaLor.Client.Logic.Interface.ExternalScripts;
 
     /// <summary>
     /// Interface defining the external script definition broker

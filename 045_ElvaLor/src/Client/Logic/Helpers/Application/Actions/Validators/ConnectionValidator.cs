@@ -4,7 +4,7 @@ namespace ElvaLor.Client.Logic.Helpers.Application.Actions.Validators
 	using Sybefen.ActionsIntents.Actions.Validators;
 	using Sybefen.ActionsIntents.Intents;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
-	using ElvaLor.Client.Logic.Model.NetworkConnectivity;
+	using global::ElvaLor.Client.Logic.Model.NetworkConnectivity;
 
 	[RegisterType("jxYfJ")]
 	public class ConnectionValidator : AbstractActionValidator

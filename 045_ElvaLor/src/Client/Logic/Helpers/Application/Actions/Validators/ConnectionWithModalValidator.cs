@@ -3,7 +3,7 @@ namespace ElvaLor.Client.Logic.Helpers.Application.Actions.Validators
 	using Sybefen.ActionsIntents.Actions;
 	using Sybefen.ActionsIntents.Intents;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
-	using ElvaLor.Client.Logic.Model.NetworkConnectivity;
+	using global::ElvaLor.Client.Logic.Model.NetworkConnectivity;
 	
 	[RegisterType("37CKId")]
 	public class ConnectionWithModalValidator : ConnectionValidator
