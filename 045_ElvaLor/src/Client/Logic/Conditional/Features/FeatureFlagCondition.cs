@@ -21,7 +21,7 @@ namespace ElvaLor.Client.Logic.Conditional.Features
                 return FeatureProvider.GetBoolVariation(FlagConfiguration.FeatureKey, (bool)FlagConfiguration.DefaultValue);
             }
 
-            return FeatureProvider.GetVariation(FlagConfiguration.FeatureKey, FlagConfiguration.DefaultValue) == FlagConfiguration.Value;
+            return Equals(FeatureProvider.GetVariation(FlagConfiguration.FeatureKey, FlagConfiguration.DefaultValue), FlagConfiguration.Value);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace ElvaLor.Client.Logic.Helpers.Formatters
 
     public static class NumberFormatter
 	{
-		private const string INITIAL_NUMBER_FORMAT = "{0:N{0}}";
+		private const string INITIAL_NUMBER_FORMAT = "{{0:N{0}}}";
 
 		public static string OrdinalFormat(int number)
 		{
