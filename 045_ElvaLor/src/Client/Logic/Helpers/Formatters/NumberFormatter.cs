@@ -3,12 +3,12 @@ namespace ElvaLor.Client.Logic.Helpers.Formatters
 	using System;
 	using Sybefen.Core.Util.Attributes;
 	using Sybefen.Library.Build.CompilerServices.Attributes;
-	using ElvaLor.Client.Logic.Helpers;
-    using ElvaLor.Numerics;
+	using global::ElvaLor.Client.Logic.Helpers;
+    using global::ElvaLor.Numerics;
 
     public static class NumberFormatter
 	{
-		private const string INITIAL_NUMBER_FORMAT = "{0:N{0}}";
+		private const string INITIAL_NUMBER_FORMAT = "{{0:N{0}}}";
 
 		public static string OrdinalFormat(int number)
 		{
