@@ -5,5 +5,6 @@ public enum NativePageStateEnum
     Unknown = 0,
     Main,
     NoConnection,
-    EnforceLocationSharing
+    EnforceLocationSharing,
+    Ready
 }

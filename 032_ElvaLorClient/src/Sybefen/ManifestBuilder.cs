@@ -20,6 +20,7 @@ namespace Sybefen
 		[ScriptName(PreserveCase = true)]
 		public Dictionary<string, object> Build()
 		{
+			manifest["Initialiser"] = LibraryInitialiserSection.Build();
 			return manifest;
 		}
 	}
