@@ -168,7 +168,7 @@ namespace Sybefen.Collections.Widget
 
         private void HandleListUpdated(INotification notification)
         {
-            if (notification.Body != Configuration.ListKey)
+            if (!Equals(notification.Body, Configuration.ListKey))
             {
                 return;
             }

@@ -117,7 +117,7 @@ namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher
 
 		protected virtual void SwitchState(object newStateKey)
 		{
-			if (newStateKey == WidgetState.CurrentStateKey)
+			if (Equals(newStateKey, WidgetState.CurrentStateKey))
 			{
 				return;
 			}
@@ -137,7 +137,7 @@ namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher
 			stateWidgetMap.Add(stateKey, widgetKey);
 			WidgetState.StateProperties[stateKey] = stateProperties;
 			AddWidgetConfiguration(widgetKey, widgetManagerConfiguration);
-			if (stateKey == WidgetState.CurrentStateKey)
+			if (Equals(stateKey, WidgetState.CurrentStateKey))
 			{
 				SwitchToCurrentWidget();
 			}
@@ -146,7 +146,7 @@ namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher
 		protected void ReconfigureStateProperties(object stateKey, Dictionary<string, object> stateProperties)
 		{
 			WidgetState.StateProperties[stateKey] = stateProperties;
-			if (stateKey == WidgetState.CurrentStateKey)
+			if (Equals(stateKey, WidgetState.CurrentStateKey))
 			{
 				UpdateCurrentWidgetProperties();
 			}
@@ -162,7 +162,7 @@ namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher
 			stateWidgetMap.Remove(stateKey);
 			WidgetState.StateProperties.Remove(stateKey);
 			ReleaseWidget(widgetKey);
-			if (stateKey == WidgetState.CurrentStateKey)
+			if (Equals(stateKey, WidgetState.CurrentStateKey))
 			{
 				SwitchToCurrentWidget();
 			}
