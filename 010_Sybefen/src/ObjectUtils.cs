@@ -50,7 +50,7 @@ namespace Sybefen
             }
         }
 
-        public static bool? SafeCastToBool(object value)
+        public static bool? SafeCastToBool(this object value)
         {
             try
             {

@@ -76,6 +76,11 @@ namespace Sybefen {
             return services.AddSegregatedSingleton(typeof(TImplementation), serviceTypes);
         }
 
+        public static IServiceCollection AddSegregatedSingleton<TImplementation, TService>(
+            this IServiceCollection services) {
+            return services.AddSegregatedSingleton(typeof(TImplementation), typeof(TService));
+        }
+
         public static IServiceCollection AddSegregatedSingletonFactory(
             this IServiceCollection services,
             Func<IServiceProvider, object> factoryMethod,

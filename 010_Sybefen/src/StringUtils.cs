@@ -27,7 +27,7 @@ namespace Sybefen
             return value.Substring(start, end - start);
         }
 
-        public static int? SafeParseToInt(string value)
+        public static int? SafeParseToInt(this string value)
         {
             return int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int result) ? result : (int?)null;
         }

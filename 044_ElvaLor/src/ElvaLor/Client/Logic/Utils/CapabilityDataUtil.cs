@@ -1,5 +1,4 @@
 using Sybefen;
-using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V1.Data;
 using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V2.Data;
 
 namespace ElvaLor.Client.Logic.Utils

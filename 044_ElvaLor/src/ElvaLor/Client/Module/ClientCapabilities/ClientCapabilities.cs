@@ -4,14 +4,12 @@ using System.Runtime.CompilerServices;
 using Sybefen;
 using Sybefen.ActionsIntents.Actions;
 using Sybefen.Core;
-using Sybefen.Core.CompilerServices;
 using Sybefen.Libraries;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 using Sybefen.Library.Build.CompilerServices.Attributes.Manifest;
 using App.Bootstrap;
 using Microsoft.Extensions.DependencyInjection;
 using ElvaLor.Client.Logic.Model.Config;
-using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V1.Data;
 using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V2.Data;
 using EnvironmentSectionNames = ElvaLor.Client.Logic.ActionsIntents.EnvironmentSectionNames;
 

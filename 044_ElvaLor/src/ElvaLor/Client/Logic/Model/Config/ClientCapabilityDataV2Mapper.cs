@@ -1,6 +1,5 @@
 using Sybefen;
 using ElvaLor.Client.Logic.Utils;
-using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V1.Data;
 using ElvaLor.Services.Client.ClientLib.Responses.Configuration.V2.Data;
 using ElvaLor.Services.Client.ClientLib.Schemas.V1.Mapper;
 
