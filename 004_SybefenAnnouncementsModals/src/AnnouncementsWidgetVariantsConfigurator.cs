@@ -2,7 +2,6 @@ using Sybefen.Announcements.Modals.ModalPrompt;
 using Sybefen.Announcements.Modals.Widget;
 using Sybefen.Variants.Configuration.Application;
 using Sybefen.Widgets.Variants;
-using Sybefen.Widgets.Presenters;
 
 namespace Sybefen.Announcements.Modals
 {

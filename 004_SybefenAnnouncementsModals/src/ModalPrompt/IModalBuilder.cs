@@ -40,7 +40,7 @@ namespace Sybefen.Announcements.Modals.ModalPrompt
 		/// <param name="widgetConfig">The configuration of the widget.</param>
 		/// <param name="styleClass">The styleClass to be applied to the widget.</param>
 		/// <returns>The builder.</returns>
-		IModalBuilder WithInnerWidget(VariantLifetimeManagerConfiguration widgetConfig, string styleClass);
+		IModalBuilder WithInnerWidget(VariantLifetimeManagerConfiguration widgetConfig, string styleClass = null);
         /// <summary>
         /// Configures the properties of the widget held inside the modal.
         /// </summary>

@@ -104,6 +104,7 @@ namespace Sybefen.Announcements.Modals.ModalPrompt
                 .WithProperty("MODAL_BACKGROUND_TAP_ENABLED", modal.BackgroundTapEnabled)
                 .WithProperty("MODAL_NAME", modal.Name)
                 .WithCompletion(modal.SuccessHandler, modal.ErrorHandler)
+                .WithVisibilityManager(modal.VisibilityInformationProvider)
                 .WithCancellation(cancellationToken);
 
             announcementModelBuilder = OverridePriority(announcementModelBuilder, modal.OverridePriority);

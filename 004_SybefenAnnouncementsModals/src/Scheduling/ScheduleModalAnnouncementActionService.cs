@@ -1,4 +1,3 @@
-using Sybefen.ActionsIntents.Actions.Services;
 using Sybefen.Announcements.Model;
 using Sybefen.Announcements.Scheduling;
 using Sybefen.Library.Build.CompilerServices.Attributes.Actions;

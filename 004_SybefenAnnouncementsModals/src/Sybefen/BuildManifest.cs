@@ -41,40 +41,40 @@ namespace Sybefen
 {
   internal static class LibraryInitialiserSection
   {
-    [Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilderAttribute("Initialiser")]
-    internal static Action<Sybefen.Libraries.ILibraryContext> Build()
+    [global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilderAttribute("Initialiser")]
+    internal static Action<global::Sybefen.Libraries.ILibraryContext> Build()
     {
-      return (Action<Sybefen.Libraries.ILibraryContext>)LibraryInitialiser.Initialise;
+      return (Action<global::Sybefen.Libraries.ILibraryContext>)LibraryInitialiser.Initialise;
     }
   }
   internal static class TypeRegisterImporter
   {
     internal static void ImportTypes(Microsoft.Extensions.DependencyInjection.IServiceCollection serviceCollection)
     {
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Decorators.SimpleAnnouncementResultReporterDecorator), typeof(Sybefen.Announcements.Modals.Decorators.SimpleAnnouncementResultReporterDecorator), "30GCOW", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Scheduling.ModalAnnoucementScheduler), typeof(Sybefen.Announcements.Modals.Scheduling.ModalAnnoucementScheduler), "vjHeI", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Scheduling.ScheduleModalAnnouncementActionService), typeof(Sybefen.Announcements.Modals.Scheduling.ScheduleModalAnnouncementActionService), "3gcENb", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Widget.MessagePromptWidgetConfiguration), typeof(Sybefen.Announcements.Modals.Widget.MessagePromptWidgetConfiguration), "2m938c", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Widget.MessagePromptWidgetMediator), typeof(Sybefen.Announcements.Modals.Widget.MessagePromptWidgetMediator), "14SbgQ", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetConfiguration), typeof(Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetConfiguration), "1JanAs", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetMediator), typeof(Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetMediator), "15nFAg", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetConfiguration), typeof(Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetConfiguration), "39lOWt", Sybefen.Container.LifetimeScopeEnum.PerContainer);
-      serviceCollection.AddAliasedWithLifetime(typeof(Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetMediator), typeof(Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetMediator), "2qTJF1", Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Decorators.SimpleAnnouncementResultReporterDecorator), typeof(global::Sybefen.Announcements.Modals.Decorators.SimpleAnnouncementResultReporterDecorator), "30GCOW", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Scheduling.ModalAnnoucementScheduler), typeof(global::Sybefen.Announcements.Modals.Scheduling.ModalAnnoucementScheduler), "vjHeI", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Scheduling.ScheduleModalAnnouncementActionService), typeof(global::Sybefen.Announcements.Modals.Scheduling.ScheduleModalAnnouncementActionService), "3gcENb", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Widget.MessagePromptWidgetConfiguration), typeof(global::Sybefen.Announcements.Modals.Widget.MessagePromptWidgetConfiguration), "2m938c", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Widget.MessagePromptWidgetMediator), typeof(global::Sybefen.Announcements.Modals.Widget.MessagePromptWidgetMediator), "14SbgQ", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetConfiguration), typeof(global::Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetConfiguration), "1JanAs", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetMediator), typeof(global::Sybefen.Announcements.Modals.Widget.ModalAnnouncementsWidgetMediator), "15nFAg", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetConfiguration), typeof(global::Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetConfiguration), "39lOWt", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
+      serviceCollection.AddAliasedWithLifetime(typeof(global::Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetMediator), typeof(global::Sybefen.Announcements.Modals.Widget.ModalSurroundWidgetMediator), "2qTJF1", global::Sybefen.Container.LifetimeScopeEnum.PerContainer);
     }
   }
   internal static class ActionManifestSection
   {
-    [Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilderAttribute("ActionServices")]
+    [global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilderAttribute("ActionServices")]
     internal static object Build()
     {
-      List<Sybefen.ActionsIntents.Actions.ActionConfiguration> actionConfigurationList = new List<Sybefen.ActionsIntents.Actions.ActionConfiguration>();
+      List<global::Sybefen.ActionsIntents.Actions.ActionConfiguration> actionConfigurationList = new List<global::Sybefen.ActionsIntents.Actions.ActionConfiguration>();
       actionConfigurationList.Add(Build4HlZp0());
       return actionConfigurationList;
     }
 
-    static Sybefen.ActionsIntents.Actions.ActionConfiguration Build4HlZp0()
+    static global::Sybefen.ActionsIntents.Actions.ActionConfiguration Build4HlZp0()
     {
-      Sybefen.ActionsIntents.Actions.ActionConfiguration actionConfiguration = new Sybefen.ActionsIntents.Actions.ActionConfiguration();
+      global::Sybefen.ActionsIntents.Actions.ActionConfiguration actionConfiguration = new global::Sybefen.ActionsIntents.Actions.ActionConfiguration();
       actionConfiguration.Name = "4HlZp0";
       actionConfiguration.Performer = "3gcENb";
       actionConfiguration.PlatformPerformer = (string) null;
@@ -96,7 +96,7 @@ namespace Sybefen
     {
       manifest = new Dictionary<string, object>();
       manifest["ManifestVersion"] = (object)"DSharp";
-      manifest["LibraryProperties"] = (object)new Sybefen.Manifests.LibraryManifestLibraryProperties(name, version);
+      manifest["LibraryProperties"] = (object)new global::Sybefen.Manifests.LibraryManifestLibraryProperties(name, version);
       manifest["Api"] = exports;
     }
 

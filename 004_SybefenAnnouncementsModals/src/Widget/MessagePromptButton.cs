@@ -24,7 +24,7 @@ namespace Sybefen.Announcements.Modals.Widget
             }
         }
 
-        public MessagePromptButton(string text, string buttonClass)
+        public MessagePromptButton(string text, string buttonClass = null)
         {
             this.text = text;
             this.buttonClass = buttonClass;

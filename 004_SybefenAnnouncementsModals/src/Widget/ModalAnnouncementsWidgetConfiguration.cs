@@ -56,7 +56,7 @@ namespace Sybefen.Announcements.Modals.Widget
 
         protected override void OnInitialise()
         {
-            ModalAnnouncementsWidgetCustomisationModel customModel = (ModalAnnouncementsWidgetCustomisationModel)this.CustomisationModel;
+            ModalAnnouncementsWidgetCustomisationModel customModel = global::Sybefen.DeserializationUtils.ToObject<ModalAnnouncementsWidgetCustomisationModel>(this.CustomisationModel);
 
             if (customModel == null)
             {
