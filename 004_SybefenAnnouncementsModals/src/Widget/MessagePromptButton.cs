@@ -7,6 +7,7 @@ namespace Sybefen.Announcements.Modals.Widget
         readonly string text;
         readonly string buttonClass;
 
+        [Newtonsoft.Json.JsonIgnore]
         public Action ButtonTappedCallback { get; set; }
         public string Text
         {

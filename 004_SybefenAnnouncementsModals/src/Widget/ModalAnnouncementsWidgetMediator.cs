@@ -563,8 +563,8 @@ namespace Sybefen.Announcements.Modals.Widget
 
         private Dictionary<string, object> GetAnnouncementActionProperties(AnnouncementModel announcementModel)
         {
-            var actionProperties = (Dictionary<string, object>)DictionaryUtils.Merge(announcementModel.MutableProperties.AsDictionary(),
-                                                                                      Configuration.ActionProperties);
+            var actionProperties = announcementModel.MutableProperties.AsDictionary().ShallowClone();
+            actionProperties.MergeToWithoutReplacing(Configuration.ActionProperties);
             actionProperties.Remove("MODAL_WIDGET_VARIANT_NAME");
             actionProperties.Remove("MODAL_WIDGET_VARIANT_TYPE");
 
