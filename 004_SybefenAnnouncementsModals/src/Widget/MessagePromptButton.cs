@@ -7,6 +7,7 @@ namespace Sybefen.Announcements.Modals.Widget
         readonly string text;
         readonly string buttonClass;
 
+        [Newtonsoft.Json.JsonIgnore]
         public Action ButtonTappedCallback { get; set; }
         public string Text
         {
@@ -24,7 +25,7 @@ namespace Sybefen.Announcements.Modals.Widget
             }
         }
 
-        public MessagePromptButton(string text, string buttonClass)
+        public MessagePromptButton(string text, string buttonClass = null)
         {
             this.text = text;
             this.buttonClass = buttonClass;
