@@ -2,7 +2,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Sybefen {
     public static class DeserializationUtils {
-        public static T ToObject<T>(object value) {
+        public static T ToObject<T>(this object value) {
             if(value == null) {
                 return default(T);
             }

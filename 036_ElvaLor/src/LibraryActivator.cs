@@ -15,6 +15,14 @@ internal sealed class LibraryActivator : AbstractLibraryActivator
         services.AddSegregatedSingleton(typeof(LocalGamesStore), typeof(ILocalGamesProvider));
         services.AddSegregatedSingleton(typeof(ResourceBundleStore), typeof(IResourceBundleStore), typeof(IResourceBundleProvider), typeof(IResourceBundleRegister));
         services.AddSingleton<ISaveOnDemandResourceBundleActionServiceBroker, SaveOnDemandResourceBundleActionServiceBroker>();
+        services.AddSingleton<IOnDemandResourceBundleContentProvider, OnDemandResourceBundleContentProvider>();
+        services.AddSingleton<IInstalledOnDemandResourceBundleProvider, InstalledOnDemandResourceBundleProvider>();
+        services.AddSingleton<ILocalGameFileProviderFactory, LocalGameFileProviderFactory>();
+        services.AddSingleton<ILocalGameInstallLocationProvider, LocalGameInstallLocationProvider>();
+        services.AddSingleton<ILocalGameUrlProcessor, LocalGameUrlProcessor>();
+
+        /* One broker per download action: it reports to the action that started it */
+        services.AddTransient<IDownloadOnDemandResourceBundleActionServiceBroker, DownloadOnDemandResourceBundleActionServiceBroker>();
 
         /* View Model Data Store */
         services.AddSingleton<IBundledGameViewDataStore, BundledGameViewDataStore>();

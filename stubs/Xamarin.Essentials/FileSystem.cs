@@ -11,7 +11,7 @@ namespace Xamarin.Essentials
 
         public static string CacheDirectory => Path.Combine(Path.GetTempPath(), AppFolderName);
 
-        internal static string AppDataDirectory =>
+        public static string AppDataDirectory =>
             Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), AppFolderName);
     }
 }

@@ -212,6 +212,12 @@ namespace Sybefen.ActionsIntents.Actions
         }
 
         [Obsolete("Please Migrate to using an injected IActionPerformer, or use the new ActionPerformerExtensions.TriggerActionWithCallbacks")]
+        protected void PropagateActionWithDelegates(string actionName, ActionCompletionDelegate onSuccess, ActionCompletionDelegate onError)
+        {
+            PropagateActionWithDelegates(actionName, onSuccess, onError, null);
+        }
+
+        [Obsolete("Please Migrate to using an injected IActionPerformer, or use the new ActionPerformerExtensions.TriggerActionWithCallbacks")]
         protected void PropagateActionWithDelegates(string actionName, ActionCompletionDelegate onSuccess, ActionCompletionDelegate onError, ActionCompletionDelegate onComplete)
         {
             ActionModel actionModel = new ActionModel(actionName, this.CurrentAction.Properties);

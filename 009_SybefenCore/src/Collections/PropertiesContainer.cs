@@ -74,6 +74,11 @@ namespace Sybefen.Core.Collections
             return GetNullableBoolean(key) ?? false;
         }
 
+        public bool GetBoolean(string key, bool defaultValue)
+        {
+            return GetNullableBoolean(key) ?? defaultValue;
+        }
+
         public bool? GetNullableBoolean(string key)
         {
             if (!Contains(key))

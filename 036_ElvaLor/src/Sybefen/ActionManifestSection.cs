@@ -4,7 +4,7 @@ namespace Sybefen
 {
     internal static class ActionManifestSection
     {
-        [Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilderAttribute("ActionServices")]
+        [global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilderAttribute("ActionServices")]
         internal static object Build()
         {
             var list = new System.Collections.Generic.List<ActionConfiguration>();

@@ -80,6 +80,18 @@ namespace ElvaLor.Client.Logic.Enums
         PaymentOnAuthorizedFailed = 8004,
         PaymentRequestFailedToPresent = 8005,
         PaymentRequestAlreadyPendingCompletion = 8006,
-        NoPendingCompletionPaymentRequest = 8007
+        NoPendingCompletionPaymentRequest = 8007,
+        /* The names the local games module gives to codes above */
+        MISSING_PARAMETER = NullArgumentProvided,
+        INVALID_PARAMETER = InvalidArgumentProvided,
+        MESSAGE_FORMAT_INVALID = InvalidArgumentProvided,
+        MissingContentKey = NullArgumentProvided,
+        InvalidContentKey = InvalidArgumentProvided,
+        RESOURCE_NOT_AVAILABLE = NoMatchingBundleInApplication,
+        RESOURCE_BUNDLE_NOT_FOUND = NoMatchingBundleInApplication,
+        RESOURCE_BUNDLE_INSTALL_FAILED = FailedToDownloadGameBundle,
+        LocalWebServerCreationFailed = FailedToStartLocalServer,
+        LocalWebServerMountFailed = FailedToMountGameBundle,
+        LocalWebServerNotRunning = GameServerNotRunning
     }
 }

@@ -1,6 +1,5 @@
 using Sybefen;
 using Sybefen.ActionsIntents.Actions;
-using Sybefen.DataModels.Exceptions;
 using Sybefen.Library.Build.CompilerServices.Attributes.Actions;
 using Sybefen.Messaging;
 using ElvaLor.Client.Model.Messaging;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Sybefen;
-using Sybefen.DataModels.Exceptions;
 using Sybefen.Library.Build.CompilerServices.Attributes.Actions;
 using Sybefen.Messaging;
 using ElvaLor.Client.Logic.Enums;
@@ -71,15 +70,15 @@ namespace ElvaLor.Client.Services.Messaging
         {
             if (gameBundle.State != ResourceBundleStateEnum.Saved)
             {
-                return BundledGameStateEnum.NotDownloaded;
+                return BundledGameStateEnum.Pending;
             }
 
             if (!gameBundle.IsUpToDate)
             {
-                return BundledGameStateEnum.OutOfDate;
+                return BundledGameStateEnum.UpdateRequired;
             }
 
-            return BundledGameStateEnum.Downloaded;
+            return BundledGameStateEnum.Installed;
         }
     }
 }

@@ -7,6 +7,7 @@ using Sybefen.Core.Notifications;
 using Sybefen.Messaging;
 
 using ElvaLor.Client.Helpers;
+using ElvaLor.Client.Logic.Enums;
 using ElvaLor.Client.Model;
 using ElvaLor.Client.Model.Messaging;
 

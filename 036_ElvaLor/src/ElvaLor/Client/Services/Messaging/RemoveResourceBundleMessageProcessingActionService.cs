@@ -5,6 +5,7 @@ using Sybefen.ActionsIntents.Actions;
 using Sybefen.Library.Build.CompilerServices.Attributes.Actions;
 using Sybefen.Messaging;
 
+using ElvaLor.Client.Logic.Enums;
 using ElvaLor.Client.Model.Messaging;
 
 namespace ElvaLor.Client.Services.Messaging

@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Model
+{
+    /// <summary>
+    /// The resource bundle store as one service: reads bundles and registers their content.
+    /// </summary>
+    public interface IResourceBundleStore : IResourceBundleProvider, IResourceBundleRegister
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ElvaLor.Client.Model.Messaging
+{
+    /// <summary>
+    /// ElvaLor StopLocalGameServer response message MODEL
+    /// </summary>
+    public class StopLocalGameServerResponseMessageModel
+    {
+    }
+}
