@@ -27,6 +27,12 @@ public static class Localisation
     public const string CONFIRM_NAVIGATION_TITLE = "Leave this page?";
     public const string CONFIRM_NAVIGATION_BODY = "Do you want to leave this page?";
 
+    public const string HOW_TO_IMPROVE = "How can we improve?";
+    public const string FEEDBACK_SEND = "Send";
+    public const string FEEDBACK_SENDING = "Sending...";
+    public const string FEEDBACK_RECEIVED = "Feedback received";
+    public const string FEEDBACK_RECEIVED_MESSAGE = "Thank you for your feedback.";
+
     /// <summary>
     /// Ordinal numbers: {0} is the number.
     /// </summary>

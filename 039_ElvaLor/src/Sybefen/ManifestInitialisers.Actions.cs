@@ -5,7 +5,7 @@ namespace Sybefen
 {
 	internal static class ActionManifestSection
 	{
-		[Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilder("ActionServices")]
+		[global::Sybefen.Library.Build.CompilerServices.Attributes.Manifest.ManifestSectionBuilder("ActionServices")]
     	internal static object Build()
     	{
     		List<ActionConfiguration> nodes = new List<ActionConfiguration>();

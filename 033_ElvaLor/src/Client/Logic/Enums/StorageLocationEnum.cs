@@ -20,7 +20,12 @@ namespace ElvaLor.Client.Logic.Enums
         /**
          * Cookie storage, not persistant..
          */
-        STORAGE_COOKIE
+        STORAGE_COOKIE,
+
+        /**
+         * Shared storage, persistant, shared with the native wrapper.
+         */
+        Shared
 
     }
 }

@@ -7,6 +7,11 @@ namespace ElvaLor.Client.Logic.Model.Storage
     {
         private readonly string _defaultValue;
 
+        public StoragePropertyString(string key, StorageLocationEnum location, IPlatformStorage broker)
+            : this(key, location, broker, null)
+        {
+        }
+
         public StoragePropertyString(string key, StorageLocationEnum location, IPlatformStorage broker, string defaultValue)
             : base(key, location, broker)
         {

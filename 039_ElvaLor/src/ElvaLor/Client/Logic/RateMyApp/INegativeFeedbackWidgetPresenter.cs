@@ -1,5 +1,4 @@
 using Sybefen.Core.Interactions;
-using Sybefen.Widgets.Data;
 using Sybefen.Widgets.Presentation;
 using System;
 

@@ -1,5 +1,4 @@
 using DSharp.Attribute;
-using Sybefen.Logic.Strategies;
 using System;
 using System.Runtime.CompilerServices;
 
