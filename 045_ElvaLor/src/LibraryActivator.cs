@@ -34,6 +34,7 @@ internal sealed class LibraryActivator : AbstractLibraryActivator
         services.AddSingleton(typeof(ElvaLor.Client.Logic.Helpers.LogicUtils.IDateTimeProvider), typeof(ElvaLor.Client.Logic.Helpers.LogicUtils.DateTimeProvider));
         services.AddSingleton(typeof(ElvaLor.Client.Logic.Display.IDisplayResolutionProvider), typeof(ElvaLor.Client.Logic.Display.DisplayResolutionProxy));
         services.AddSingleton(typeof(ElvaLor.Client.Logic.Display.IDisplayResolutionResolver), typeof(ElvaLor.Client.Logic.Display.DisplayResolutionResolver));
+        services.AddSingleton(typeof(ElvaLor.Client.Logic.Helpers.WrapperVersion.IWrapperVersionHelper), typeof(ElvaLor.Client.Logic.Helpers.WrapperVersion.WrapperVersionHelper));
         services.AddSegregatedSingleton(typeof(ElvaLor.Client.Logic.Application.ViewMode.ApplicationViewModeController), new Type[]{typeof(ElvaLor.Client.Logic.Application.ViewMode.IApplicationViewModeController), typeof(ElvaLor.Client.Logic.Application.ViewMode.IApplicationViewModeProvider)});
         services.AddTransient(typeof(ElvaLor.Client.Logic.Interactions.IInteractionMap), typeof(ElvaLor.Client.Logic.Interactions.InteractionMap));
         services.AddSingleton(typeof(ElvaLor.Client.Logic.Helpers.LifetimeManagers.IProxyUpdateServiceLifetimeManagerFactory), typeof(ElvaLor.Client.Logic.Helpers.LifetimeManagers.ProxyUpdateServiceLifetimeManagerFactory));
