@@ -1,3 +1,4 @@
+using Sybefen;
 using Sybefen.Libraries;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 

@@ -1,8 +1,8 @@
 namespace Sybefen
 {
-  using Sybefen.Library.Build.CompilerServices.Attributes;
-  using Sybefen.Library.Build.CompilerServices;
-  using Sybefen.Container;
+  using global::Sybefen.Library.Build.CompilerServices.Attributes;
+  using global::Sybefen.Library.Build.CompilerServices;
+  using global::Sybefen.Container;
   using ElvaLor.Client.RateMyApp.Messaging;
   using Microsoft.Extensions.DependencyInjection;
 

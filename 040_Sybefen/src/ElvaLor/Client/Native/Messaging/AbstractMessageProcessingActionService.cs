@@ -15,6 +15,8 @@ namespace ElvaLor.Client.Native.Messaging
 
     private TBody requestBody;
 
+    private object requestBodySource;
+
     /// <summary>
     /// Gets the request body.
     /// </summary>
@@ -22,8 +24,9 @@ namespace ElvaLor.Client.Native.Messaging
     {
       get
       {
-        if (requestBody == null)
+        if (requestBody == null || requestBodySource != base.RequestBody)
         {
+          requestBodySource = base.RequestBody;
           var deserialisedBody = ObjectSerialiser.Deserialise(typeof(TBody), base.RequestBody.ToString());
           requestBody = deserialisedBody as TBody;
         }

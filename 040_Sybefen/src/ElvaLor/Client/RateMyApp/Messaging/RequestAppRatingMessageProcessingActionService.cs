@@ -34,7 +34,7 @@ namespace ElvaLor.Client.RateMyApp.Messaging
       }
 
       var method = RequestBody.Method;
-      if (method == Logic.RateMyApp.Enums.RateMyAppMethodEnum.RequestInAppRating)
+      if (method == Logic.RateMyApp.Enums.RateMyAppMethodEnum.InApp)
         this.appRatingBroker.RequestInAppRating();
       else
       {
