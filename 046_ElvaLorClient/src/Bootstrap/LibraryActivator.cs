@@ -19,7 +19,6 @@ using ElvaLor.Client.Logic.Configuration.Services.Core;
 using ElvaLor.Client.Logic.Model;
 using ElvaLor.Client.Logic.Platform.Device;
 using ElvaLor.Client.Native.Devices;
-using ElvaLor.Client.Providers;
 
 namespace Bootstrap
 {

@@ -8,6 +8,11 @@ namespace ElvaLor.Client.Enums
         NotStarted,
         Downloading,
         Downloaded,
-		DownloadErrored
+		DownloadErrored,
+        /* The names the Android update broker (038) gives to the members above */
+        NONE = NotStarted,
+        DOWNLOADING = Downloading,
+        DOWNLOADED = Downloaded,
+        FAILED = DownloadErrored
     }
 }

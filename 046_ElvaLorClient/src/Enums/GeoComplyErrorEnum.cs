@@ -25,6 +25,10 @@ namespace ElvaLor.Client.Enums
 		InvalidUserInput = 635,
 		PreciseLocationPermissionNotGranted = 637,
 		InvalidHmac = 640,
-		XmlOmitted = 650
+		XmlOmitted = 650,
+		/* The names the GeoComply request service (030) maps to response codes */
+		InvalidLicenseKey = InvalidLicenseFormat,
+		NotActualIpAddress = 651,
+		ManagedNetworkDetected = 652
     }
 }

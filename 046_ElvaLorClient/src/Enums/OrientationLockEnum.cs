@@ -7,6 +7,9 @@ namespace ElvaLor.Client.Enums
 	{
 		Portrait,
 		Landscape,
-		Unlocked
+		Unlocked,
+		/* The names the page-state switcher (050) gives to the members above */
+		LockedPortrait = Portrait,
+		Default = Unlocked
 	}
 }

@@ -2,12 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Sybefen;
-using Sybefen.ActionsIntents.Handling.Interfaces;
-using Sybefen.Announcements.Modals.Abstractions.Enums;
-using Sybefen.Announcements.Modals.Abstractions.Events;
-using Sybefen.Announcements.Modals.Abstractions.Interfaces;
-using ElvaLor.Client.Navigation.Enums;
-using ElvaLor.Client.Panels.Enums;
 
 namespace ElvaLor.Client.Helpers
 {
@@ -15,6 +9,41 @@ namespace ElvaLor.Client.Helpers
     {
         private readonly object _lock = new object();
         private List<Func<Task>> _queue = new List<Func<Task>>();
+
+        /// <summary>
+        /// Adds the prompt to the end of the queue and starts it when nothing runs before it. The
+        /// returned task ends with the prompt's result; with a timeout (milliseconds) the queue stops
+        /// waiting for the prompt after that time and the task is cancelled.
+        /// </summary>
+        public Task<T> Enqueue<T>(Func<Task<T>> fn, int? timeout = null)
+        {
+            var completion = new TaskCompletionSource<T>();
+
+            lock (_lock)
+            {
+                _queue.Add(async () =>
+                {
+                    try
+                    {
+                        var task = fn();
+                        if (timeout.HasValue && await Task.WhenAny(task, Task.Delay(timeout.Value)) != task)
+                        {
+                            completion.TrySetCanceled();
+                            return;
+                        }
+                        completion.TrySetResult(await task);
+                    }
+                    catch (Exception e)
+                    {
+                        completion.TrySetException(e);
+                    }
+                });
+            }
+
+            _ = ProcessQueueAsync(true);
+
+            return completion.Task;
+        }
 
         /// <summary>
         /// Runs the head entry, removes it only after it finishes, then moves on to the next, so

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Collections.Generic;
-using ElvaLor.Client.Logic.Tokenization;
 using ElvaLor.Client.Tokenization.Tokens;
 
 namespace ElvaLor.Client.Tokenization

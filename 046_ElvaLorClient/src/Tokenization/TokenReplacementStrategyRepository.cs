@@ -5,7 +5,6 @@
  * already holding it.
  */
 using System.Collections.Generic;
-using ElvaLor.Client.Logic.Tokenization;
 
 namespace ElvaLor.Client.Tokenization
 {

@@ -3,11 +3,10 @@
  * registered strategy. The lookup key is the bracket text including its parentheses, for example
  * "(b)". Resolvers are awaited one at a time, in token order. A non-empty result replaces the
  * token with a TokenReplacedToken; a null or empty result leaves the bracket text as it is. All
- * token values are then joined with Tokens.WHITE_SPACE between each pair.
+ * token values are then joined with global::Tokens.WHITE_SPACE between each pair.
  */
 using System;
 using System.Threading.Tasks;
-using ElvaLor.Client.Logic.Tokenization;
 using ElvaLor.Client.Tokenization.Tokens;
 using System.Linq;
 using ElvaLor.Client.Logic.Model;
@@ -35,7 +34,7 @@ namespace ElvaLor.Client.Tokenization
 
             await ReplaceTokensAsync(tokens);
 
-            return string.Join(Tokens.WHITE_SPACE, tokens.Select(i => i.Value));
+            return string.Join(global::Tokens.WHITE_SPACE, tokens.Select(i => i.Value));
         }
 
         private async Task ReplaceTokensAsync(IToken[] tokens)

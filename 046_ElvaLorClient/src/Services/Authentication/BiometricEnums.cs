@@ -15,7 +15,14 @@ namespace ElvaLor.Client.Services.Authentication
         AutenticationFailure,
         BiometricLockOut,
         UserFallBack,
-        PermissionDenied
+        PermissionDenied,
+        HARDWARE_NOT_PRESENT,
+        /* The names the Android launcher (038) and the login services (030) give to the members above */
+        UNKNOWN = UnknownFailure,
+        USER_CANCELLED = UserCancellation,
+        PERMANENT_LOCKOUT = BiometricLockOut,
+        BiometricAuthenticationTooManyAttempts = BiometricLockOut,
+        BiometricAuthenticationFailed = AutenticationFailure
     }
 
     /// <summary>
@@ -30,6 +37,10 @@ namespace ElvaLor.Client.Services.Authentication
         None,
         TouchId,
         FaceId,
-        Other
+        Other,
+        /// <summary>
+        /// Any biometric the device offers (Android reports no kind).
+        /// </summary>
+        BiometricAll
     }
 }

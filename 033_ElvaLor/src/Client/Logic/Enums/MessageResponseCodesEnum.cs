@@ -92,6 +92,27 @@ namespace ElvaLor.Client.Logic.Enums
         RESOURCE_BUNDLE_INSTALL_FAILED = FailedToDownloadGameBundle,
         LocalWebServerCreationFailed = FailedToStartLocalServer,
         LocalWebServerMountFailed = FailedToMountGameBundle,
-        LocalWebServerNotRunning = GameServerNotRunning
+        LocalWebServerNotRunning = GameServerNotRunning,
+        /* The names the native core module (046) gives to the payment codes above */
+        Code8001 = PaymentMethodsNotSupported,
+        Code8002 = PaymentRequestAlreadyRunning,
+        Code8003 = PaymentRequestCancelledByUser,
+        Code8005 = PaymentRequestFailedToPresent,
+        Code8006 = PaymentRequestAlreadyPendingCompletion,
+        Code8007 = NoPendingCompletionPaymentRequest,
+        /* The names the native bridge module (030) gives to codes above */
+        DeserialiseFailed = InvalidArgumentProvided,
+        InvalidRequestDetails = InvalidArgumentProvided,
+        GenericPlatformDependentError = FailedToOpenExternalUrl,
+        PluginIsNotSupported = GeoComplyNotSupported,
+        GeoComplyInvalidLicenseFailed = GeoComplyLicenseIsEmpty,
+        GeoComplyInvalidUserId = GeoComplyUserIdIsEmpty,
+        GeoComplyOperationLocked = GeoComplyRequestAlreadyRunning,
+        GeoComplyUnknownError = GeoComplyRequestFailed,
+        GeolocationInvalidLicense = GeoComplyRequestFailed,
+        GeolocationNotActualIp = GeoComplyRequestFailed,
+        GeolocationManagedNetwork = GeoComplyRequestFailed,
+        ErrorIpChangeDetectionException = GeoComplyStartIpChangeDetectionFailed,
+        ErrorStopIpChangeDetectionException = GeoComplyStopIpChangeDetectionFailed
     }
 }

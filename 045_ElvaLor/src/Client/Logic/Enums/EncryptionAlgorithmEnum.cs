@@ -5,6 +5,7 @@ namespace ElvaLor.Client.Logic.Enums
     /// </summary>
     public enum EncryptionAlgorithmEnum : int
     {
-        CaesarCipher = 0
+        CaesarCipher = 0,
+        NoEncryption
     }
 }

@@ -7,8 +7,8 @@
  */
 using ElvaLor.Client.Logic.Model;
 using ElvaLor.Client.Logic.Platform.Device;
-using ElvaLor.Client.ExecutionConfiguration;
 using ElvaLor.Client.Models;
+using WrapperStoreID = ElvaLor.Client.Values.Native.WrapperStoresValueObject;
 using Xamarin.Essentials;
 
 namespace ElvaLor.Client.ElvaLor.Client.Module.Core.Native
