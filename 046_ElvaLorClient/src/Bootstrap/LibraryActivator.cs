@@ -3,7 +3,8 @@
  * lazily into a DeviceModel. BeforeInitialise wraps that model in a PlatformDevice, publishes it
  * on ElvaLorPlatform.Device, and registers the same instance for IPlatformDevice, so both routes
  * share one object. It then adds the URL, device-information, user-agent, vibration, download and
- * modal-queue services. BuildServices adds the network connectivity service configuration.
+ * modal-queue services, then the storage, culture, sharing, language, location-sharing and
+ * token-replacement services. BuildServices adds the network connectivity service configuration.
  */
 using Sybefen;
 using Sybefen.Core;
@@ -19,6 +20,11 @@ using ElvaLor.Client.Logic.Configuration.Services.Core;
 using ElvaLor.Client.Logic.Model;
 using ElvaLor.Client.Logic.Platform.Device;
 using ElvaLor.Client.Native.Devices;
+using ElvaLor.Client.Interface;
+using ElvaLor.Client.Logic.Interface.Services;
+using ElvaLor.Client.Logic.Platform.Storage;
+using ElvaLor.Client.Platform;
+using ElvaLor.Client.Tokenization;
 
 namespace Bootstrap
 {
@@ -51,6 +57,18 @@ namespace Bootstrap
 			services.AddSingleton<IDeviceVibrationBroker, DeviceVibrationBroker>();
 			services.AddTransient<IFileDownloadBroker, FileDownloadBroker>();
 			services.AddSingleton<IModalPromptQueue, ModalPromptQueue>();
+			// The device storage, culture, sharing, language and location-sharing brokers, the
+			// client's platform storage and the URL token replacer.
+			services.AddSingleton<IPersistentStorageBroker, PersistentStorageBroker>();
+			services.AddSingleton<ISecureStorageBroker, SecureStorageBroker>();
+			services.AddSingleton<IPlatformStorage, PlatformStorage>();
+			services.AddSingleton<ICultureBroker, CultureBroker>();
+			services.AddSingleton<INativeShareBroker, NativeShareBroker>();
+			services.AddSingleton<ILanguageCodeBroker, LanguageCodeBroker>();
+			services.AddSingleton<IEnforceLocationSharingBroker, EnforceLocationSharingBroker>();
+			services.AddSegregatedSingleton(typeof(TokenReplacementStrategyRepository), new[] { typeof(ITokenReplacementStrategyRepository), typeof(ITokenReplacementStrategyProvider) });
+			services.AddTransient<ITokenParser, TokenParser>();
+			services.AddTransient<ITokenReplacer, TokenReplacer>();
 		}
 
 		protected override void BuildServices()
