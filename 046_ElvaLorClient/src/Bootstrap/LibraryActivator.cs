@@ -3,7 +3,7 @@
  * lazily into a DeviceModel. BeforeInitialise wraps that model in a PlatformDevice, publishes it
  * on ElvaLorPlatform.Device, and registers the same instance for IPlatformDevice, so both routes
  * share one object. It then adds the URL, device-information, user-agent, vibration, download and
- * modal-queue services, then the storage, culture, sharing, language, location-sharing and
+ * modal-queue services, then the platform storage, sharing, language, location-sharing and
  * token-replacement services. BuildServices adds the network connectivity service configuration.
  */
 using Sybefen;
@@ -20,7 +20,6 @@ using ElvaLor.Client.Logic.Configuration.Services.Core;
 using ElvaLor.Client.Logic.Model;
 using ElvaLor.Client.Logic.Platform.Device;
 using ElvaLor.Client.Native.Devices;
-using ElvaLor.Client.Interface;
 using ElvaLor.Client.Logic.Interface.Services;
 using ElvaLor.Client.Logic.Platform.Storage;
 using ElvaLor.Client.Platform;
@@ -57,12 +56,9 @@ namespace Bootstrap
 			services.AddSingleton<IDeviceVibrationBroker, DeviceVibrationBroker>();
 			services.AddTransient<IFileDownloadBroker, FileDownloadBroker>();
 			services.AddSingleton<IModalPromptQueue, ModalPromptQueue>();
-			// The device storage, culture, sharing, language and location-sharing brokers, the
-			// client's platform storage and the URL token replacer.
-			services.AddSingleton<IPersistentStorageBroker, PersistentStorageBroker>();
-			services.AddSingleton<ISecureStorageBroker, SecureStorageBroker>();
+			// The client's platform storage (on the storage broker AddAuthentication registers), the
+			// sharing, language and location-sharing brokers and the URL token replacer.
 			services.AddSingleton<IPlatformStorage, PlatformStorage>();
-			services.AddSingleton<ICultureBroker, CultureBroker>();
 			services.AddSingleton<INativeShareBroker, NativeShareBroker>();
 			services.AddSingleton<ILanguageCodeBroker, LanguageCodeBroker>();
 			services.AddSingleton<IEnforceLocationSharingBroker, EnforceLocationSharingBroker>();

@@ -5,6 +5,7 @@ using DSharp.Diagnostics.Interfaces;
 using DSharp.Events.Interfaces;
 using DSharp.Tasking.Interfaces;
 using Microsoft.Extensions.DependencyInjection;
+using ElvaLor.Client.Brokers;
 using ElvaLor.Client.Enums;
 using ElvaLor.Client.Helpers;
 using ElvaLor.Client.Interfaces;
@@ -24,6 +25,12 @@ namespace ElvaLor.Client.Extensions
         /// </summary>
         public static IServiceCollection AddAuthentication(this IServiceCollection services)
         {
+            // The device storage the login store keeps credentials in, and the culture broker on it:
+            // registered here, before the libraries load, because App sets the locale right after
+            // building the application.
+            services.AddSingleton<Interface.IPersistentStorageBroker, PersistentStorageBroker>();
+            services.AddSingleton<Interface.ISecureStorageBroker, SecureStorageBroker>();
+            services.AddSingleton<ICultureBroker, CultureBroker>();
             services.AddSingleton<ILoginCredentialsStore, LoginCredentialsStore>();
             // One BiometricSettingsManager type is registered under both interfaces, per the
             // segregated-singleton call; the same pattern follows for GeolocationProxy and
