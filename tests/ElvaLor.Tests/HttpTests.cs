@@ -13,9 +13,9 @@ namespace ElvaLor.Tests
     public class HttpTests
     {
         /// <summary>
-        /// A server on 127.0.0.1 that echoes a POST's body, answers GET /item with JSON and anything else with 404.
+        /// A server on 127.0.0.1 on a free port; each request is answered by <paramref name="answer"/>.
         /// </summary>
-        internal static HttpListener StartServer(out string address)
+        internal static HttpListener StartServer(Action<HttpListenerContext> answer, out string address)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -31,15 +31,24 @@ namespace ElvaLor.Tests
                 {
                     HttpListenerContext context;
                     try { context = await listener.GetContextAsync(); } catch (Exception) { return; }
-                    string body = new StreamReader(context.Request.InputStream).ReadToEnd();
-                    string answer = context.Request.HttpMethod == "POST" ? body : "{\"name\":\"item\"}";
-                    context.Response.StatusCode = context.Request.Url.AbsolutePath == "/item" ? 200 : 404;
-                    context.Response.ContentType = "application/json";
-                    using (var writer = new StreamWriter(context.Response.OutputStream))
-                        writer.Write(answer);
+                    answer(context);
+                    context.Response.Close();
                 }
             });
             return listener;
+        }
+
+        /// <summary>
+        /// Echoes a POST's body, answers GET /item with JSON and anything else with 404.
+        /// </summary>
+        private static void AnswerItem(HttpListenerContext context)
+        {
+            string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+            string answer = context.Request.HttpMethod == "POST" ? body : "{\"name\":\"item\"}";
+            context.Response.StatusCode = context.Request.Url.AbsolutePath == "/item" ? 200 : 404;
+            context.Response.ContentType = "application/json";
+            using (var writer = new StreamWriter(context.Response.OutputStream))
+                writer.Write(answer);
         }
 
         [Fact]
@@ -48,7 +57,7 @@ namespace ElvaLor.Tests
             var app = new TestApplication();
             app.Start();
             var performer = app.Get<IHttpPerformer>();
-            using (StartServer(out string address))
+            using (StartServer(AnswerItem, out string address))
             {
                 HttpResponse got = null, posted = null, failed = null;
 

@@ -49,7 +49,7 @@ namespace ElvaLor.Tests
             {
                 Served[Bundle + ".zip"] = MakeZip(Bundle, "1.0", 300 * 1024);
                 Served[Library + ".zip"] = MakeZip("lib", "1.0", 0);
-                server = StartServer(Served, out address);
+                server = HttpTests.StartServer(Serve(Served), out address);
             }
 
             public Page Start(string version = "1.0")
@@ -80,18 +80,8 @@ namespace ElvaLor.Tests
                 App.OnRegister = services =>
                 {
                     register(services);
-                    services.AddAliasedWithLifetime(typeof(TestInboundMessageBroker), typeof(TestInboundMessageBroker), "20PfSz", LifetimeScopeEnum.Singleton);
                 };
-                var initialise = App.OnInitialise;
-                App.OnInitialise = initialiser =>
-                {
-                    initialise(initialiser);
-                    initialiser.AddInitialiser((context, next) =>
-                    {
-                        context.Services.BuildService(new InboundMessageServiceConfiguration());
-                        next();
-                    });
-                };
+                MessagingTests.StartInboundMessaging(App);
                 App.Start();
 
                 var model = new ActionModel("40qLLw");
@@ -170,37 +160,19 @@ namespace ElvaLor.Tests
         }
 
         /// <summary>
-        /// A server on 127.0.0.1 answering "/bundles/&lt;file&gt;" with the served file, and 404 for anything else.
+        /// Answers "/bundles/&lt;file&gt;" with the served file, and 404 for anything else.
         /// </summary>
-        private static HttpListener StartServer(Dictionary<string, byte[]> served, out string address)
+        private static Action<HttpListenerContext> Serve(Dictionary<string, byte[]> served) => context =>
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            address = "http://127.0.0.1:" + port + "/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(address);
-            listener.Start();
-            Task.Run(async () =>
+            string path = context.Request.Url.AbsolutePath;
+            if (path.StartsWith("/bundles/") && served.TryGetValue(path.Substring("/bundles/".Length), out byte[] file))
             {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = await listener.GetContextAsync(); } catch (Exception) { return; }
-                    string path = context.Request.Url.AbsolutePath;
-                    if (path.StartsWith("/bundles/") && served.TryGetValue(path.Substring("/bundles/".Length), out byte[] file))
-                    {
-                        context.Response.ContentLength64 = file.Length;
-                        context.Response.OutputStream.Write(file, 0, file.Length);
-                    }
-                    else
-                        context.Response.StatusCode = 404;
-                    context.Response.Close();
-                }
-            });
-            return listener;
-        }
+                context.Response.ContentLength64 = file.Length;
+                context.Response.OutputStream.Write(file, 0, file.Length);
+            }
+            else
+                context.Response.StatusCode = 404;
+        };
 
         private static (int, string) ErrorOf(Message response) => (response.Error.ErrorCode, response.Error.ErrorBody);
 

@@ -35,6 +35,29 @@ namespace ElvaLor.Tests
     public class MessagingTests
     {
         /// <summary>
+        /// Registers the test broker and builds the inbound message service at Initialise, as the app's initialiser does.
+        /// </summary>
+        internal static void StartInboundMessaging(TestApplication app)
+        {
+            var register = app.OnRegister;
+            app.OnRegister = services =>
+            {
+                register(services);
+                services.AddAliasedWithLifetime(typeof(TestInboundMessageBroker), typeof(TestInboundMessageBroker), "20PfSz", LifetimeScopeEnum.Singleton);
+            };
+            var initialise = app.OnInitialise;
+            app.OnInitialise = initialiser =>
+            {
+                initialise(initialiser);
+                initialiser.AddInitialiser((context, next) =>
+                {
+                    context.Services.BuildService(new InboundMessageServiceConfiguration());
+                    next();
+                });
+            };
+        }
+
+        /// <summary>
         /// The actions app of ActionsTests plus Sybefen_Messaging through "Resources", and the inbound message service built
         /// at Initialise from InboundMessageServiceConfiguration ("3Gsjmh", broker "20PfSz", here the test broker).
         /// </summary>
@@ -53,18 +76,8 @@ namespace ElvaLor.Tests
             {
                 register(services);
                 services.AddAliasedWithLifetime(typeof(EchoMessageProcessingActionService), typeof(EchoMessageProcessingActionService), "EchoAlias", LifetimeScopeEnum.Transient);
-                services.AddAliasedWithLifetime(typeof(TestInboundMessageBroker), typeof(TestInboundMessageBroker), "20PfSz", LifetimeScopeEnum.Singleton);
             };
-            var initialise = app.OnInitialise;
-            app.OnInitialise = initialiser =>
-            {
-                initialise(initialiser);
-                initialiser.AddInitialiser((context, next) =>
-                {
-                    context.Services.BuildService(new InboundMessageServiceConfiguration());
-                    next();
-                });
-            };
+            StartInboundMessaging(app);
             app.Start();
             RegisterTestLibrary(app, new Dictionary<string, object>
             {

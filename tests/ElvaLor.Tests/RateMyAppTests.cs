@@ -83,18 +83,8 @@ namespace ElvaLor.Tests
                 register(services);
                 services.AddSingletonInstance(typeof(IPlatformStorage), storage);
                 services.AddSingletonInstance(typeof(IAppRatingBroker), broker);
-                services.AddAliasedWithLifetime(typeof(TestInboundMessageBroker), typeof(TestInboundMessageBroker), "20PfSz", LifetimeScopeEnum.Singleton);
             };
-            var initialise = app.OnInitialise;
-            app.OnInitialise = initialiser =>
-            {
-                initialise(initialiser);
-                initialiser.AddInitialiser((context, next) =>
-                {
-                    context.Services.BuildService(new InboundMessageServiceConfiguration());
-                    next();
-                });
-            };
+            MessagingTests.StartInboundMessaging(app);
             app.Start();
             return app;
         }
