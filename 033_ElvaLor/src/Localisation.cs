@@ -40,4 +40,17 @@ public static class Localisation
     public const string SECOND_ABBREVIATED = "{0}nd";
     public const string THIRD_ABBREVIATED = "{0}rd";
     public const string FOURTH_ABBREVIATED = "{0}th";
+
+    public const string RETRY = "Retry";
+    public const string NO_CONNECTION_ERROR = "No internet connection. Check your connection and try again.";
+    public const string NO_DATA_AVAILABLE = "No data available";
+    public const string CHECK_CONNECTION_MSG = "Please check your internet connection and try again.";
+
+    /// <summary>
+    /// {0} is the app's name.
+    /// </summary>
+    public const string REFRESH_BUTTON_TEXT = "Refresh {0}";
+    public const string ENFORCE_LOCATION_SHARING_MESSAGE = "This app needs your location. Turn on location sharing to continue.";
+    public const string NATIVE_GO_TO_SETTINGS = "Go to settings";
+    public const string ENFORCE_LOCATION_RETRY_BUTTON = "Share location";
 }

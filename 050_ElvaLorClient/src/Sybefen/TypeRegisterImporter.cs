@@ -9,12 +9,12 @@ namespace Sybefen{
     {
         internal static void ImportTypes (IServiceCollection serviceCollection)
         {
-            serviceCollection.AddAliasedWithLifetime(typeof(NativePageStateSwitcherWidgetConfiguration), typeof(NativePageStateSwitcherWidgetConfiguration), "NativePageStateSwitcherWidgetConfiguration", Sybefen.Container.LifetimeScopeEnum.Transient);
-            serviceCollection.AddAliasedWithLifetime(typeof(NativePageStateSwitcherWidgetMediator), typeof(NativePageStateSwitcherWidgetMediator), "NativePageStateSwitcherWidgetMediator", Sybefen.Container.LifetimeScopeEnum.Transient);
-            serviceCollection.AddAliasedWithLifetime(typeof(NoConnectionWidgetConfiguration), typeof(NoConnectionWidgetConfiguration), "NoConnectionWidgetConfiguration", Sybefen.Container.LifetimeScopeEnum.Transient);
-            serviceCollection.AddAliasedWithLifetime(typeof(NoConnectionWidgetMediator), typeof(NoConnectionWidgetMediator), "NoConnectionWidgetMediator", Sybefen.Container.LifetimeScopeEnum.Transient);
-            serviceCollection.AddAliasedWithLifetime(typeof(NoConnectionWidgetPresenter), typeof(NoConnectionWidgetPresenter), "NoConnectionWidgetPresenter", Sybefen.Container.LifetimeScopeEnum.Transient);
-            serviceCollection.AddAliasedWithLifetime(typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter), "48wzcg", Sybefen.Container.LifetimeScopeEnum.Transient);
+            serviceCollection.AddAliasedWithLifetime(typeof(NativePageStateSwitcherWidgetConfiguration), typeof(NativePageStateSwitcherWidgetConfiguration), "NativePageStateSwitcherWidgetConfiguration", global::Sybefen.Container.LifetimeScopeEnum.Transient);
+            serviceCollection.AddAliasedWithLifetime(typeof(NativePageStateSwitcherWidgetMediator), typeof(NativePageStateSwitcherWidgetMediator), "NativePageStateSwitcherWidgetMediator", global::Sybefen.Container.LifetimeScopeEnum.Transient);
+            serviceCollection.AddAliasedWithLifetime(typeof(NoConnectionWidgetConfiguration), typeof(NoConnectionWidgetConfiguration), "NoConnectionWidgetConfiguration", global::Sybefen.Container.LifetimeScopeEnum.Transient);
+            serviceCollection.AddAliasedWithLifetime(typeof(NoConnectionWidgetMediator), typeof(NoConnectionWidgetMediator), "NoConnectionWidgetMediator", global::Sybefen.Container.LifetimeScopeEnum.Transient);
+            serviceCollection.AddAliasedWithLifetime(typeof(NoConnectionWidgetPresenter), typeof(NoConnectionWidgetPresenter), "NoConnectionWidgetPresenter", global::Sybefen.Container.LifetimeScopeEnum.Transient);
+            serviceCollection.AddAliasedWithLifetime(typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter), "48wzcg", global::Sybefen.Container.LifetimeScopeEnum.Transient);
         }
     }
 

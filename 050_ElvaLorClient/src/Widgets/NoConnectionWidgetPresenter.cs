@@ -18,12 +18,12 @@ namespace ElvaLor.Client.Widgets
             _widget = skinnedComponentBuilder.RegisterSkin<NoConnectionWidget>(nameof(NoConnectionWidget))
                 .RegisterSkin<NoDataWidget>(Constants.NoDataSkinName)
                 .Build(Skin);
-            ViewInteractor.BuildInteractor((View)_widget, this);
+            ViewInteractor.BuildInteractor((Xamarin.Forms.View)_widget, this);
         }
 
-        protected override View GetComponent()
+        protected override Xamarin.Forms.View GetComponent()
         {
-            return (View)_widget;
+            return (Xamarin.Forms.View)_widget;
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ElvaLor.Client.Effects;
-using ElvaLor.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

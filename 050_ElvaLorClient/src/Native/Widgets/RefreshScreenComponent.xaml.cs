@@ -1,4 +1,3 @@
-using ElvaLor.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

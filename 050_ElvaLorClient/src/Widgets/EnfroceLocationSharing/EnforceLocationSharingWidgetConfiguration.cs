@@ -13,8 +13,8 @@ namespace ElvaLor.Client.Widgets.EnfroceLocationSharing
         /// <inheritdoc />
         public EnforceLocationSharingWidgetConfiguration(string parentName) : base(parentName)
         {
-            mediatorType = typeof (EnforceLocationSharingWidgetMediator);
-            presenterType = typeof (EnforceLocationSharingWidgetPresenter);
+            mediatorType = nameof(EnforceLocationSharingWidgetMediator);
+            presenterType = nameof(EnforceLocationSharingWidgetPresenter);
         }
     }
 }

@@ -16,19 +16,19 @@ namespace ElvaLor.Client.Module.Widgets.Native
         {
             services.AddAliasedWithLifetime(
                 typeof(EnforceLocationSharingWidgetConfiguration), typeof(EnforceLocationSharingWidgetConfiguration),
-                typeof(EnforceLocationSharingWidgetConfiguration).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+                nameof(EnforceLocationSharingWidgetConfiguration), Sybefen.Container.LifetimeScopeEnum.Request
             );
             services.AddAliasedWithLifetime(
                 typeof(EnforceLocationSharingWidgetMediator), typeof(EnforceLocationSharingWidgetMediator),
-                typeof(EnforceLocationSharingWidgetMediator).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+                nameof(EnforceLocationSharingWidgetMediator), Sybefen.Container.LifetimeScopeEnum.Request
             );
             services.AddAliasedWithLifetime(
                 typeof(EnforceLocationSharingWidgetPresenter), typeof(EnforceLocationSharingWidgetPresenter),
-                typeof(EnforceLocationSharingWidgetPresenter).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+                nameof(EnforceLocationSharingWidgetPresenter), Sybefen.Container.LifetimeScopeEnum.Request
             );
             services.AddAliasedWithLifetime(
                 typeof(NoConnectionWidgetConfiguration), typeof(NoConnectionWidgetConfiguration),
-                typeof(NoConnectionWidgetConfiguration).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+                nameof(NoConnectionWidgetConfiguration), Sybefen.Container.LifetimeScopeEnum.Request
             );
             services.AddAliasedWithLifetime(
                 typeof(NoConnectionWidgetMediator), typeof(NoConnectionWidgetMediator), nameof(NoConnectionWidgetMediator),
@@ -40,14 +40,14 @@ namespace ElvaLor.Client.Module.Widgets.Native
             );
             services.AddAliasedWithLifetime(
                 typeof(NativePageStateSwitcherWidgetConfiguration), typeof(NativePageStateSwitcherWidgetConfiguration),
-                typeof(NativePageStateSwitcherWidgetConfiguration).FullName, Sybefen.Container.LifetimeScopeEnum.Request
+                nameof(NativePageStateSwitcherWidgetConfiguration), Sybefen.Container.LifetimeScopeEnum.Request
             );
             services.AddAliasedWithLifetime(
                 typeof(NativePageStateSwitcherWidgetMediator), typeof(NativePageStateSwitcherWidgetMediator),
                 nameof(NativePageStateSwitcherWidgetMediator), Sybefen.Container.LifetimeScopeEnum.Request
             );
             services.AddAliasedWithLifetime(
-                typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter).FullName,
+                typeof(WidgetContainerPresenter), typeof(WidgetContainerPresenter), "48wzcg",
                 Sybefen.Container.LifetimeScopeEnum.Request
             );
         }

@@ -109,7 +109,7 @@ namespace ElvaLor.Client.Widgets.EnforceLocationSharing.Skins
 
 			RelativeLayout.SetWidthConstraint (retryButton,
 			                                   Constraint.RelativeToParent (l => templateHalfHeightWidthConstant (l)));
-			container.Children.Add (retryButton);
+			((ICollection<Xamarin.Forms.View>)container.Children).Add (retryButton);
 			
 			RelativeLayout.SetXConstraint (button,
 			                               Constraint.RelativeToView (retryButton,
@@ -118,7 +118,7 @@ namespace ElvaLor.Client.Widgets.EnforceLocationSharing.Skins
 			                               Constraint.RelativeToParent (l => l.Height - retryButtonHeightComputation (l) - BUTTON_PADDING));
 			RelativeLayout.SetWidthConstraint (button,
 			                                   Constraint.RelativeToParent (l => templateHalfHeightWidthConstant (l)));
-			container.Children.Add (button);
+			((ICollection<Xamarin.Forms.View>)container.Children).Add (button);
 			
 			RelativeLayout.SetXConstraint (message,
 			                               Constraint.RelativeToParent (l => l.Width - templateHeightWidthConstant (l) - MESSAGE_PADDING_HORIZONTAL));
@@ -127,7 +127,7 @@ namespace ElvaLor.Client.Widgets.EnforceLocationSharing.Skins
 			                                                          (l, r) => r.Y - buttonHeightComputation (l) - Math.Max (Math.Min (l.Height / 8d, BUTTON_MAX_HEIGHT), BUTTON_MIN_HEIGHT)));
 			RelativeLayout.SetWidthConstraint (message,
 			                                   Constraint.RelativeToParent (templateHeightWidthConstant));
-			container.Children.Add (message);
+			((ICollection<Xamarin.Forms.View>)container.Children).Add (message);
 
 			RelativeLayout.SetXConstraint(notificationMessage,
 			                              Constraint.Constant(0));
@@ -135,7 +135,7 @@ namespace ElvaLor.Client.Widgets.EnforceLocationSharing.Skins
 			                              Constraint.RelativeToView(message, (l,r) => r.Y - notificationMessageHeightComputation(l) - MESSAGE_PADDING_BOTTOM));
 			RelativeLayout.SetWidthConstraint (notificationMessage,
 			                                   Constraint.RelativeToParent (containerWidthComputation));
-			container.Children.Add (notificationMessage);
+			((ICollection<Xamarin.Forms.View>)container.Children).Add (notificationMessage);
 
 			// Content footer (logo)
 			Image logoImage = GetLaunchLogoImage ();

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ElvaLor.Client.Widgets.NoConnection.Skins
 {
-	[XamlFilePath("Widgets/NoConnection/Skins/NoConnectionWidget.xaml")]
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class NoConnectionWidget : ContentView, INoConnectionWidget
 	{

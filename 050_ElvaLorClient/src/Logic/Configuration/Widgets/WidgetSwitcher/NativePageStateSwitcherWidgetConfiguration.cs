@@ -1,4 +1,5 @@
 using Sybefen.Library.Build.CompilerServices.Attributes;
+using ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher;
 
 namespace ElvaLor.Client.Logic.Configuration.Widgets.WidgetSwitcher
 {

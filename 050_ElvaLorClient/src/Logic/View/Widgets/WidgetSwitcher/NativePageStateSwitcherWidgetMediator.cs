@@ -12,7 +12,6 @@ using ElvaLor.Client.Logic.Interface.Services;
 using ElvaLor.Client.Logic.Model.NetworkConnectivity;
 using ElvaLor.Client.Logic.Platform.Device;
 using ElvaLor.Client.Native;
-using ElvaLor.Interfaces;
 using Xamarin.Forms;
 
 namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher

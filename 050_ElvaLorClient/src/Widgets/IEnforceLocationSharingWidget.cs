@@ -1,0 +1,6 @@
+namespace ElvaLor.Client.Widgets
+{
+    public interface IEnforceLocationSharingWidget
+    {
+    }
+}
