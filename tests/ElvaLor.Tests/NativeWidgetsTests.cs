@@ -86,9 +86,7 @@ namespace ElvaLor.Tests
             Xamarin.Forms.Forms.Init(null, null);
             var resources = new ResourceDictionary();
             resources.MergedDictionaries.Add(new ElvaLor.Styles.ColorDefaults());
-            // 048's FontDefaults gives x:Null, which Xamarin.Forms' StaticResource cannot cast; the platform's default font here.
-            foreach (string key in new[] { "IconFontFamily", "TitleFontFamily", "MessageFontFamily", "ButtonFontFamily" })
-                resources.Add(key, "sans-serif");
+            resources.MergedDictionaries.Add(new ElvaLor.Styles.FontDefaults());
             Xamarin.Forms.Application.Current = new Xamarin.Forms.Application { Resources = resources };
 
             typeof(Client.Framework.Abstractions.Preserve).ToString();
