@@ -21,7 +21,7 @@ namespace ElvaLor.Client.Appcenter
                 {
                     AppCenter.Start(
                         appCenterEnvironment.ApiKey,
-                        typeof(Analytics),
+                        typeof(global::Microsoft.AppCenter.Analytics.Analytics),
                         typeof(Crashes));
                 }
             });
@@ -29,7 +29,7 @@ namespace ElvaLor.Client.Appcenter
 
         public void TrackEvent(AppCenterEvent appCenterEvent)
         {
-            Analytics.TrackEvent(appCenterEvent.Name, appCenterEvent.Data);
+            global::Microsoft.AppCenter.Analytics.Analytics.TrackEvent(appCenterEvent.Name, appCenterEvent.Data);
         }
 
         public void TrackError(AppCenterError appCenterError)

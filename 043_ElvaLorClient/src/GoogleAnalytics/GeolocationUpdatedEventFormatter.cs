@@ -8,13 +8,13 @@ namespace ElvaLor.Client.GoogleAnalytics
 {
     using System.Collections.Generic;
     using TelemetryCore.Constants;
-    using ElvaLor.Client.Extensions;
+    using global::ElvaLor.Client.Extensions;
     using EventFormatters;
 
     public class GeolocationUpdatedEventFormatter : NativeAppCategoryEventFormatter
     {
         public GeolocationUpdatedEventFormatter(
-            ElvaLor.Client.Native.Devices.IDeviceInformationProvider deviceInformationProvider) : base(
+            global::ElvaLor.Client.Native.Devices.IDeviceInformationProvider deviceInformationProvider) : base(
             deviceInformationProvider)
         {
         }

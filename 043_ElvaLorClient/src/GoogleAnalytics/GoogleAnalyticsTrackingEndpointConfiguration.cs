@@ -23,7 +23,7 @@ namespace ElvaLor.Client.GoogleAnalytics
         /// The base receives a null type, and the inherited serviceType field is then assigned the
         /// fixed configuration type.
         /// </summary>
-        public GoogleAnalyticsTrackingEndpointConfiguration() : base(type: null)
+        public GoogleAnalyticsTrackingEndpointConfiguration() : base(null)
         {
             serviceType = Constants.Types.CaGoogleAnalyticsTrackingEndpointConfigurationType;
         }

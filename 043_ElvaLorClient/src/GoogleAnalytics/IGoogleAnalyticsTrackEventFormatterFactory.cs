@@ -15,6 +15,6 @@ namespace ElvaLor.Client.GoogleAnalytics
         /// Providers are delegates, so formatters are created from services rather than passed in
         /// ready-made.
         /// </summary>
-        void AddFormatters(string activityName, Func<IServiceProvider, IGoogleAnalyticsTrackEventFormatter>[] formatterProviders);
+        void AddFormatters(string activityName, params Func<IServiceProvider, IGoogleAnalyticsTrackEventFormatter>[] formatterProviders);
     }
 }

@@ -6,7 +6,6 @@
 using Sybefen.Core.Services;
 using Sybefen.Library.Build.CompilerServices.Attributes;
 using DSharp.Attribute;
-using ElvaLor.Client.Logic.DataObjects;
 
 namespace ElvaLor.Client.Appcenter.Service
 {

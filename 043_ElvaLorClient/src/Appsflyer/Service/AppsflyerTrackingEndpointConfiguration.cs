@@ -23,7 +23,7 @@ namespace ElvaLor.Client.Appsflyer.Service
         /// The base receives a null type, and the inherited serviceType field is set immediately
         /// afterwards.
         /// </summary>
-        public AppsflyerTrackingEndpointConfiguration() : base(type: null)
+        public AppsflyerTrackingEndpointConfiguration() : base(null)
         {
             serviceType = Constants.Types.CaAppsflyerTrackingEndpointConfigurationType;
         }

@@ -40,8 +40,8 @@ namespace ElvaLor.Client.Module.Analytics.Native
             services.AddAliasedWithLifetime(typeof(OpenDirectUrlDataCollector), typeof(OpenDirectUrlDataCollector), Sybefen.AliasedEndpoint.EndpointType.Telemetry_OpenDirectUrl, LifetimeScopeEnum.Singleton);
             // These two collectors live directly in ElvaLor.Client, not in the DataCollectors
             // namespace, hence the full names.
-            services.AddAliasedWithLifetime(typeof(ElvaLor.Client.NativePushNotificationsDataCollector), typeof(ElvaLor.Client.NativePushNotificationsDataCollector), Sybefen.AliasedEndpoint.EndpointType.Telemetry_NativePushNotifications, LifetimeScopeEnum.Singleton);
-            services.AddAliasedWithLifetime(typeof(ElvaLor.Client.NativeStartUpDataCollector), typeof(ElvaLor.Client.NativeStartUpDataCollector), Sybefen.AliasedEndpoint.EndpointType.Telemetry_StartUp, LifetimeScopeEnum.Singleton);
+            services.AddAliasedWithLifetime(typeof(global::ElvaLor.Client.NativePushNotificationsDataCollector), typeof(global::ElvaLor.Client.NativePushNotificationsDataCollector), Sybefen.AliasedEndpoint.EndpointType.Telemetry_NativePushNotifications, LifetimeScopeEnum.Singleton);
+            services.AddAliasedWithLifetime(typeof(global::ElvaLor.Client.NativeStartUpDataCollector), typeof(global::ElvaLor.Client.NativeStartUpDataCollector), Sybefen.AliasedEndpoint.EndpointType.Telemetry_StartUp, LifetimeScopeEnum.Singleton);
 
             // Google Analytics completes the set with its endpoint and configuration pair.
             services.AddAliasedWithLifetime(typeof(GoogleAnalyticsTrackingEndpoint), typeof(GoogleAnalyticsTrackingEndpoint), Sybefen.AliasedEndpoint.EndpointType.TelemetryGoogleAnalytics, LifetimeScopeEnum.Singleton);

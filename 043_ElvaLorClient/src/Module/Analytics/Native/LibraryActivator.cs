@@ -17,9 +17,9 @@ namespace ElvaLor.Client.Module.Analytics.Native
     using Sybefen;
     using Sybefen.Container;
     using Appsflyer;
-    using ElvaLor.Client.Appcenter;
-    using ElvaLor.Client.Appcenter.Service;
-    using ElvaLor.Client.Appsflyer.Service;
+    using global::ElvaLor.Client.Appcenter;
+    using global::ElvaLor.Client.Appcenter.Service;
+    using global::ElvaLor.Client.Appsflyer.Service;
     using DataCollectors;
     using TelemetryCore.Constants;
 
@@ -62,7 +62,17 @@ namespace ElvaLor.Client.Module.Analytics.Native
                 var configurationProxy = new AppCenterConfigurationProxy(configuration);
                 return configurationProxy;
             });
+            services.AddSingleton<IAppCenterConfigurationProvider, AppCenterConfigurationProvider>();
         }
+
+        // The three endpoints are services: each listens for the collected data once built.
+        protected override void BuildServices()
+        {
+            BuildService(new GoogleAnalyticsTrackingEndpointConfiguration());
+            BuildService(new AppsflyerTrackingEndpointConfiguration());
+            BuildService(new AppCenterTrackingEndpointConfiguration());
+        }
+
         protected override void AfterInitialise(IServiceProvider serviceProvider)
         {
             BindProcedures(serviceProvider);
