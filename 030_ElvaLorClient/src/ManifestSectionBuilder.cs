@@ -109,7 +109,7 @@ public static class ManifestSectionBuilder
                 },
                 {
                     ShowBiometricOptionPromptMessage.MessageName,
-                    Services.ActionNames.SetColoursMessageProcessing
+                    Services.ActionNames.ShowBiometricOptionPromptMessageProcessing
                 },
                 {
                     NativeLoginMessage.MessageName,

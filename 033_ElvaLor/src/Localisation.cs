@@ -2,7 +2,7 @@
  * The global table of display texts the client code reads as Localisation.X. Only the texts the
  * code calls are here, in English.
  */
-public static class Localisation
+public static partial class Localisation
 {
     public const string MINUTE = "minute";
     public const string MINUTES = "minutes";

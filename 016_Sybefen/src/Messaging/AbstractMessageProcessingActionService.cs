@@ -85,7 +85,7 @@ namespace Sybefen.Messaging
             }
         }
 
-        protected void SendSuccessResponse(object responseBody)
+        protected void SendSuccessResponse(object responseBody = null)
         {
             ResponseBody = responseBody;
             TriggerAction("SEND_RESPONSE_MESSAGE");

@@ -62,6 +62,10 @@ namespace Sybefen.Messaging
         private Action<object> successCallBack;
         private Action<MessageError> errorCallback;
 
+        public SendRequestMessageModel(string messageName) : this(messageName, global::Sybefen.ActionsIntents.Constants.AppSybefenBridgePluginName)
+        {
+        }
+
         public SendRequestMessageModel(string messageName, string messageTarget)
         {
             this.messageName = messageName;

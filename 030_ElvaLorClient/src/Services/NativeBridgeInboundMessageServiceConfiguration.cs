@@ -10,7 +10,7 @@ namespace ElvaLor.Client.Services
 
 		public NativeBridgeInboundMessageServiceConfiguration() : base(null, null)
 		{
-			serviceType = "Service";
+			serviceType = "3Gsjmh";
 			brokerType = nameof(NativeBridgeInboundMessageBroker);
 		}
 	}

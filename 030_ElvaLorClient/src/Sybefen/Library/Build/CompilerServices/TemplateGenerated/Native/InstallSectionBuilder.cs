@@ -1,8 +1,8 @@
 namespace Sybefen.Library.Build.CompilerServices.TemplateGenerated.Native
 {
-    using Sybefen;
+    using global::Sybefen;
 
-    using Sybefen.Container;
+    using global::Sybefen.Container;
 
     using Microsoft.Extensions.DependencyInjection;
 
@@ -17,7 +17,7 @@ namespace Sybefen.Library.Build.CompilerServices.TemplateGenerated.Native
             IServiceCollection   container
         )
         {
-            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.AppsFlyerDeepLinkingActionService), typeof(ElvaLor.Client.Services.AppsFlyerDeepLinkingActionService), @"AppsFlyerDeepLinkingActionService", LifetimeScopeEnum.Singleton);
+            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.AppsFlyerDeepLinkingActionService), typeof(ElvaLor.Client.Services.AppsFlyerDeepLinkingActionService), @"1EPGgQ", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.EnableBiometricAuthenticationActionService), typeof(ElvaLor.Client.Services.EnableBiometricAuthenticationActionService), @"EnableBiometricAuthenticationActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.LaunchApplicationActionService), typeof(ElvaLor.Client.Services.LaunchApplicationActionService), @"LaunchApplicationActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.LaunchBrowserActionService), typeof(ElvaLor.Client.Services.LaunchBrowserActionService), @"LaunchBrowserActionService", LifetimeScopeEnum.Singleton);
@@ -29,7 +29,7 @@ namespace Sybefen.Library.Build.CompilerServices.TemplateGenerated.Native
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.GeoComplyStartIpChangeDetectionMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.GeoComplyStartIpChangeDetectionMessageProcessingActionService), @"GeoComplyStartIpChangeDetectionMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.GeoComplyStopIpChangeDetectionMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.GeoComplyStopIpChangeDetectionMessageProcessingActionService), @"GeoComplyStopIpChangeDetectionMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.GetWrapperSettingsMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.GetWrapperSettingsMessageProcessingActionService), @"GetWrapperSettingsMessageProcessingActionService", LifetimeScopeEnum.Singleton);
-            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.GoogleAnalyticsEventTrackingActionService), typeof(ElvaLor.Client.Services.Messaging.GoogleAnalyticsEventTrackingActionService), @"GoogleAnalyticsEventTrackingActionService", LifetimeScopeEnum.Singleton);
+            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.GoogleAnalyticsEventTrackingActionService), typeof(ElvaLor.Client.Services.Messaging.GoogleAnalyticsEventTrackingActionService), @"4BgMBi", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.GoToNativeSettingsMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.GoToNativeSettingsMessageProcessingActionService), @"GoToNativeSettingsMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.HideSplashScreenMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.HideSplashScreenMessageProcessingActionService), @"HideSplashScreenMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.InAppUpdateDownloadMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.InAppUpdateDownloadMessageProcessingActionService), @"InAppUpdateDownloadMessageProcessingActionService", LifetimeScopeEnum.Singleton);
@@ -41,16 +41,16 @@ namespace Sybefen.Library.Build.CompilerServices.TemplateGenerated.Native
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.OpenNativeShareMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.OpenNativeShareMessageProcessingActionService), @"OpenNativeShareMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.ReadyToProcessDeeplinkMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.ReadyToProcessDeeplinkMessageProcessingActionService), @"ReadyToProcessDeeplinkMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendAwakeMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendAwakeMessageActionService), @"SendAwakeMessageActionService", LifetimeScopeEnum.Singleton);
-            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendGetBannerTagsMessagingActionService), typeof(ElvaLor.Client.Services.Messaging.SendGetBannerTagsMessagingActionService), @"SendGetBannerTagsMessagingActionService", LifetimeScopeEnum.Singleton);
+            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendGetBannerTagsMessagingActionService), typeof(ElvaLor.Client.Services.Messaging.SendGetBannerTagsMessagingActionService), @"4L0HHP", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendGetUserSettingsMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendGetUserSettingsMessageActionService), @"SendGetUserSettingsMessageActionService", LifetimeScopeEnum.Singleton);
-            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendGoToDeeplinkMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendGoToDeeplinkMessageActionService), @"SendGoToDeeplinkMessageActionService", LifetimeScopeEnum.Singleton);
+            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendGoToDeeplinkMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendGoToDeeplinkMessageActionService), @"x2chH", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendInAppUpdateErrorMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendInAppUpdateErrorMessageActionService), @"SendInAppUpdateErrorMessageActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendInAppUpdateStatusMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendInAppUpdateStatusMessageActionService), @"SendInAppUpdateStatusMessageActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendLogUserInMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendLogUserInMessageActionService), @"SendLogUserInMessageActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendLogUserOutMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendLogUserOutMessageActionService), @"SendLogUserOutMessageActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendPromptForLoginMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendPromptForLoginMessageActionService), @"SendPromptForLoginMessageActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendSleepMessageActionService), typeof(ElvaLor.Client.Services.Messaging.SendSleepMessageActionService), @"SendSleepMessageActionService", LifetimeScopeEnum.Singleton);
-            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendTrackingDataMessagingActionService), typeof(ElvaLor.Client.Services.Messaging.SendTrackingDataMessagingActionService), @"SendTrackingDataMessagingActionService", LifetimeScopeEnum.Singleton);
+            container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SendTrackingDataMessagingActionService), typeof(ElvaLor.Client.Services.Messaging.SendTrackingDataMessagingActionService), @"GJvBV", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.SetColoursMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.SetColoursMessageProcessingActionService), @"SetColoursMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.ShowBiometricOptionPromptMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.ShowBiometricOptionPromptMessageProcessingActionService), @"ShowBiometricOptionPromptMessageProcessingActionService", LifetimeScopeEnum.Singleton);
             container.AddAliasedWithLifetime(typeof(ElvaLor.Client.Services.Messaging.ShowNativeLoginMessageProcessingActionService), typeof(ElvaLor.Client.Services.Messaging.ShowNativeLoginMessageProcessingActionService), @"ShowNativeLoginMessageProcessingActionService", LifetimeScopeEnum.Singleton);
