@@ -15,6 +15,13 @@ namespace Sybefen {
             services.AddWithLifetime(serviceType, concreteType, lifetime);
         }
 
+        public static void AddAliasedWithLifetime<TService, TImplementation>(
+            this IServiceCollection services,
+            string alias,
+            LifetimeScopeEnum lifetime) where TImplementation : TService {
+            services.AddAliasedWithLifetime(typeof(TService), typeof(TImplementation), alias, lifetime);
+        }
+
         public static void AddAliasedFactoryWithLifetime(
             this IServiceCollection services,
             Type serviceType,

@@ -30,14 +30,14 @@ namespace ElvaLor.Client.Widgets {
         Sybefen.Logging.ILogger Logger { get; }
         string Url { get; set; }
         string UserAgentExtensions { get; set; }
-        event System.EventHandler<ElvaLor.Client.Widgets.WebView.NativeBridgeMessageEventArgs> MessageToHosted;
+        event System.EventHandler<global::ElvaLor.Client.Widgets.WebView.NativeBridgeMessageEventArgs> MessageToHosted;
         System.Action<string> HandleMessageFromHosted { set; }
         event System.EventHandler HostedBridgeInjected;
         event System.EventHandler HostedApplicationReloading;
         event System.EventHandler LoadingFailed;
         event System.EventHandler Reload;
         event System.EventHandler GoBackRequested;
-        event System.EventHandler<ElvaLor.Client.Widgets.WebView.NavigationHistoryEventArgs> CanGoBackRequested;
+        event System.EventHandler<global::ElvaLor.Client.Widgets.WebView.NavigationHistoryEventArgs> CanGoBackRequested;
         void PostMessageToHostedApplication(string message);
         void ReloadApplication();
         void Show(bool animated);
@@ -64,17 +64,17 @@ namespace ElvaLor.Client.Widgets.WebView {
         bool IsContentVisible { get; }
     }
     public interface IRetryViewVariantWidgetConfiguration {
-        ElvaLor.Client.Enums.RetryViewVariantEnum RetryViewVariant { get; }
+        global::ElvaLor.Client.Enums.RetryViewVariantEnum RetryViewVariant { get; }
     }
     public interface IUrlPostProcessingBroker {
         string Process(string url);
     }
     public interface IWebViewStore {
-        ElvaLor.Client.Native.Widgets.HybridWebViewComponent GetWebView();
-        ElvaLor.Client.Native.Widgets.HybridWebViewComponent GetAndRemoveWebViewFromStore();
-        System.Collections.Generic.IEnumerable<ElvaLor.Client.Native.Widgets.HybridWebViewComponent> GetAllWebViews();
+        global::ElvaLor.Client.Native.Widgets.HybridWebViewComponent GetWebView();
+        global::ElvaLor.Client.Native.Widgets.HybridWebViewComponent GetAndRemoveWebViewFromStore();
+        System.Collections.Generic.IEnumerable<global::ElvaLor.Client.Native.Widgets.HybridWebViewComponent> GetAllWebViews();
         void ClearStore();
-        ElvaLor.Client.Native.Widgets.HybridWebViewComponent CreateNewWebView();
+        global::ElvaLor.Client.Native.Widgets.HybridWebViewComponent CreateNewWebView();
     }
     public interface IWebViewWidgetConfiguration : global::Sybefen.Widgets.Configuration.IWidgetConfiguration, global::Sybefen.Core.Configuration.IConfiguration, global::Sybefen.Core.Configuration.IInitialisableConfiguration, global::Sybefen.Widgets.Configuration.ISkinnableConfiguration {
         bool UseGlobalUrl { get; }

@@ -307,6 +307,10 @@ namespace Sybefen.Widgets.Presentation
       base.ReportInteraction( name, value, reporter );
     }
 
+    protected void ReportInteraction( string name, object data = null ) {
+      ReportInteraction( name, data, this );
+    }
+
     protected sealed override void HandleInteraction( PlatformInteraction interaction ) {
       if ( IsInteractionHandled( interaction ) ) {
         base.HandleInteraction( interaction );

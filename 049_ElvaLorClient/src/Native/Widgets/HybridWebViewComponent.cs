@@ -13,7 +13,7 @@ namespace ElvaLor.Client.Native.Widgets
     /// <summary>
     /// HybridWebViewComponent
     /// </summary>
-    public class HybridWebViewComponent : View, IHybridWebViewComponent
+    public class HybridWebViewComponent : global::Xamarin.Forms.View, IHybridWebViewComponent
     {
         #region Constants
         public const string NATIVE_BRIDGE_INTERFACE_NAME = "jsNativeBridge";

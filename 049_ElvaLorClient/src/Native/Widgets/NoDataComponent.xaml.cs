@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 namespace ElvaLor.Client.Native.Widgets
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class NoDataComponent : RefreshScreenComponent, ElvaLor.Client.Widgets.WebView.IRetryView
+    public partial class NoDataComponent : RefreshScreenComponent, global::ElvaLor.Client.Widgets.WebView.IRetryView
     {
         public bool IsContentVisible { get; private set; }
 

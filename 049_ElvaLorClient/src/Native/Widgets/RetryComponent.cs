@@ -126,12 +126,12 @@ namespace ElvaLor.Client.Native.Widgets
 
 		void RetryButton_Clicked(object sender, EventArgs e)
 		{
-			SybefenView.ReportInteraction (this, R.Action.RetryConnection);
+			SybefenView.ReportInteraction (this, R.Action.RetryConnection, null);
 		}
 
 		void OpenInBrowserButton_Clicked (object sender, EventArgs e)
 		{
-			SybefenView.ReportInteraction (this, R.Action.OpenInBrowser);
+			SybefenView.ReportInteraction (this, R.Action.OpenInBrowser, null);
 		}
 	}
 }

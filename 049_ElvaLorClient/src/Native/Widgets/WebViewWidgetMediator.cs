@@ -13,7 +13,6 @@ using Sybefen.Messaging.Proxies;
 using Sybefen.Widgets.Mediators;
 using ElvaLor.Client.Appcenter;
 using ElvaLor.Client.Client;
-using ElvaLor.Client.Client.Messages;
 using ElvaLor.Client.Interfaces;
 using ElvaLor.Client.Logic.Interface.Services;
 using ElvaLor.Client.Logic.Models.MessageService.MessageData;
@@ -24,7 +23,6 @@ using ElvaLor.Client.Tokenization;
 using ElvaLor.Client.Widgets;
 using ElvaLor.Client.Widgets.WebView;
 using static ElvaLor.Client.Constants.TypeNameConstants;
-using static ElvaLor.Client.Logic.Action.ActionTypeConstants;
 
 namespace ElvaLor.Client.Native.Widgets
 {

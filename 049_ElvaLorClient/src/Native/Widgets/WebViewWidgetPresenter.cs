@@ -12,7 +12,7 @@ using Sybefen.Widgets.Presentation;
 using ElvaLor.Client.Appcenter;
 using ElvaLor.Client.Bridges;
 using ElvaLor.Client.Client;
-using ElvaLor.Client.Constants;
+using static ElvaLor.Client.Constants;
 using ElvaLor.Client.Tokenization;
 using ElvaLor.Client.Widgets;
 using ElvaLor.Client.Widgets.WebView;
@@ -70,24 +70,24 @@ namespace ElvaLor.Client.Native.Widgets
             retryContent = CreateRetryComponent();
             absoluteLayout = new AbsoluteLayout();
 
-            absoluteLayout.BackgroundColor = (Color)Xamarin.Forms.Application.Current.Resources[StyleLabelConstants.LIGHT_COLOUR];
+            absoluteLayout.BackgroundColor = (Color)global::Xamarin.Forms.Application.Current.Resources[StyleLabelConstants.LIGHT_COLOUR];
 
             AbsoluteLayout.SetLayoutBounds(loadingContent, new Rectangle(0, 0, 1, 1));
             AbsoluteLayout.SetLayoutFlags(loadingContent, AbsoluteLayoutFlags.All);
 
-            AbsoluteLayout.SetLayoutBounds(retryContent, new Rectangle(0, 0, 1, 1));
-            AbsoluteLayout.SetLayoutFlags(retryContent, AbsoluteLayoutFlags.All);
+            AbsoluteLayout.SetLayoutBounds((global::Xamarin.Forms.View)retryContent, new Rectangle(0, 0, 1, 1));
+            AbsoluteLayout.SetLayoutFlags((global::Xamarin.Forms.View)retryContent, AbsoluteLayoutFlags.All);
 
             AbsoluteLayout.SetLayoutBounds(webView, new Rectangle(0, 0, 1, 1));
             AbsoluteLayout.SetLayoutFlags(webView, AbsoluteLayoutFlags.All);
 
             absoluteLayout.Children.Add(loadingContent);
-            absoluteLayout.Children.Add(retryContent);
+            absoluteLayout.Children.Add((global::Xamarin.Forms.View)retryContent);
             absoluteLayout.Children.Add(webView);
 
             ShowLoadingContent();
 
-            ViewInteractor.BuildInteractor(retryContent, this);
+            ViewInteractor.BuildInteractor((global::Xamarin.Forms.View)retryContent, this);
 
             webView.LoadingFailed += OnLoadingFailed;
             webView.HostedBridgeInjected += OnHostedBridgeInjected;
@@ -183,7 +183,7 @@ namespace ElvaLor.Client.Native.Widgets
             MessagingCenter.Unsubscribe<XamarinMessage>(this, BridgeConstants.RESPONSE_NAME);
         }
 
-        protected override View GetComponent()
+        protected override global::Xamarin.Forms.View GetComponent()
         {
             return absoluteLayout;
         }
