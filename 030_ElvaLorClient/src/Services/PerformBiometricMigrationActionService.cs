@@ -81,7 +81,7 @@ namespace ElvaLor.Client.Services
 			var username = _storageMigrationHelper.GetDecryptedStoredValue(LoginCredentialsUsernameKey);
 			var password = _storageMigrationHelper.GetDecryptedStoredValue(LoginCredentialsPasswordKey);
 			username = Rotate(username);
-			_loginCredentialsStore.StoreLoginCredentials(password, username, Hash(username, password), EncryptionAlgorithmEnum.NoEncryption, null, null);
+			_loginCredentialsStore.StoreLoginCredentials(username, password, Hash(username, password), EncryptionAlgorithmEnum.NoEncryption, null, null);
 			_biometricSettingsManager.UpdateBiometricLoginSwitchedOn(true);
 		}
 

@@ -11,15 +11,24 @@ namespace Sybefen {
             items.Add(Build3lACyQ());
             items.Add(Build2VtMaw());
             items.Add(BuildBHOjg());
+            items.Add(Buildteisb());
             items.Add(Buildj1oM3());
+            items.Add(Build3SFSrh());
+            items.Add(Build1iU6Zl());
+            items.Add(Buildwdb3v());
+            items.Add(Build448Ats());
             items.Add(Build14kn5k());
             items.Add(Build2yK6Q6());
+            items.Add(Build3iAqbM());
             items.Add(Build4Q6AzT());
             items.Add(BuildyqWEU());
             items.Add(Build1r1MRc());
+            items.Add(BuilddWByM());
             items.Add(BuildNAx5Q());
             items.Add(BuildGZTUC());
             items.Add(Build3e21aO());
+            items.Add(Build2TkzCN());
+            items.Add(Build3yjFhR());
             items.Add(Build2oDzSz());
             items.Add(BuildpmJv4());
             items.Add(Build1vQy2P());
@@ -34,6 +43,7 @@ namespace Sybefen {
             items.Add(Build4aVIkc());
             items.Add(Build3T5WIg());
             items.Add(Build1LlWu1());
+            items.Add(Build3BSz5G());
             items.Add(BuildPlVO4());
             items.Add(Build1nllPD());
             items.Add(Build1L2Y0k());
@@ -468,5 +478,125 @@ namespace Sybefen {
             item.DefaultProperties = new Dictionary<string, object>();
             return item;
         }
-    }
+            private static ActionConfiguration Buildteisb() {
+            var item = new ActionConfiguration();
+            item.Name = @"teisb";
+            item.Performer = @"CanMakePaymentMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build3SFSrh() {
+            var item = new ActionConfiguration();
+            item.Name = @"3SFSrh";
+            item.Performer = @"CompletePaymentRequestMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build1iU6Zl() {
+            var item = new ActionConfiguration();
+            item.Name = @"1iU6Zl";
+            item.Performer = @"GeoComplyRequestGeolocationMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Buildwdb3v() {
+            var item = new ActionConfiguration();
+            item.Name = @"wdb3v";
+            item.Performer = @"GeoComplyStartIpChangeDetectionMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build448Ats() {
+            var item = new ActionConfiguration();
+            item.Name = @"448Ats";
+            item.Performer = @"GeoComplyStopIpChangeDetectionMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build3iAqbM() {
+            var item = new ActionConfiguration();
+            item.Name = @"3iAqbM";
+            item.Performer = @"GoToNativeSettingsMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration BuilddWByM() {
+            var item = new ActionConfiguration();
+            item.Name = @"dWByM";
+            item.Performer = @"LanguageChangedMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build2TkzCN() {
+            var item = new ActionConfiguration();
+            item.Name = @"2TkzCN";
+            item.Performer = @"OpenNativeShareMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build3yjFhR() {
+            var item = new ActionConfiguration();
+            item.Name = @"3yjFhR";
+            item.Performer = @"ReadyToProcessDeeplinkMessageProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build3BSz5G() {
+            var item = new ActionConfiguration();
+            item.Name = @"3BSz5G";
+            item.Performer = @"ShowPaymentRequestProcessingActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+}
 }
