@@ -19,6 +19,7 @@ using Xamarin.Forms.Xaml;
 
 namespace ElvaLor.Client.Views
 {
+    using View = global::Xamarin.Forms.View;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DebugPanel : ContentView, IDebugTools
     {

@@ -18,6 +18,7 @@ using StringTables;
 
 namespace ElvaLor.Client.Views
 {
+    using View = global::Xamarin.Forms.View;
     /// <summary>
     /// Abstract base content page for page resolution on app for View pages - Apologies for the terrible name
     /// </summary>

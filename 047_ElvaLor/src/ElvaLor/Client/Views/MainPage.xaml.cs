@@ -7,6 +7,7 @@ using System.ComponentModel;
 
 namespace ElvaLor.Client.Views
 {
+    using View = global::Xamarin.Forms.View;
     [DesignTimeVisible(false)]
     public partial class MainPage : ElvaLorContentPage
     {

@@ -7,13 +7,13 @@ namespace ElvaLor.Client.Module.Native
     using Sybefen.Messaging;
     using Sybefen.Platform;
     using Microsoft.Extensions.DependencyInjection;
-    using ElvaLor.Client.Interfaces;
-    using ElvaLor.Client.Native.Xamarin;
-    using ElvaLor.Client.Views;
+    using global::ElvaLor.Client.Interfaces;
+    using global::ElvaLor.Client.Native.Xamarin;
+    using global::ElvaLor.Client.Views;
     using System;
     using Xamarin.Forms;
 
-    public partial class App : Application
+    public partial class App : global::Xamarin.Forms.Application
     {
         #region Fields
 

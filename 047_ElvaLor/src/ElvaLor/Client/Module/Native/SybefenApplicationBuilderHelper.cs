@@ -7,11 +7,11 @@ namespace ElvaLor.Client.Module.Native
     using Sybefen.Platform;
     using Sybefen.Platform.Native.Enums;
     using Sybefen.Values.Strings;
-    using ElvaLor.Client.Configuration;
-    using ElvaLor.Client.Configuration.Sources;
-    using ElvaLor.Client.Extensions;
-    using ElvaLor.Client.Tokenization;
-    using ElvaLor.Client.Widgets.WebView;
+    using global::ElvaLor.Client.Configuration;
+    using global::ElvaLor.Client.Configuration.Sources;
+    using global::ElvaLor.Client.Extensions;
+    using global::ElvaLor.Client.Tokenization;
+    using global::ElvaLor.Client.Widgets.WebView;
     using System;
     using System.Collections.Generic;
     using System.Net;
