@@ -11,7 +11,7 @@ namespace Sybefen
         public ManifestBuilder(string name, string version, object exports)
         {
             m_values[global::StringTables.StringPool.GetString0()] = global::StringTables.StringPool.GetString1();
-            m_values[global::StringTables.StringPool.GetString2()] = new Sybefen.Manifests.LibraryManifestLibraryProperties(name, version);
+            m_values[global::StringTables.StringPool.GetString2()] = new global::Sybefen.Manifests.LibraryManifestLibraryProperties(name, version);
             m_values[global::StringTables.StringPool.GetString3()] = exports;
         }
 

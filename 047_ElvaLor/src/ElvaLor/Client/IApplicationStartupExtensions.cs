@@ -20,7 +20,7 @@ namespace ElvaLor.Client
                 bool? enabled = ((IConfigurationProvider)context.Configuration).GetSection<bool?>(StringPool.GetString183());
                 if (enabled == true)
                 {
-                    ((MainPage)Application.Current.MainPage).AddDebugTools(new DebugPanel(context.Services));
+                    ((MainPage)global::Xamarin.Forms.Application.Current.MainPage).AddDebugTools(new DebugPanel(context.Services));
                 }
 
                 next.Invoke();

@@ -12,7 +12,6 @@ using ElvaLor.Client.CrashReporting;
 using ElvaLor.Client.Interface;
 using ElvaLor.Client.Interfaces;
 using ElvaLor.Client.Services.Actions;
-using Localisation = global::Localisation;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -27,7 +27,7 @@ namespace ElvaLor.Client.Views
         private View TopBar;
         private View BottomBar;
 
-        protected IServiceProvider Services => App.GetServiceProvider();
+        protected IServiceProvider Services => global::ElvaLor.Client.Module.Native.App.GetServiceProvider();
 
         /// <summary>
         /// Represents the Xamarin application provider.
@@ -73,7 +73,7 @@ namespace ElvaLor.Client.Views
             NavigationPage.SetHasNavigationBar(this, false);
             Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetUseSafeArea(On<Xamarin.Forms.PlatformConfiguration.iOS>(), true);
             // Throws if the resource key is missing or the value is not a Color.
-            BackgroundColor = ((Color)Application.Current.Resources[StringPool.GetString148()]);
+            BackgroundColor = ((Color)global::Xamarin.Forms.Application.Current.Resources[StringPool.GetString148()]);
             // Calls the virtual SetContent during base construction, so a derived override runs
             // before the derived constructor body.
             LoadLaunchView();

@@ -5,8 +5,6 @@ namespace ElvaLor.Client.Module.Native
     using Sybefen.Configuration.Native.Sources;
     using Sybefen.Configuration.Sources;
     using Sybefen.Platform;
-    using Sybefen.Platform.Native.Enums;
-    using Sybefen.Values.Strings;
     using global::ElvaLor.Client.Configuration;
     using global::ElvaLor.Client.Configuration.Sources;
     using global::ElvaLor.Client.Extensions;

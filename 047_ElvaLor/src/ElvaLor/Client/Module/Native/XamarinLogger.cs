@@ -22,6 +22,11 @@ namespace ElvaLor.Client.Module.Native
             Log(message, channel, args);
         }
 
+        public void Info(string message)
+        {
+            Log(message, nameof(XamarinLogger), new object[0]);
+        }
+
         public void Warn(string message, string channel, params object[] args)
         {
             Log(message, channel, args);
