@@ -3,6 +3,7 @@ using Sybefen.ActionsIntents;
 using Sybefen.Startup;
 using Sybefen.Widgets;
 using Microsoft.Extensions.DependencyInjection;
+using ElvaLor.Client.CrashReporting;
 using ElvaLor.Client.Extensions;
 using ElvaLor.Client.Native.Widgets;
 using ElvaLor.Client.Push;
@@ -30,6 +31,7 @@ namespace ElvaLor.Client.Module.Native
             serviceDescriptors.AddXamarinAbstraction();
             serviceDescriptors.AddXamarinEssentials();
             serviceDescriptors.AddAuthentication();
+            serviceDescriptors.AddSingleton<ICrashReportingBroker, AppCenterCrashReportingBroker>();
         }
 
         public void Configure(IApplicationConfigurator applicationConfigurator)
