@@ -16,7 +16,7 @@ namespace ElvaLor.Client.Native.Helpers
         private readonly IReadOnlyDictionary<string, string> messageTypeRouteMap
             = new Dictionary<string, string>
             {
-                { MessageTypeValueObject.FOOTER_READY_FOR_BINDING, MessageTypeValueObject.DEFAULT_READY }
+                { MessageTypeValueObject.FOOTER_READY_FOR_BINDING, MessageTypeValueObject.MAIN_CONTENT_VISIBLE }
             };
 
         public PendingMessagesToHostedApplicationHelper()

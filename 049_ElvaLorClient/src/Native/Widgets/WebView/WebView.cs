@@ -21,7 +21,7 @@ namespace ElvaLor.Client.Native.Widgets.WebView
         public const string HOSTED_APPLICATION_READY = NativeNotificationsValueObject.HOSTED_APPLICATION_READY;
         public const string HOSTED_APPLICATION_LOADED = NativeNotificationsValueObject.BRIDGE_INJECTED;
         public const string HIDE_SPLASH_SCREEN = NativeNotificationsValueObject.HIDE_SPLASH_SCREEN;
-        public const string MAIN_CONTENT_VISIBLE = nameof(MAIN_CONTENT_VISIBLE);
+        public const string MAIN_CONTENT_VISIBLE = global::ElvaLor.Client.Native.Values.MessageTypeValueObject.MAIN_CONTENT_VISIBLE;
         public const string LINK_TO_EXTERNAL_BROWSER = NativeNotificationsValueObject.NAVIGATE_TO_EXTERNAL_URL;
         public const string OPEN_DEVICE_SETTINGS = NativeNotificationsValueObject.GO_TO_NATIVE_SETTINGS;
         public const string OPEN_NATIVE_SHARE = NativeNotificationsValueObject.OPEN_NATIVE_SHARE;
