@@ -12,13 +12,13 @@ using ElvaLor.Client.CrashReporting;
 using ElvaLor.Client.Interface;
 using ElvaLor.Client.Interfaces;
 using ElvaLor.Client.Services.Actions;
-using Localisation = global::Localisation;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace ElvaLor.Client.Views
 {
+    using View = global::Xamarin.Forms.View;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DebugPanel : ContentView, IDebugTools
     {
