@@ -46,6 +46,8 @@ internal sealed class LibraryActivator : AbstractLibraryActivator
         services.AddProxy<ElvaLor.Client.Logic.Model.ExternalScripts.ExternalScriptsProxy>();
         services.AddSegregatedSingletonWithAlias(typeof(ElvaLor.Client.Logic.Model.Application.ApplicationProxy), "ApplicationProxy", new Type[]{typeof(ElvaLor.Client.Logic.Account.User.IApplicationProxy)});
         services.AddSingleton(typeof(ElvaLor.Client.Logic.Tasking.ITaskFactory), typeof(ElvaLor.Client.Logic.Tasking.TaskFactoryWrapper));
+        // NetworkConnectivityServiceConfiguration asks for the service under its pool name; the type register names it otherwise.
+        services.MapAlias(typeof(ElvaLor.Client.Logic.Services.NetworkConnectivity.NetworkConnectivityService), a.q.jp());
     }
 
     protected override void RegisterProxies()

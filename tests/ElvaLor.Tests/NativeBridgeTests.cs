@@ -132,7 +132,7 @@ namespace ElvaLor.Tests
             };
             app.OnConfigure = configurator => configurator.ConfigureActionsIntents();
             app.OnInitialise = initialiser => initialiser.InitialiseNativeBridgeInboundMessagingService();
-            app.RequiredResources.Add("LIBRARY|ElvaLor_Client_Module_NativeBridge_Native");
+            app.RequiredResources.AddRange(new[] { "LIBRARY|ElvaLor_Client_Module_Core_Native", "LIBRARY|ElvaLor_Client_Module_NativeBridge_Native" });
             app.Start();
 
             var model = new ActionModel("40qLLw");

@@ -91,8 +91,9 @@ namespace ElvaLor.Tests
 
             typeof(Client.Framework.Abstractions.Preserve).ToString();
             typeof(Client.Module.Core.Preserve).ToString();
+            typeof(Client.Module.Widgets.Preserve).ToString();
             var app = new TestApplication();
-            var libraries = new[] { "Sybefen_ActionsIntents", "Sybefen_Widgets", "ElvaLor_Client_Framework_Abstractions", "ElvaLor_Client_Module_Core" };
+            var libraries = new[] { "Sybefen_ActionsIntents", "Sybefen_Widgets", "ElvaLor_Client_Framework_Abstractions", "ElvaLor_Client_Module_Core", "ElvaLor_Client_Module_Widgets" };
             app.Sections["Resources"] = Enumerable.ToArray(libraries.Select(name => ResourceDefinition.CreateLibrary(name, null)));
             app.RequiredResources.AddRange(libraries.Select(name => "LIBRARY|" + name));
             app.Sections["pages_shareyourlocation_enabled"] = shareLocationEnabled;

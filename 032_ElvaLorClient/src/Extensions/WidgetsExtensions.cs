@@ -8,12 +8,11 @@ namespace ElvaLor.Client.Extensions
     public static class WidgetsExtensions
     {
         /// <summary>
-        /// Adds the widgets module's list item activators and context-aware widget switcher to the service collection.
+        /// The widgets module's list item activators and context-aware widget switcher are registered by its library
+        /// initialiser when the application's package loads the library, so nothing is added twice here.
         /// </summary>
         public static IServiceCollection AddElvaLorWidgets(this IServiceCollection services)
         {
-            global::Sybefen.TypeRegisterImporter.ImportTypes(services);
-
             return services;
         }
     }
