@@ -4,6 +4,7 @@
 public static partial class Localisation
 {
     public const string OK = "OK";
+    public const string LOG_IN_NORMALLY = "Log in normally";
     public const string APP_NAME = "ElvaLor";
     public const string DeeplinkNotSupportedTitle = "Link not supported";
     public const string DeeplinkNotSupportedMessage = "This link can't be opened in the app.";

@@ -55,6 +55,10 @@ namespace Android.Content
     public class Intent : Java.Lang.Object, Android.OS.IParcelable
     {
         public const string ActionView = "android.intent.action.VIEW";
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+        public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
+        public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";
+        public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
         const string ActionChooser = "android.intent.action.CHOOSER";
         const string ExtraIntent = "android.intent.extra.INTENT";
         const string ExtraTitle = "android.intent.extra.TITLE";
@@ -136,6 +140,18 @@ namespace Android.Content
             return this;
         }
 
+        public Intent SetData(Android.Net.Uri data)
+        {
+            Data = data;
+            return this;
+        }
+
+        public Intent SetType(string type)
+        {
+            Type = type;
+            return this;
+        }
+
         public Intent SetDataAndType(Android.Net.Uri data, string type)
         {
             Data = data;
@@ -161,6 +177,24 @@ namespace Android.Content
             return this;
         }
 
+        public Intent PutExtra(string name, Android.OS.IParcelable[] value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, string[] value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, bool value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
         public override string ToString()
         {
             var parts = new List<string>();
@@ -170,7 +204,7 @@ namespace Android.Content
             if (Component != null) parts.Add("component=" + Component);
             if (Package != null) parts.Add("package=" + Package);
             if (Flags != 0) parts.Add("flags=" + Flags);
-            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + (extra.Value is Intent ? "(" + extra.Value + ")" : extra.Value)));
+            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + (extra.Value is Intent ? "(" + extra.Value + ")" : extra.Value is Array array ? "[" + string.Join(", ", array.Cast<object>().Select(item => item is Intent ? "(" + item + ")" : item)) + "]" : extra.Value)));
             return string.Join(" ", parts);
         }
     }

@@ -222,6 +222,10 @@ namespace Android.Webkit
             public virtual ChromeFileChooserMode Mode { get; }
 
             public virtual string[] GetAcceptTypes() => acceptTypes;
+
+            // The picked file of a finished file chooser, or null when it was cancelled.
+            public static Android.Net.Uri[] ParseResult(int resultCode, Intent data) =>
+                resultCode == (int)Android.App.Result.Ok && data?.Data != null ? new[] { data.Data } : null;
         }
     }
 

@@ -76,6 +76,7 @@ namespace Java.Lang
         public static implicit operator Object(bool[] value) => value == null ? null : new Object(value);
         public static implicit operator Object(char[] value) => value == null ? null : new Object(value);
         public static implicit operator Object(string[] value) => value == null ? null : new Object(value);
+        public static implicit operator Object(Object[] value) => value == null ? null : new Object(value);
     }
 
     public interface ICharSequence : IJavaObject

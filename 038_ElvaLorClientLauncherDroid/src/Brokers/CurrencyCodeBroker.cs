@@ -15,7 +15,7 @@ namespace ElvaLor.Client.Launcher.Droid.Brokers
             }
             catch
             {
-                var javaCurrency = Currency.GetInstance(Locale.Default);
+                var javaCurrency = Currency.GetInstance(global::Java.Util.Locale.Default);
                 return javaCurrency.CurrencyCode;
             }
         }

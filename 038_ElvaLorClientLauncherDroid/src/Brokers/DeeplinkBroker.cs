@@ -26,7 +26,7 @@ namespace ElvaLor.Client.Launcher.Droid.Brokers
         {
             AsyncTask.Execute(new AsyncActionRunnable(
                 executableBlock: () => {
-                    ((App)xamarinApplicationProvider.Current).AppLinkRequest(new System.Uri(url));
+                    ((global::ElvaLor.Client.Module.Native.App)xamarinApplicationProvider.Current).AppLinkRequest(new System.Uri(url));
                 }));
             SendAnalytics(url);
         }

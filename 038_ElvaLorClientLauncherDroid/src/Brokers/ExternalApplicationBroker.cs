@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Net;
 using ElvaLor.Client.Brokers;
 using ElvaLor.Client.Interface;
+using ElvaLor.Client.Logic.Enums;
 
 namespace ElvaLor.Client.Launcher.Droid.Brokers
 {
@@ -14,6 +15,9 @@ namespace ElvaLor.Client.Launcher.Droid.Brokers
         {
             this.androidIntentBroker = androidIntentBroker;
         }
+
+        // Android opens every launch type through the view intent.
+        public void Open(string url, ExternalUrlLaunchTypeEnum launchType, System.Action<bool> onCompletion) => Open(url, onCompletion);
 
         public void Open(string url, System.Action<bool> onCompletion)
         {

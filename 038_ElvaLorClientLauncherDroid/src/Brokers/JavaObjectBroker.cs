@@ -1,4 +1,5 @@
 using System;
+using Sybefen;
 using Sybefen.Logging;
 using ElvaLor.Client.Module.Native;
 
@@ -7,7 +8,7 @@ namespace ElvaLor.Client.Launcher.Droid.Brokers
     public class JavaObjectBroker : IJavaObjectBroker
     {
         private ILogger logger;
-        private ILogger Logger => logger ?? (logger = App.SybefenApplication.Services.GetServiceAsT<ILogger>());
+        private ILogger Logger => logger ?? (logger = global::ElvaLor.Client.Module.Native.App.SybefenApplication.Services.GetServiceAsT<ILogger>());
 
         public Java.Lang.Object Convert(object dotNetObject)
         {

@@ -1,4 +1,5 @@
 using Sybefen.Announcements.Modals;
+using ModalPrompt = Sybefen.Announcements.Modals.ModalPrompt;
 using Sybefen.Announcements.Modals.Widget;
 using AndroidX.AppCompat.App;
 using ElvaLor.Client.Bridges;

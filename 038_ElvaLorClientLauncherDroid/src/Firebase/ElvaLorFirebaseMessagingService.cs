@@ -6,9 +6,7 @@ using Firebase.Messaging;
 using ElvaLor.Client.Launcher.Droid.Appsflyer;
 using ElvaLor.Client.Launcher.Droid.Push;
 using ElvaLor.Client.Module.Native;
-using ElvaLor.Client.Module.Native.App;
-using ElvaLor.Client.Module.Native.Services.Logging;
-using ElvaLor.Client.Services.Logging;
+using static ElvaLor.Client.Module.Native.App;
 
 namespace ElvaLor.Client.Launcher.Droid.Firebase
 {

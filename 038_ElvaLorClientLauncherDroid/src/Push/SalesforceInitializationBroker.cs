@@ -4,7 +4,6 @@ using Android.Content;
 using Android.OS;
 using Com.Salesforce.Marketingcloud.Notifications;
 using ElvaLor.Client.Module.Native;
-using ElvaLor.Client.Module.Native.Services.Logging;
 using ElvaLor.Client.Push;
 using static Com.Salesforce.Marketingcloud.MarketingCloudSdk;
 using ElvaLor.Client.Launcher.Droid.Brokers;

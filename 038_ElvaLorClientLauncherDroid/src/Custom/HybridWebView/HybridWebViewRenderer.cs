@@ -1,7 +1,7 @@
 using Android.Content;
 using Android.Webkit;
 using ElvaLor.Client.Launcher.Droid.Providers;
-using ElvaLor.Client.Module.Native.App;
+using static ElvaLor.Client.Module.Native.App;
 using ElvaLor.Client.Native;
 using ElvaLor.Client.Widgets;
 using ElvaLor.Client.Native.Widgets;
@@ -14,10 +14,11 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using static System.String;
 using Sybefen.Logging;
-using ElvaLor.Client.Native.Exceptions;
 using Android.Runtime;
 using Java.Lang;
 using Android.Graphics;
+
+[assembly: ExportRenderer(typeof(HybridWebViewComponent), typeof(ElvaLor.Client.Launcher.Droid.Custom.HybridWebView.HybridWebViewRenderer))]
 
 namespace ElvaLor.Client.Launcher.Droid.Custom.HybridWebView
 {

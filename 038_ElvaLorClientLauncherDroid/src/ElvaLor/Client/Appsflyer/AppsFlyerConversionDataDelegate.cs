@@ -1,11 +1,9 @@
 using System.Linq;
-using Sybefen.ServiceProviderExtensions;
-using ElvaLor.Client.Launcher.Droid.Messaging;
-using ElvaLor.Client.Module.Native.App;
+using static Sybefen.ServiceProviderExtensions;
+using static ElvaLor.Client.Module.Native.App;
 using ElvaLor.Client.Tracking;
 using Com.Appsflyer;
 using Com.Appsflyer.Deeplink;
-using ElvaLor.Client.Launcher.Droid.Applifecycle;
 using ElvaLor.Client.Launcher.Droid.Appsflyer;
 
 namespace ElvaLor.Client.Appsflyer

@@ -6,7 +6,6 @@ using Android.Content;
 using Com.Appsflyer;
 using ElvaLor.Client.Launcher.Droid.Brokers;
 using Xamarin.Essentials;
-using ElvaLor.Client.Native.Abstractions.App;
 using ElvaLor.Client.Launcher.Droid.Appsflyer;
 
 namespace ElvaLor.Client.Appsflyer
@@ -29,7 +28,7 @@ namespace ElvaLor.Client.Appsflyer
 
         public void TrackEvent(string eventName, IDictionary<string, object> data)
         {
-            var context = Platform.CurrentActivity?.ApplicationContext;
+            var context = global::Xamarin.Essentials.Platform.CurrentActivity?.ApplicationContext;
             if (context == null)
             {
                 return;

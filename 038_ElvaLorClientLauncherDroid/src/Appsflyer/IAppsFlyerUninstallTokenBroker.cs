@@ -1,0 +1,9 @@
+using Android.Content;
+
+namespace ElvaLor.Client.Launcher.Droid.Appsflyer
+{
+    public interface IAppsFlyerUninstallTokenBroker
+    {
+        void UpdateServerUninstallToken(Context applicationContext, string newToken);
+    }
+}

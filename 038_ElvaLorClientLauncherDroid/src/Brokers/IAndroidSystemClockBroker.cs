@@ -1,0 +1,7 @@
+namespace ElvaLor.Client.Launcher.Droid.Brokers
+{
+    public interface IAndroidSystemClockBroker
+    {
+        long GetSystemUptimeMilliseconds();
+    }
+}

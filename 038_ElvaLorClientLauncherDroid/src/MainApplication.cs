@@ -1,0 +1,24 @@
+using System;
+using Android.App;
+using Android.Runtime;
+using ElvaLor.Client.Brokers;
+using ElvaLor.Client.Launcher.Droid.Jobs;
+
+namespace ElvaLor.Client.Launcher.Droid
+{
+    [Application]
+    public class MainApplication : Application
+    {
+        public MainApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+
+            // An update package left from a previous run is removed shortly after the start.
+            StartupJobScheduler.ScheduleDownloadedApkCleanup(new UserPreferencesStore());
+        }
+    }
+}
