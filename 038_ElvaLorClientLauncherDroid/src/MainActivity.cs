@@ -31,7 +31,7 @@ using Xamarin.Forms.Platform.Android;
 
 namespace ElvaLor.Client.Launcher.Droid
 {
-    [Activity(Label = global::Localisation.APP_NAME, Icon = "@drawable/ic_action_about", MainLauncher = true)]
+    [Activity(Name = "elvalor.client.launcher.droid.MainActivity", Label = global::Localisation.APP_NAME, Icon = "@drawable/ic_action_about", MainLauncher = true)]
     public class MainActivity : FormsAppCompatActivity, IWebViewFileSelectionHandler
     {
         private const int FILE_CHOOSER_REQUEST_CODE = 1;
@@ -39,13 +39,13 @@ namespace ElvaLor.Client.Launcher.Droid
 
         /// <summary>
         /// The libraries the app loads beside the modules 047's AddElvalorNative adds: the local games module and the
-        /// local HTTPS server it serves installed games from.
+        /// local HTTPS server it serves installed games from (named as the framework's packages name libraries).
         /// </summary>
         private static readonly IList<string> PlatformAssemblies = new List<string>
         {
-            "ElvaLor.Client.Serving",
-            "ElvaLor.Client.Serving.Ceen",
-            "ElvaLor.Client.Module.LocalGames"
+            "ElvaLor_Client_Serving",
+            "ElvaLor_Client_Serving_Ceen",
+            "ElvaLor_Client_Module_LocalGames"
         };
 
         private IValueCallback filePathCallback;

@@ -6,7 +6,7 @@ using ElvaLor.Client.Launcher.Droid.Jobs;
 
 namespace ElvaLor.Client.Launcher.Droid
 {
-    [Application]
+    [Application(Name = "elvalor.client.launcher.droid.MainApplication")]
     public class MainApplication : Application
     {
         public MainApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
