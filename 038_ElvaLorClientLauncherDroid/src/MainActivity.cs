@@ -14,6 +14,7 @@ using Sybefen.Configuration;
 using ElvaLor.Client.Appsflyer;
 using ElvaLor.Client.Interface;
 using ElvaLor.Client.Interfaces;
+using ElvaLor.Client.Logic.Interface.Services;
 using ElvaLor.Client.Module.Native;
 using ElvaLor.Client.Native.Xamarin;
 using ElvaLor.Client.Platform;
@@ -62,7 +63,10 @@ namespace ElvaLor.Client.Launcher.Droid
                 Source = SybefenApplicationBuilderHelper.BuildApplicationConfigurationSources(typeof(MainActivity).Assembly),
                 PlatformAssemblies = PlatformAssemblies
             };
-            LoadApplication(new global::ElvaLor.Client.Module.Native.App(buildContext));
+            var app = new global::ElvaLor.Client.Module.Native.App(buildContext);
+            // The main page's widget container is registered before the application starts and fills it.
+            app.LoadWidget();
+            LoadApplication(app);
 
             ProcessLifecycleOwner.Get().Lifecycle.AddObserver(new AppLifecycleObserver(global::ElvaLor.Client.Module.Native.App.SybefenApplication, Get<IAndroidContextProvider>()));
             StartAppsFlyer();
@@ -160,6 +164,8 @@ namespace ElvaLor.Client.Launcher.Droid
             services.AddSingleton<IExternalApplicationBroker, ExternalApplicationBroker>();
             services.AddSingleton<IApplicationUpdateBroker, ApplicationUpdateBroker>();
             services.AddSingleton<IDeeplinkBroker, DeeplinkBroker>();
+            services.AddSingleton<ISettingsBroker, SettingsBroker>();
+            services.AddSingleton<IUnlockDetectorBroker, UnlockDetectorBroker>();
             services.AddSingleton<IModalPrompt, NativeMessagePrompt>();
 
             services.AddSingleton<IBiometricAuthenticationPerformer, BiometricAuthenticationPerformer>();

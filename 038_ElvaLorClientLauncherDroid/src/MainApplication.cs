@@ -9,6 +9,10 @@ namespace ElvaLor.Client.Launcher.Droid
     [Application(Name = "elvalor.client.launcher.droid.MainApplication")]
     public class MainApplication : Application
     {
+        public MainApplication()
+        {
+        }
+
         public MainApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

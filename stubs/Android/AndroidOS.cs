@@ -91,6 +91,12 @@ namespace Android.Provider
         public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
         public const string ExtraOutput = "output";
     }
+
+    public static class Settings
+    {
+        public const string ActionSettings = "android.settings.SETTINGS";
+        public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
+    }
 }
 
 namespace Android.Graphics
