@@ -3,7 +3,7 @@
 // NotificationManager; and Android.App.Job (JobService, JobParameters, JobScheduler, JobInfo).
 // Android's part is played by a host program: it creates the application and activities and calls the
 // public Perform* methods below, which run the lifecycle methods (OnCreate, OnStart, OnResume, OnPause,
-// OnStop, OnNewIntent, OnActivityResult) as Android would. What the device shows or does (a notification
+// OnStop, OnDestroy, OnNewIntent, OnActivityResult) as Android would. What the device shows or does (a notification
 // channel, a scheduled job, a finished activity) is written as one line to standard output.
 using System;
 using System.Reflection;
@@ -75,6 +75,10 @@ namespace Android.App
         {
         }
 
+        protected virtual void OnDestroy()
+        {
+        }
+
         protected virtual void OnNewIntent(Intent intent)
         {
         }
@@ -88,8 +92,12 @@ namespace Android.App
             Finish();
         }
 
+        // The request code of the activity last started for a result, until the host delivers its result.
+        public int? PendingRequestCode { get; private set; }
+
         public virtual void StartActivityForResult(Intent intent, int requestCode)
         {
+            PendingRequestCode = requestCode;
             HostOutput.Line("Intent", "StartActivityForResult requestCode=" + requestCode + " " + intent);
         }
 
@@ -126,9 +134,15 @@ namespace Android.App
             AndroidX.Lifecycle.ProcessLifecycleOwner.ActivityStopped();
         }
 
+        public void PerformDestroy() => OnDestroy();
+
         public void PerformNewIntent(Intent intent) => OnNewIntent(intent);
 
-        public void PerformActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
+        public void PerformActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            PendingRequestCode = null;
+            OnActivityResult(requestCode, resultCode, data);
+        }
     }
 
     public enum Result

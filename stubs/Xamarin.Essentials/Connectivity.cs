@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Essentials.Connectivity: network access and connection profiles read from this
 // machine's network interfaces (an interface that is up and has a gateway counts as internet access).
-// ConnectivityChanged is raised when an address change alters either of them.
+// ConnectivityChanged is raised when an address change alters either of them. A host program may set the
+// network access itself (SetNetworkAccess: lost or back), which then stands instead of the interfaces'.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,11 +15,14 @@ namespace Xamarin.Essentials
         static EventHandler<ConnectivityChangedEventArgs> changed;
         static NetworkAccess lastAccess;
         static ConnectionProfile[] lastProfiles;
+        static NetworkAccess? accessSetByHost;
 
         public static NetworkAccess NetworkAccess
         {
             get
             {
+                if (accessSetByHost.HasValue)
+                    return accessSetByHost.Value;
                 var interfaces = UpInterfaces();
                 if (interfaces.Any(n => n.GetIPProperties().GatewayAddresses.Count > 0))
                     return NetworkAccess.Internet;
@@ -53,6 +57,14 @@ namespace Xamarin.Essentials
                         NetworkChange.NetworkAddressChanged -= OnNetworkAddressChanged;
                 }
             }
+        }
+
+        // Host hook: the network is lost (None) or back (Internet); reported as an address change is.
+        public static void SetNetworkAccess(NetworkAccess access)
+        {
+            accessSetByHost = access;
+            if (changed != null)
+                OnNetworkAddressChanged(null, EventArgs.Empty);
         }
 
         static void OnNetworkAddressChanged(object sender, EventArgs e)

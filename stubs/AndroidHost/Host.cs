@@ -1,0 +1,151 @@
+// Stand-in of Android's host for the launcher: the one short example that does Android's part and no more.
+// It creates the launcher's application and main activity as Android would, runs their lifecycle (create,
+// start, resume) and turns each line read from standard input into the event Android would deliver:
+//   deeplink <url>            a deep-link intent (NewIntent, ActionView with the url as data)
+//   page <json>               the page's script posts a message through the "jsNativeBridge" interface
+//   loaded                    the current web view's page finished loading (WebViewClient.OnPageFinished)
+//   push key=value ...        a push message (the app's FirebaseMessagingService, OnMessageReceived)
+//   token <token>             a new push token (OnNewToken)
+//   offline | online          the network is lost or back (Connectivity)
+//   tap <button text>         a tap on the shown dialog's button
+//   biometric success|fail|cancel   the answer to the biometric prompt
+//   file [path]               the file picked for the web view's file chooser (none: chooser cancelled)
+//   conversion key=value ...  attribution conversion data (AppsFlyer OnConversionDataSuccess)
+//   pause | resume | back | quit
+// Lines the host writes itself start with "[Host]"; the device's lines come from the Android stand-in.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.Webkit;
+using AndroidX.Biometric;
+using ElvaLor.Client.Launcher.Droid;
+using ElvaLor.Client.Launcher.Droid.Firebase;
+using Xamarin.Essentials;
+
+namespace AndroidHost
+{
+    public static class Host
+    {
+        const string Usage = "usage: deeplink <url> | page <json> | loaded | push key=value ... | token <token> | offline | online"
+            + " | tap <button text> | biometric success|fail|cancel | file [path] | conversion key=value ... | pause | resume | back | quit";
+
+        static void Main() => Environment.Exit(Run(Console.In));
+
+        // Starts the app, delivers one event per input line until "quit" or the end of the input, then closes it.
+        public static int Run(TextReader input)
+        {
+            var application = new MainApplication();
+            application.OnCreate();
+            var activity = new MainActivity();
+            activity.PerformCreate(new Intent("android.intent.action.MAIN"), null);
+            activity.PerformStart();
+            activity.PerformResume();
+            var foreground = true;
+            ElvaLorFirebaseMessagingService messagingService = null;
+
+            string line;
+            while ((line = input.ReadLine()) != null)
+            {
+                var parts = line.Trim().Split(' ', 2);
+                var argument = parts.Length > 1 ? parts[1].Trim() : "";
+                var webView = WebView.Instances.LastOrDefault();
+                switch (parts[0])
+                {
+                    case "deeplink" when argument != "":
+                        activity.PerformNewIntent(new Intent(Intent.ActionView, Android.Net.Uri.Parse(argument)));
+                        break;
+                    case "page" when argument != "":
+                        if (webView == null) Say("no web view"); else webView.CallJavascriptInterface("jsNativeBridge", "postMessage", argument);
+                        break;
+                    case "loaded":
+                        if (webView == null) Say("no web view"); else webView.WebViewClient?.OnPageFinished(webView, webView.Url);
+                        break;
+                    case "push":
+                        (messagingService ??= new ElvaLorFirebaseMessagingService()).OnMessageReceived(new Firebase.Messaging.RemoteMessage(Pairs(argument)));
+                        break;
+                    case "token" when argument != "":
+                        (messagingService ??= new ElvaLorFirebaseMessagingService()).OnNewToken(argument);
+                        break;
+                    case "offline":
+                    case "online":
+                        Connectivity.SetNetworkAccess(parts[0] == "online" ? NetworkAccess.Internet : NetworkAccess.None);
+                        break;
+                    case "tap" when argument != "":
+                        if (AndroidX.AppCompat.App.AlertDialog.Current == null) Say("no dialog shown"); else AndroidX.AppCompat.App.AlertDialog.Current.Click(argument);
+                        break;
+                    case "biometric" when argument == "success" || argument == "fail" || argument == "cancel":
+                        Answer(BiometricPrompt.Current?.Callback, argument);
+                        break;
+                    case "file":
+                        if (activity.PendingRequestCode == null) Say("no file chooser open");
+                        else if (argument == "") activity.PerformActivityResult(activity.PendingRequestCode.Value, Result.Canceled, null);
+                        else activity.PerformActivityResult(activity.PendingRequestCode.Value, Result.Ok,
+                            new Intent().SetDataAndType(Android.Net.Uri.Parse(new Uri(Path.GetFullPath(argument)).AbsoluteUri), null));
+                        break;
+                    case "conversion":
+                        Com.Appsflyer.AppsFlyerLib.Instance.ConversionListener?.OnConversionDataSuccess(
+                            Pairs(argument).ToDictionary(pair => pair.Key, pair => (Java.Lang.Object)pair.Value));
+                        break;
+                    case "pause" when foreground:
+                        activity.PerformPause();
+                        activity.PerformStop();
+                        foreground = false;
+                        break;
+                    case "resume" when !foreground:
+                        activity.PerformStart();
+                        activity.PerformResume();
+                        foreground = true;
+                        break;
+                    case "pause":
+                    case "resume":
+                        break;
+                    case "back":
+                        activity.OnBackPressed();
+                        break;
+                    case "quit":
+                        return Close(activity, foreground);
+                    default:
+                        Say(Usage);
+                        break;
+                }
+            }
+
+            return Close(activity, foreground);
+        }
+
+        static int Close(Activity activity, bool foreground)
+        {
+            if (foreground)
+            {
+                activity.PerformPause();
+                activity.PerformStop();
+            }
+
+            activity.PerformDestroy();
+            return 0;
+        }
+
+        static void Answer(BiometricPrompt.AuthenticationCallback callback, string answer)
+        {
+            if (callback == null)
+                Say("no biometric prompt shown");
+            else if (answer == "success")
+                callback.OnAuthenticationSucceeded(new BiometricPrompt.AuthenticationResult());
+            else if (answer == "fail")
+                callback.OnAuthenticationFailed();
+            else
+                callback.OnAuthenticationError(BiometricPrompt.ErrorUserCanceled, new Java.Lang.String("Cancelled by the user"));
+        }
+
+        // "a=1 b=2" as a dictionary; a pair without "=" has an empty value.
+        static Dictionary<string, string> Pairs(string text) =>
+            text.Split(' ', StringSplitOptions.RemoveEmptyEntries)
+                .Select(pair => pair.Split('=', 2))
+                .ToDictionary(pair => pair[0], pair => pair.Length > 1 ? pair[1] : "");
+
+        static void Say(string text) => Console.WriteLine("[Host] " + text);
+    }
+}
