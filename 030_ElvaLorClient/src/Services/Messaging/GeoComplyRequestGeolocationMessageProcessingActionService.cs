@@ -47,7 +47,7 @@ namespace ElvaLor.Client.Services.Messaging
 
         #region Constructors
 
-        public GeoComplyRequestGeolocationMessageProcessingActionService(Sybefen.IObjectSerialiser serialiser, IGeoComplyGeolocationBroker geolocationBroker)
+        public GeoComplyRequestGeolocationMessageProcessingActionService(Sybefen.IObjectSerialiser serialiser, IGeoComplyGeolocationBroker geolocationBroker = null)
         {
             this._serialiser = serialiser;
             this._geolocationBroker = geolocationBroker;

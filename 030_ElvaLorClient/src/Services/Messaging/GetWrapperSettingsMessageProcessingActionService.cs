@@ -47,7 +47,7 @@ namespace ElvaLor.Client.Services.Messaging
                                                                 IUnlockDetectorBroker unlockDetectorBroker,
                                                                 IDeviceModelProvider deviceModelProvider,
                                                                 IURLSchemeProvider urlSchemeProvider,
-                                                                IFirebaseProvider firebaseProvider)
+                                                                IFirebaseProvider firebaseProvider = null)
         {
             this._configuration = configuration;
             this._appInfo = appInfo;

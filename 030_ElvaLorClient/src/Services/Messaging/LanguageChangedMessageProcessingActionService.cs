@@ -52,6 +52,7 @@ namespace ElvaLor.Client.Services.Messaging
 
             this._persistentStorageBroker.SetString(Constants.StorageElements.Language, requestModel.LanguageCode);
             this._cultureBroker.SetLocale();
+            this.SendSuccessResponse();
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ElvaLor.Client.RateMyApp.Messaging
     /// </summary>
     /// <param name="objectSerialiser">The object serialiser.</param>
     /// <param name="appRatingBroker">The app rating broker.</param>
-    public RequestAppRatingMessageProcessingActionService(IObjectSerialiser objectSerialiser, IAppRatingBroker appRatingBroker) : base(objectSerialiser)
+    public RequestAppRatingMessageProcessingActionService(IObjectSerialiser objectSerialiser, IAppRatingBroker appRatingBroker = null) : base(objectSerialiser)
     {
       this.appRatingBroker = appRatingBroker;
     }

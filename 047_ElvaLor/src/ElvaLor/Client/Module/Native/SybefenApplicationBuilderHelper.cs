@@ -73,6 +73,9 @@ namespace ElvaLor.Client.Module.Native
         public static IAppSettingsSource CreateAppSettings()
         {
             Dictionary<string, object> settings = new Dictionary<string, object>();
+#if DEBUG
+            settings["DebugMode"] = true;
+#endif
 
             return new LocalSettingsProvider(settings);
         }
