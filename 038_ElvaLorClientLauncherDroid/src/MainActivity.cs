@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
 using Android.Webkit;
@@ -135,6 +136,13 @@ namespace ElvaLor.Client.Launcher.Droid
             filePathCallback = null;
         }
 
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
+        {
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+
+            (Get<IGeolocationSettingsBroker>() as GeolocationSettingsBroker)?.OnRequestPermissionsResult(requestCode, grantResults);
+        }
+
         private void StartAppsFlyer()
         {
             var appsFlyerConfig = Get<IApplicationConfiguration>().GetSection<AppsFlyerConfigModel>(NativeConfigurationSectionsValueObject.APPSFLYER);
@@ -165,7 +173,13 @@ namespace ElvaLor.Client.Launcher.Droid
             services.AddSingleton<IApplicationUpdateBroker, ApplicationUpdateBroker>();
             services.AddSingleton<IDeeplinkBroker, DeeplinkBroker>();
             services.AddSingleton<ISettingsBroker, SettingsBroker>();
+            services.AddSingleton<IGeolocationSettingsBroker, GeolocationSettingsBroker>();
+            services.AddSingleton<IDeviceOrientationBroker, DeviceOrientationBroker>();
+            services.AddSingleton<IMultiWindowModeBroker, MultiWindowModeBroker>();
             services.AddSingleton<IUnlockDetectorBroker, UnlockDetectorBroker>();
+            services.AddSingleton<IStorageMigrationHelper, StorageMigrationHelper>();
+            services.AddSingleton<IURLSchemeProvider, URLSchemeProvider>();
+            services.AddSingleton<IPaymentBrokerResolver, PaymentBrokerResolver>();
             services.AddSingleton<IModalPrompt, NativeMessagePrompt>();
 
             services.AddSingleton<IBiometricAuthenticationPerformer, BiometricAuthenticationPerformer>();

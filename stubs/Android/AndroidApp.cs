@@ -3,8 +3,9 @@
 // NotificationManager; and Android.App.Job (JobService, JobParameters, JobScheduler, JobInfo).
 // Android's part is played by a host program: it creates the application and activities and calls the
 // public Perform* methods below, which run the lifecycle methods (OnCreate, OnStart, OnResume, OnPause,
-// OnStop, OnDestroy, OnNewIntent, OnActivityResult) as Android would. What the device shows or does (a notification
-// channel, a scheduled job, a finished activity) is written as one line to standard output.
+// OnStop, OnDestroy, OnNewIntent, OnActivityResult, OnRequestPermissionsResult) as Android would. What the
+// device shows or does (a notification channel, a scheduled job, a finished activity, a requested screen
+// orientation) is written as one line to standard output.
 using System;
 using System.Reflection;
 using Android.Content;
@@ -54,6 +55,21 @@ namespace Android.App
         }
 
         public Intent Intent { get; set; }
+
+        Android.Content.PM.ScreenOrientation requestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
+
+        public Android.Content.PM.ScreenOrientation RequestedOrientation
+        {
+            get => requestedOrientation;
+            set => HostOutput.Line("Activity", "RequestedOrientation " + (requestedOrientation = value));
+        }
+
+        // This machine shows one window.
+        public bool IsInMultiWindowMode => false;
+
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults)
+        {
+        }
 
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
@@ -137,6 +153,9 @@ namespace Android.App
         public void PerformDestroy() => OnDestroy();
 
         public void PerformNewIntent(Intent intent) => OnNewIntent(intent);
+
+        public void PerformRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) =>
+            OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
         public void PerformActivityResult(int requestCode, Result resultCode, Intent data)
         {

@@ -1,6 +1,7 @@
 // Stand-in for Android.Content and Android.Content.PM as the launcher calls them: Context (the app's package
 // name, folders, package manager and system services on this machine), Intent, ComponentName,
-// DialogClickEventArgs, ISharedPreferences; PackageManager, ResolveInfo, ActivityInfo, PackageInfoFlags.
+// DialogClickEventArgs, ISharedPreferences; PackageManager, ResolveInfo, ActivityInfo, PackageInfoFlags, Permission,
+// ScreenOrientation; Android.Manifest.Permission and Android.Locations.LocationManager (no location on this machine).
 // Starting an activity writes the intent as one line ("[Intent] StartActivity ..."). Every intent that has
 // an action resolves to one handler here (the line written is what handles it); no installer is known.
 using System;
@@ -15,6 +16,7 @@ namespace Android.Content
     {
         public const string NotificationService = "notification";
         public const string JobSchedulerService = "jobscheduler";
+        public const string LocationService = "location";
 
         protected Context()
         {
@@ -45,6 +47,8 @@ namespace Android.Content
                     return Android.App.NotificationManager.OnThisMachine;
                 case JobSchedulerService:
                     return Android.App.Job.JobScheduler.OnThisMachine;
+                case LocationService:
+                    return Android.Locations.LocationManager.OnThisMachine;
                 default:
                     return null;
             }
@@ -305,5 +309,45 @@ namespace Android.Content.PM
     [Flags]
     public enum PackageInfoFlags
     {
+    }
+
+    public enum Permission
+    {
+        Denied = -1,
+        Granted = 0
+    }
+
+    public enum ScreenOrientation
+    {
+        Unspecified = -1,
+        Landscape = 0,
+        Portrait = 1
+    }
+}
+
+namespace Android
+{
+    public static class Manifest
+    {
+        public static class Permission
+        {
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+        }
+    }
+}
+
+namespace Android.Locations
+{
+    // This machine has no location (as Xamarin.Essentials' Geolocation here answers none).
+    [Register("android/location/LocationManager", DoNotGenerateAcw = true)]
+    public class LocationManager : Java.Lang.Object
+    {
+        internal static readonly LocationManager OnThisMachine = new LocationManager();
+
+        LocationManager()
+        {
+        }
+
+        public bool IsLocationEnabled => false;
     }
 }

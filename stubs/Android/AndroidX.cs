@@ -1,10 +1,11 @@
 // Stand-in for the AndroidX libraries the launcher and the binding name: AppCompat (AppCompatActivity,
 // AlertDialog and its Builder), Fragment (FragmentActivity), Biometric (BiometricManager, BiometricPrompt),
-// Core (ContextCompat, FileProvider, NotificationManagerCompat, NotificationCompat.Builder) and Lifecycle
+// Core (ContextCompat, ActivityCompat, FileProvider, NotificationManagerCompat, NotificationCompat.Builder) and Lifecycle
 // (ILifecycleObserver, the Lifecycle.Event attributes, ProcessLifecycleOwner).
 // A shown dialog and a biometric prompt are each written as one line; the user's part is played by a host
 // program through AlertDialog.Current (Click a button) and BiometricPrompt.Current (its Callback).
-// This machine has biometrics and shows notifications; the main executor runs work on the calling thread.
+// This machine has biometrics, shows notifications and grants permissions (a request is written as one line);
+// the main executor runs work on the calling thread.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -228,6 +229,9 @@ namespace AndroidX.Core.Content
     {
         public static Java.Util.Concurrent.IExecutor GetMainExecutor(Context context) => new MainExecutor();
 
+        // Every permission the app asks for is granted on this machine.
+        public static Android.Content.PM.Permission CheckSelfPermission(Context context, string permission) => Android.Content.PM.Permission.Granted;
+
         class MainExecutor : Java.Lang.Object, Java.Util.Concurrent.IExecutor
         {
             public void Execute(Java.Lang.IRunnable command) => command.Run();
@@ -244,6 +248,13 @@ namespace AndroidX.Core.Content
 
 namespace AndroidX.Core.App
 {
+    public static class ActivityCompat
+    {
+        // The user's answer comes from the host through Activity.PerformRequestPermissionsResult.
+        public static void RequestPermissions(Android.App.Activity activity, string[] permissions, int requestCode) =>
+            HostOutput.Line("Permission", "Request requestCode=" + requestCode + " " + string.Join(" ", permissions));
+    }
+
     [Register("androidx/core/app/NotificationManagerCompat", DoNotGenerateAcw = true)]
     public sealed class NotificationManagerCompat : Java.Lang.Object
     {
