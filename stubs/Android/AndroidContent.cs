@@ -1,6 +1,7 @@
 // Stand-in for Android.Content and Android.Content.PM as the launcher calls them: Context (the app's package
 // name, folders, package manager and system services on this machine), Intent, ComponentName,
-// DialogClickEventArgs, ISharedPreferences; PackageManager, ResolveInfo, ActivityInfo, PackageInfoFlags.
+// DialogClickEventArgs, ISharedPreferences; PackageManager, ResolveInfo, ActivityInfo, PackageInfoFlags, Permission,
+// ScreenOrientation; Android.Manifest.Permission and Android.Locations.LocationManager (no location on this machine).
 // Starting an activity writes the intent as one line ("[Intent] StartActivity ..."). Every intent that has
 // an action resolves to one handler here (the line written is what handles it); no installer is known.
 using System;
@@ -15,6 +16,7 @@ namespace Android.Content
     {
         public const string NotificationService = "notification";
         public const string JobSchedulerService = "jobscheduler";
+        public const string LocationService = "location";
 
         protected Context()
         {
@@ -45,6 +47,8 @@ namespace Android.Content
                     return Android.App.NotificationManager.OnThisMachine;
                 case JobSchedulerService:
                     return Android.App.Job.JobScheduler.OnThisMachine;
+                case LocationService:
+                    return Android.Locations.LocationManager.OnThisMachine;
                 default:
                     return null;
             }
@@ -55,6 +59,10 @@ namespace Android.Content
     public class Intent : Java.Lang.Object, Android.OS.IParcelable
     {
         public const string ActionView = "android.intent.action.VIEW";
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+        public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
+        public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";
+        public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
         const string ActionChooser = "android.intent.action.CHOOSER";
         const string ExtraIntent = "android.intent.extra.INTENT";
         const string ExtraTitle = "android.intent.extra.TITLE";
@@ -136,6 +144,18 @@ namespace Android.Content
             return this;
         }
 
+        public Intent SetData(Android.Net.Uri data)
+        {
+            Data = data;
+            return this;
+        }
+
+        public Intent SetType(string type)
+        {
+            Type = type;
+            return this;
+        }
+
         public Intent SetDataAndType(Android.Net.Uri data, string type)
         {
             Data = data;
@@ -161,6 +181,24 @@ namespace Android.Content
             return this;
         }
 
+        public Intent PutExtra(string name, Android.OS.IParcelable[] value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, string[] value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public Intent PutExtra(string name, bool value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
         public override string ToString()
         {
             var parts = new List<string>();
@@ -170,7 +208,7 @@ namespace Android.Content
             if (Component != null) parts.Add("component=" + Component);
             if (Package != null) parts.Add("package=" + Package);
             if (Flags != 0) parts.Add("flags=" + Flags);
-            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + (extra.Value is Intent ? "(" + extra.Value + ")" : extra.Value)));
+            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + (extra.Value is Intent ? "(" + extra.Value + ")" : extra.Value is Array array ? "[" + string.Join(", ", array.Cast<object>().Select(item => item is Intent ? "(" + item + ")" : item)) + "]" : extra.Value)));
             return string.Join(" ", parts);
         }
     }
@@ -271,5 +309,45 @@ namespace Android.Content.PM
     [Flags]
     public enum PackageInfoFlags
     {
+    }
+
+    public enum Permission
+    {
+        Denied = -1,
+        Granted = 0
+    }
+
+    public enum ScreenOrientation
+    {
+        Unspecified = -1,
+        Landscape = 0,
+        Portrait = 1
+    }
+}
+
+namespace Android
+{
+    public static class Manifest
+    {
+        public static class Permission
+        {
+            public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+        }
+    }
+}
+
+namespace Android.Locations
+{
+    // This machine has no location (as Xamarin.Essentials' Geolocation here answers none).
+    [Register("android/location/LocationManager", DoNotGenerateAcw = true)]
+    public class LocationManager : Java.Lang.Object
+    {
+        internal static readonly LocationManager OnThisMachine = new LocationManager();
+
+        LocationManager()
+        {
+        }
+
+        public bool IsLocationEnabled => false;
     }
 }
