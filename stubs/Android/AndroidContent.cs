@@ -278,7 +278,8 @@ namespace Android.Content.PM
             return handlers;
         }
 
-        public string GetInstallerPackageName(string packageName) => null;
+        // The app here is installed as from the Play store.
+        public string GetInstallerPackageName(string packageName) => "com.android.vending";
     }
 
     [Register("android/content/pm/ResolveInfo", DoNotGenerateAcw = true)]

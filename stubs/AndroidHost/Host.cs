@@ -3,7 +3,8 @@
 // start, resume) and turns each line read from standard input into the event Android would deliver:
 //   deeplink <url>            a deep-link intent (NewIntent, ActionView with the url as data)
 //   page <json>               the page's script posts a message through the "jsNativeBridge" interface
-//   loaded                    the current web view's page finished loading (WebViewClient.OnPageFinished)
+//   loaded                    the current web view's page loaded (WebViewClient.OnPageStarted, OnPageFinished)
+//   answer <json>             the page's result of the last script evaluated in it (its value callback)
 //   push key=value ...        a push message (the app's FirebaseMessagingService, OnMessageReceived)
 //   token <token>             a new push token (OnNewToken)
 //   offline | online          the network is lost or back (Connectivity)
@@ -29,7 +30,7 @@ namespace AndroidHost
 {
     public static class Host
     {
-        const string Usage = "usage: deeplink <url> | page <json> | loaded | push key=value ... | token <token> | offline | online"
+        const string Usage = "usage: deeplink <url> | page <json> | loaded | answer <json> | push key=value ... | token <token> | offline | online"
             + " | tap <button text> | biometric success|fail|cancel | file [path] | conversion key=value ... | pause | resume | back | quit";
 
         static void Main() => Environment.Exit(Run(Console.In));
@@ -61,7 +62,17 @@ namespace AndroidHost
                         if (webView == null) Say("no web view"); else webView.CallJavascriptInterface("jsNativeBridge", "postMessage", argument);
                         break;
                     case "loaded":
-                        if (webView == null) Say("no web view"); else webView.WebViewClient?.OnPageFinished(webView, webView.Url);
+                        if (webView == null) Say("no web view");
+                        else
+                        {
+                            webView.WebViewClient?.OnPageStarted(webView, webView.Url, null);
+                            webView.WebViewClient?.OnPageFinished(webView, webView.Url);
+                        }
+                        break;
+                    case "answer" when argument != "":
+                        var evaluated = webView?.EvaluatedScripts.LastOrDefault(script => script.Callback != null);
+                        if (evaluated?.Callback == null) Say("no script evaluated");
+                        else evaluated.Value.Callback.OnReceiveValue(new Java.Lang.String(argument));
                         break;
                     case "push":
                         (messagingService ??= new ElvaLorFirebaseMessagingService()).OnMessageReceived(new Firebase.Messaging.RemoteMessage(Pairs(argument)));

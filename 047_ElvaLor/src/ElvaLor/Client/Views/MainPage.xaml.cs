@@ -14,6 +14,9 @@ namespace ElvaLor.Client.Views
         public MainPage()
             => InitializeComponent();
 
+        // The container the startup's root variant is configured for.
+        protected override string ContainerKey => StringTables.StringPool.GetString233();
+
         public void AddDebugTools(IDebugTools debugTools)
         {
             // If it's the first time, simply set the content
