@@ -16,6 +16,7 @@ using ElvaLor.Client.Appsflyer;
 using ElvaLor.Client.Interface;
 using ElvaLor.Client.Interfaces;
 using ElvaLor.Client.Logic.Interface.Services;
+using ElvaLor.Client.Logic.RateMyApp;
 using ElvaLor.Client.Module.Native;
 using ElvaLor.Client.Native.Xamarin;
 using ElvaLor.Client.Platform;
@@ -180,6 +181,7 @@ namespace ElvaLor.Client.Launcher.Droid
             services.AddSingleton<IStorageMigrationHelper, StorageMigrationHelper>();
             services.AddSingleton<IURLSchemeProvider, URLSchemeProvider>();
             services.AddSingleton<IPaymentBrokerResolver, PaymentBrokerResolver>();
+            services.AddSingleton<IAppRatingBroker, AppRatingBroker>();
             services.AddSingleton<IModalPrompt, NativeMessagePrompt>();
 
             services.AddSingleton<IBiometricAuthenticationPerformer, BiometricAuthenticationPerformer>();

@@ -7,7 +7,7 @@ namespace ElvaLor.Client
 	{
 		public static T Deserialise<T>(this IObjectSerialiser objectSerialiser, string json)
 		{
-			return (T)objectSerialiser.Deserialise(typeof(T), json);
+			return json == null ? default(T) : (T)objectSerialiser.Deserialise(typeof(T), json);
 		}
 	}
 }
