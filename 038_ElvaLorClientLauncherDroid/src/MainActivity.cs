@@ -12,10 +12,13 @@ using Microsoft.Extensions.DependencyInjection;
 using Sybefen;
 using Sybefen.Announcements.Modals.ModalPrompt;
 using Sybefen.Configuration;
+using Sybefen.Core.Notifications;
 using ElvaLor.Client.Appsflyer;
+using ElvaLor.Client.Enums;
 using ElvaLor.Client.Interface;
 using ElvaLor.Client.Interfaces;
 using ElvaLor.Client.Logic.Interface.Services;
+using ElvaLor.Client.Logic.ValueObjects.Native;
 using ElvaLor.Client.Module.Native;
 using ElvaLor.Client.Native.Xamarin;
 using ElvaLor.Client.Platform;
@@ -78,6 +81,8 @@ namespace ElvaLor.Client.Launcher.Droid
             {
                 Get<IXamarinApplicationProvider>().AddPendingApplicationAction(() => Get<IDeeplinkBroker>().HandleDeeplink(deeplink));
             }
+
+            Get<IXamarinApplicationProvider>().AddPendingApplicationAction(() => NotifyLaunchedViaPush(Intent, ApplicationLaunchedFromModeEnum.Closed));
         }
 
         protected override void OnNewIntent(Intent intent)
@@ -87,6 +92,20 @@ namespace ElvaLor.Client.Launcher.Droid
             if (intent?.DataString != null)
             {
                 Get<IDeeplinkBroker>().HandleDeeplink(intent.DataString);
+            }
+
+            NotifyLaunchedViaPush(intent, ApplicationLaunchedFromModeEnum.Background);
+        }
+
+        /// <summary>
+        /// A tapped Marketing Cloud notification opens this activity with the SDK's message on the intent
+        /// (SalesforcePushNotificationLaunchIntentProvider); the launch is reported for analytics.
+        /// </summary>
+        private void NotifyLaunchedViaPush(Intent intent, ApplicationLaunchedFromModeEnum mode)
+        {
+            if (intent != null && Com.Salesforce.Marketingcloud.Notifications.NotificationManager.ExtractMessage(intent) != null)
+            {
+                Get<INotifier>().SendNotification(NativeNotificationsValueObject.APP_LAUNCHED_VIA_PUSH_NOTIFICATION, mode);
             }
         }
 

@@ -24,7 +24,10 @@ namespace ElvaLor.Client.Launcher.Droid.Brokers
                 intent.SetData(Android.Net.Uri.Parse(url));
             }
 
-            return androidIntentBroker.CreatePendingIntent(context, notificationMessage.NotificationId(), intent, Android.App.PendingIntentFlags.UpdateCurrent | Android.App.PendingIntentFlags.Immutable);
+            // Through the SDK's redirect the open is counted and the message rides on the intent (MainActivity reads it).
+            return NotificationManager.RedirectIntentForAnalytics(context,
+                androidIntentBroker.CreatePendingIntent(context, notificationMessage.NotificationId(), intent, Android.App.PendingIntentFlags.UpdateCurrent | Android.App.PendingIntentFlags.Immutable),
+                notificationMessage, true);
         }
     }
 }

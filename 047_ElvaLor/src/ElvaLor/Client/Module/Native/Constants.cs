@@ -33,7 +33,8 @@ namespace ElvaLor.Client.Module.Native
 
             internal static class Arguments
             {
-                public const string URL = "URL";
+                /// <summary>The deep link's property: the one the external-link actions (030's LaunchBrowserActionService) read.</summary>
+                public const string URL = global::ElvaLor.Client.Logic.ValueObjects.ActionPropertyValueObject.EXTERNAL_LINK_URL;
                 public const string LOCALE = "locale";
                 public const string UI_APPEARANCE = "uiAppearance";
                 public const string UI_CAPABILITIES = "uiCapabilities";
