@@ -7,10 +7,12 @@
 //   answer <json>             the page's result of the last script evaluated in it (its value callback)
 //   push key=value ...        a push message (the app's FirebaseMessagingService, OnMessageReceived)
 //   token <token>             a new push token (OnNewToken)
-//   offline | online          the network is lost or back (Connectivity)
+//   offline | online          the network is lost or back (Connectivity); the device stays so at the next start
 //   tap <button text>         a tap on the shown dialog's button
 //   biometric success|fail|cancel   the answer to the biometric prompt
+//   choose <mime types>       the page's file input opens the web view's file chooser (WebChromeClient.OnShowFileChooser)
 //   file [path]               the file picked for the web view's file chooser (none: chooser cancelled)
+//   camera                    the file chooser's camera took the picture (the result carries no data)
 //   conversion key=value ...  attribution conversion data (AppsFlyer OnConversionDataSuccess)
 //   pause | resume | back | quit
 // Lines the host writes itself start with "[Host]"; the device's lines come from the Android stand-in.
@@ -31,13 +33,17 @@ namespace AndroidHost
     public static class Host
     {
         const string Usage = "usage: deeplink <url> | page <json> | loaded | answer <json> | push key=value ... | token <token> | offline | online"
-            + " | tap <button text> | biometric success|fail|cancel | file [path] | conversion key=value ... | pause | resume | back | quit";
+            + " | tap <button text> | biometric success|fail|cancel | choose <mime types> | file [path] | camera | conversion key=value ... | pause | resume | back | quit";
 
         static void Main() => Environment.Exit(Run(Console.In));
 
         // Starts the app, delivers one event per input line until "quit" or the end of the input, then closes it.
         public static int Run(TextReader input)
         {
+            // The device's network as the last run left it (off, as airplane mode stays on, until "online").
+            var offlineSetting = Path.Combine(FileSystem.AppDataDirectory, "Offline");
+            if (File.Exists(offlineSetting))
+                Connectivity.SetNetworkAccess(NetworkAccess.None);
             var application = new MainApplication();
             application.OnCreate();
             var activity = new MainActivity();
@@ -83,6 +89,8 @@ namespace AndroidHost
                     case "offline":
                     case "online":
                         Connectivity.SetNetworkAccess(parts[0] == "online" ? NetworkAccess.Internet : NetworkAccess.None);
+                        Directory.CreateDirectory(FileSystem.AppDataDirectory);
+                        if (parts[0] == "online") File.Delete(offlineSetting); else File.WriteAllText(offlineSetting, "");
                         break;
                     case "tap" when argument != "":
                         if (AndroidX.AppCompat.App.AlertDialog.Current == null) Say("no dialog shown"); else AndroidX.AppCompat.App.AlertDialog.Current.Click(argument);
@@ -90,11 +98,20 @@ namespace AndroidHost
                     case "biometric" when argument == "success" || argument == "fail" || argument == "cancel":
                         Answer(BiometricPrompt.Current?.Callback, argument);
                         break;
+                    case "choose":
+                        if (webView?.WebChromeClient == null) Say("no web view");
+                        else webView.WebChromeClient.OnShowFileChooser(webView, new FileInputCallback(),
+                            new WebChromeClient.FileChooserParams(ChromeFileChooserMode.Open, argument.Split(' ', StringSplitOptions.RemoveEmptyEntries)));
+                        break;
                     case "file":
                         if (activity.PendingRequestCode == null) Say("no file chooser open");
                         else if (argument == "") activity.PerformActivityResult(activity.PendingRequestCode.Value, Result.Canceled, null);
                         else activity.PerformActivityResult(activity.PendingRequestCode.Value, Result.Ok,
                             new Intent().SetDataAndType(Android.Net.Uri.Parse(new Uri(Path.GetFullPath(argument)).AbsoluteUri), null));
+                        break;
+                    case "camera":
+                        if (activity.PendingRequestCode == null) Say("no file chooser open");
+                        else activity.PerformActivityResult(activity.PendingRequestCode.Value, Result.Ok, null);
                         break;
                     case "conversion":
                         Com.Appsflyer.AppsFlyerLib.Instance.ConversionListener?.OnConversionDataSuccess(
@@ -158,5 +175,11 @@ namespace AndroidHost
                 .ToDictionary(pair => pair[0], pair => pair.Length > 1 ? pair[1] : "");
 
         static void Say(string text) => Console.WriteLine("[Host] " + text);
+
+        // The page's file input: what the web view's file chooser hands back to it.
+        class FileInputCallback : Java.Lang.Object, IValueCallback
+        {
+            public void OnReceiveValue(Java.Lang.Object value) => Say("file input value " + (value?.ToString() ?? "null"));
+        }
     }
 }

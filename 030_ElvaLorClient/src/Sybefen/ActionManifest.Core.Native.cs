@@ -51,6 +51,7 @@ namespace Sybefen {
             items.Add(Build4MNoQl());
             items.Add(Build173y71());
             items.Add(Build3Y3qvF());
+            items.Add(Build1yFwqg());
             return items;
         }
         private static ActionConfiguration Build11HPga() {
@@ -472,6 +473,18 @@ namespace Sybefen {
             item.PlatformPerformer = null;
             item.RequiredProperties = new string[]{
 	@"IS_BIOMETRIC_LOGIN_SWITCHED_ON"
+};
+            item.Validators = new string[]{
+};
+            item.DefaultProperties = new Dictionary<string, object>();
+            return item;
+        }
+        private static ActionConfiguration Build1yFwqg() {
+            var item = new ActionConfiguration();
+            item.Name = @"1yFwqg";
+            item.Performer = @"EnsureUserLoggedInActionService";
+            item.PlatformPerformer = null;
+            item.RequiredProperties = new string[]{
 };
             item.Validators = new string[]{
 };

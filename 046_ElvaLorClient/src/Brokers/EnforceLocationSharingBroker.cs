@@ -25,7 +25,7 @@ namespace ElvaLor.Client.Brokers
             // flag turns out false.
             var locationServiceEnabled = _geolocationSettingsBroker.IsLocationServiceEnabled();
             var locationPermissionGranted = _geolocationSettingsBroker.IsLocationPermissionGranted();
-            var shareLocationEnabled = _configurationSource.GetSection<bool>(Strings.PAGES_SHAREYOURLOCATION_ENABLED);
+            var shareLocationEnabled = _configurationSource.GetSection<bool?>(Strings.PAGES_SHAREYOURLOCATION_ENABLED) == true;
 
             return shareLocationEnabled && (!locationServiceEnabled || !locationPermissionGranted);
         }
