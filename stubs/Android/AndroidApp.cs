@@ -5,9 +5,11 @@
 // public Perform* methods below, which run the lifecycle methods (OnCreate, OnStart, OnResume, OnPause,
 // OnStop, OnDestroy, OnNewIntent, OnActivityResult, OnRequestPermissionsResult) as Android would. What the
 // device shows or does (a notification channel, a scheduled job, a finished activity, a requested screen
-// orientation) is written as one line to standard output.
+// orientation) is written as one line to standard output. A scheduled job's service is started once its
+// minimum latency has passed.
 using System;
 using System.Reflection;
+using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -329,9 +331,12 @@ namespace Android.App.Job
         {
         }
 
+        // As Android does, the job's service is created and started once its minimum latency has passed.
         public int Schedule(JobInfo job)
         {
             HostOutput.Line("Job", $"Schedule id={job.Id} service={job.Service} minLatency={job.MinLatencyMillis}");
+            Task.Delay(TimeSpan.FromMilliseconds(job.MinLatencyMillis)).ContinueWith(_ =>
+                ((JobService)Activator.CreateInstance(job.Service.Class.Type)).OnStartJob(new JobParameters(job.Id)));
             return ResultSuccess;
         }
     }

@@ -231,9 +231,13 @@ namespace Android.Content
 
         public ComponentName(Context pkg, Java.Lang.Class cls) : this(pkg.PackageName, cls.Name)
         {
+            Class = cls;
         }
 
         public string PackageName { get; }
+
+        // The class given, which the job scheduler creates the job's service from.
+        internal Java.Lang.Class Class { get; }
 
         public string ClassName { get; }
 

@@ -9,6 +9,7 @@
 //   token <token>             a new push token (OnNewToken)
 //   offline | online          the network is lost or back (Connectivity)
 //   tap <button text>         a tap on the shown dialog's button
+//   button <text>             a tap on the visible button with that text in the page the app shows (Xamarin.Forms)
 //   biometric success|fail|cancel   the answer to the biometric prompt
 //   file [path]               the file picked for the web view's file chooser (none: chooser cancelled)
 //   conversion key=value ...  attribution conversion data (AppsFlyer OnConversionDataSuccess)
@@ -31,7 +32,7 @@ namespace AndroidHost
     public static class Host
     {
         const string Usage = "usage: deeplink <url> | page <json> | loaded | answer <json> | push key=value ... | token <token> | offline | online"
-            + " | tap <button text> | biometric success|fail|cancel | file [path] | conversion key=value ... | pause | resume | back | quit";
+            + " | tap <button text> | button <text> | biometric success|fail|cancel | file [path] | conversion key=value ... | pause | resume | back | quit";
 
         static void Main() => Environment.Exit(Run(Console.In));
 
@@ -86,6 +87,10 @@ namespace AndroidHost
                         break;
                     case "tap" when argument != "":
                         if (AndroidX.AppCompat.App.AlertDialog.Current == null) Say("no dialog shown"); else AndroidX.AppCompat.App.AlertDialog.Current.Click(argument);
+                        break;
+                    case "button" when argument != "":
+                        var button = Buttons(Xamarin.Forms.Application.Current?.MainPage).FirstOrDefault(item => item.Text == argument && item.IsVisible);
+                        if (button == null) Say("no button " + argument); else ((Xamarin.Forms.IButtonController)button).SendClicked();
                         break;
                     case "biometric" when argument == "success" || argument == "fail" || argument == "cancel":
                         Answer(BiometricPrompt.Current?.Callback, argument);
@@ -150,6 +155,11 @@ namespace AndroidHost
             else
                 callback.OnAuthenticationError(BiometricPrompt.ErrorUserCanceled, new Java.Lang.String("Cancelled by the user"));
         }
+
+        // The buttons in an element and the elements it holds.
+        static IEnumerable<Xamarin.Forms.Button> Buttons(Xamarin.Forms.Element element) =>
+            element == null ? Enumerable.Empty<Xamarin.Forms.Button>()
+                : ((Xamarin.Forms.IElementController)element).LogicalChildren.SelectMany(Buttons).Prepend(element as Xamarin.Forms.Button).Where(item => item != null);
 
         // "a=1 b=2" as a dictionary; a pair without "=" has an empty value.
         static Dictionary<string, string> Pairs(string text) =>

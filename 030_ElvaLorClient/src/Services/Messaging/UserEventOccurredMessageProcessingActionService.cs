@@ -3,12 +3,14 @@ using Sybefen;
 using Sybefen.Library.Build.CompilerServices.Attributes.Actions;
 using Sybefen.Messaging;
 using ElvaLor.Client.Logic.Enums;
+using ElvaLor.Client.Logic.Model.Messaging;
 using ElvaLor.Client.Logic.ValueObjects.Native;
 
 namespace ElvaLor.Client.Services.Messaging
 {
     /// <summary>
-    /// Passes a user event the page reports on to analytics as a USER_EVENT_OCCURRED notification.
+    /// Passes a user event the page reports on to analytics as collected data of the USER_EVENT_OCCURRED activity
+    /// (what the analytics endpoints listen for).
     /// </summary>
     [RegisterActionService(nameof(UserEventOccurredMessageProcessingActionService), "PlVO4")]
     public class UserEventOccurredMessageProcessingActionService : AbstractMessageProcessingActionService
@@ -22,7 +24,7 @@ namespace ElvaLor.Client.Services.Messaging
 
         protected override void ProcessMessage()
         {
-            var userEvent = this._objectSerialiser.Deserialise<Dictionary<string, object>>(this.RequestBody?.ToString());
+            var userEvent = this._objectSerialiser.Deserialise<UserEventOccurredMessageModel>(this.RequestBody?.ToString());
 
             if (userEvent == null)
             {
@@ -30,7 +32,9 @@ namespace ElvaLor.Client.Services.Messaging
                 return;
             }
 
-            this.SendNotification(ClientMessagesValueObject.USER_EVENT_OCCURRED, userEvent);
+            // The event's data as a dictionary, as the endpoints' formatters read it.
+            var data = new Dictionary<string, object> { { nameof(userEvent.EventName), userEvent.EventName }, { nameof(userEvent.EventData), userEvent.EventData } };
+            this.SendNotification("DATA_COLLECTED", data, ClientMessagesValueObject.USER_EVENT_OCCURRED);
             this.SendSuccessResponse();
         }
     }

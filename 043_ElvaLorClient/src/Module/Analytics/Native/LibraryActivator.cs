@@ -78,6 +78,8 @@ namespace ElvaLor.Client.Module.Analytics.Native
             BindProcedures(serviceProvider);
             this.BingGoogleAnalyticsProcedures(serviceProvider);
             BingAppCenterProcedures(serviceProvider);
+            // App Center is started with the configured environment before its endpoint tracks anything.
+            (serviceProvider.GetRequiredServiceAsT<IAppCenterTracker>() as AppCenterBroker)?.Initialise(serviceProvider.GetRequiredServiceAsT<IAppCenterConfigurationProvider>());
         }
 
         private static void BindProcedures(IServiceProvider serviceProvider)
