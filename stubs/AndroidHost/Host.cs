@@ -9,6 +9,7 @@
 //   token <token>             a new push token (OnNewToken)
 //   offline | online          the network is lost or back (Connectivity); the device stays so at the next start
 //   tap <button text>         a tap on the shown dialog's button
+//   button <text>             a tap on the visible button with that text in the page the app shows (Xamarin.Forms)
 //   biometric success|fail|cancel   the answer to the biometric prompt
 //   choose <mime types>       the page's file input opens the web view's file chooser (WebChromeClient.OnShowFileChooser)
 //   file [path]               the file picked for the web view's file chooser (none: chooser cancelled)
@@ -33,7 +34,8 @@ namespace AndroidHost
     public static class Host
     {
         const string Usage = "usage: deeplink <url> | page <json> | loaded | answer <json> | push key=value ... | token <token> | offline | online"
-            + " | tap <button text> | biometric success|fail|cancel | choose <mime types> | file [path] | camera | conversion key=value ... | pause | resume | back | quit";
+            + " | tap <button text> | button <text> | biometric success|fail|cancel | choose <mime types> | file [path] | camera"
+            + " | conversion key=value ... | pause | resume | back | quit";
 
         static void Main() => Environment.Exit(Run(Console.In));
 
@@ -94,6 +96,10 @@ namespace AndroidHost
                         break;
                     case "tap" when argument != "":
                         if (AndroidX.AppCompat.App.AlertDialog.Current == null) Say("no dialog shown"); else AndroidX.AppCompat.App.AlertDialog.Current.Click(argument);
+                        break;
+                    case "button" when argument != "":
+                        var button = Buttons(Xamarin.Forms.Application.Current?.MainPage).FirstOrDefault(item => item.Text == argument && item.IsVisible);
+                        if (button == null) Say("no button " + argument); else ((Xamarin.Forms.IButtonController)button).SendClicked();
                         break;
                     case "biometric" when argument == "success" || argument == "fail" || argument == "cancel":
                         Answer(BiometricPrompt.Current?.Callback, argument);
@@ -167,6 +173,11 @@ namespace AndroidHost
             else
                 callback.OnAuthenticationError(BiometricPrompt.ErrorUserCanceled, new Java.Lang.String("Cancelled by the user"));
         }
+
+        // The buttons in an element and the elements it holds.
+        static IEnumerable<Xamarin.Forms.Button> Buttons(Xamarin.Forms.Element element) =>
+            element == null ? Enumerable.Empty<Xamarin.Forms.Button>()
+                : ((Xamarin.Forms.IElementController)element).LogicalChildren.SelectMany(Buttons).Prepend(element as Xamarin.Forms.Button).Where(item => item != null);
 
         // "a=1 b=2" as a dictionary; a pair without "=" has an empty value.
         static Dictionary<string, string> Pairs(string text) =>
