@@ -274,7 +274,10 @@ namespace Android.Content.PM
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
         {
             var handlers = new List<ResolveInfo>();
-            if (intent.Action != null)
+            // The device's apps: a browser, mail, phone and file viewers; a view link of another scheme finds none.
+            var scheme = intent.Data?.ToString().Split(':')[0].ToLowerInvariant();
+            if (intent.Action != null && (intent.Action != Intent.ActionView || scheme == null
+                || new[] { "http", "https", "mailto", "tel", "file", "content" }.Contains(scheme)))
             {
                 handlers.Add(new ResolveInfo(new ActivityInfo("host", "host.StandardOutput")));
             }

@@ -1,6 +1,7 @@
 // Stand-in for Java.Interop as the generated bindings call it: peer references, argument values and the
 // per-class member tables (JniPeerMembers) through which a binding invokes Java. There is no Java VM on
-// this machine, so every invocation answers the empty value of its type (null reference, 0, false).
+// this machine, so every invocation answers the empty value of its type (null reference, 0, false); a call of a
+// class's static method (an SDK's entry point) is written as one line: "[Java] <class>.<method>".
 // Also the [Export] attribute and the EventHelper that turns a binding's listener into .NET events.
 using System;
 
@@ -60,7 +61,7 @@ namespace Java.Interop
             ManagedPeerType = managedPeerType;
             JniPeerType = new JniType(jniPeerTypeName);
             InstanceMethods = new JniInstanceMethods();
-            StaticMethods = new JniStaticMethods();
+            StaticMethods = new JniStaticMethods(jniPeerTypeName);
             StaticFields = new JniStaticFields();
         }
 
@@ -98,9 +99,28 @@ namespace Java.Interop
 
         public sealed unsafe class JniStaticMethods
         {
-            public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) { }
-            public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => false;
-            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => default;
+            readonly string typeName;
+
+            internal JniStaticMethods(string typeName)
+            {
+                this.typeName = typeName;
+            }
+
+            public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Call(encodedMember);
+
+            public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters)
+            {
+                Call(encodedMember);
+                return false;
+            }
+
+            public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
+            {
+                Call(encodedMember);
+                return default;
+            }
+
+            void Call(string encodedMember) => Android.HostOutput.Line("Java", typeName + "." + encodedMember.Split('.')[0]);
         }
 
         public sealed class JniStaticFields

@@ -42,10 +42,9 @@ namespace AndroidHost
         // Starts the app, delivers one event per input line until "quit" or the end of the input, then closes it.
         public static int Run(TextReader input)
         {
-            // The device's network as the last run left it (off, as airplane mode stays on, until "online").
+            // The device's network as the last run left it (off, as airplane mode stays on, until "online"), else on.
             var offlineSetting = Path.Combine(FileSystem.AppDataDirectory, "Offline");
-            if (File.Exists(offlineSetting))
-                Connectivity.SetNetworkAccess(NetworkAccess.None);
+            Connectivity.SetNetworkAccess(File.Exists(offlineSetting) ? NetworkAccess.None : NetworkAccess.Internet);
             var application = new MainApplication();
             application.OnCreate();
             var activity = new MainActivity();

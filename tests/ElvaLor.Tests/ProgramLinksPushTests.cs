@@ -32,16 +32,26 @@ namespace ElvaLor.Tests
             program.Send("deeplink https://localhost/promo");
 
             program.WaitFor("[Intent] StartActivity action=android.intent.action.VIEW", "data=https://localhost/promo");
+
+            // A link no app on the device opens fails its intent: the app says so.
+            program.Send("deeplink other-app://promo");
+
+            program.WaitFor("[Dialog] Show title=" + global::Localisation.DeeplinkNotSupportedTitle);
         }
 
         [Fact]
-        public void ANewPushTokenReachesTheAttributionSdk()
+        public void ANewPushTokenReachesTheAttributionAndMarketingSdksAndAPushIsOfferedToTheMarketingSdk()
         {
             using var program = new RunningProgram();
 
             program.Send("token push-token-1");
 
             program.WaitFor("[AppsFlyer] UpdateServerUninstallToken token=push-token-1");
+            program.WaitFor("[Java] com/salesforce/marketingcloud/MarketingCloudSdk.requestSdk");
+
+            program.Send("push title=Offer");
+
+            program.WaitFor("[Java] com/salesforce/marketingcloud/messages/push/PushMessageManager.isMarketingCloudPush");
         }
 
         [Fact]
