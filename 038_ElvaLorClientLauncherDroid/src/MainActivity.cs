@@ -161,6 +161,7 @@ namespace ElvaLor.Client.Launcher.Droid
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
             (Get<IGeolocationSettingsBroker>() as GeolocationSettingsBroker)?.OnRequestPermissionsResult(requestCode, grantResults);
+            Get<INotifier>().SendNotification("LocationSharingPermissionStatusChangedNotificationName");
         }
 
         private void StartAppsFlyer()

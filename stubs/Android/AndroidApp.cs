@@ -119,6 +119,9 @@ namespace Android.App
             HostOutput.Line("Intent", "StartActivityForResult requestCode=" + requestCode + " " + intent);
         }
 
+        // The request code and permissions of the last permission request, until the host delivers the user's answer.
+        public (int RequestCode, string[] Permissions)? PendingPermissionsRequest { get; internal set; }
+
         public virtual void Finish()
         {
             HostOutput.Line("Activity", "Finish " + GetType().Name);
@@ -156,8 +159,11 @@ namespace Android.App
 
         public void PerformNewIntent(Intent intent) => OnNewIntent(intent);
 
-        public void PerformRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) =>
+        public void PerformRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            PendingPermissionsRequest = null;
             OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
 
         public void PerformActivityResult(int requestCode, Result resultCode, Intent data)
         {

@@ -1,7 +1,7 @@
 // Stand-in for Android.Content and Android.Content.PM as the launcher calls them: Context (the app's package
 // name, folders, package manager and system services on this machine), Intent, ComponentName,
 // DialogClickEventArgs, ISharedPreferences; PackageManager, ResolveInfo, ActivityInfo, PackageInfoFlags, Permission,
-// ScreenOrientation; Android.Manifest.Permission and Android.Locations.LocationManager (no location on this machine).
+// ScreenOrientation; Android.Manifest.Permission and Android.Locations.LocationManager (location services on).
 // Starting an activity writes the intent as one line ("[Intent] StartActivity ..."). Every intent that has
 // an action resolves to one handler here (the line written is what handles it); no installer is known.
 using System;
@@ -346,7 +346,7 @@ namespace Android
 
 namespace Android.Locations
 {
-    // This machine has no location (as Xamarin.Essentials' Geolocation here answers none).
+    // Location services are on (though Xamarin.Essentials' Geolocation here answers no location).
     [Register("android/location/LocationManager", DoNotGenerateAcw = true)]
     public class LocationManager : Java.Lang.Object
     {
@@ -356,6 +356,6 @@ namespace Android.Locations
         {
         }
 
-        public bool IsLocationEnabled => false;
+        public bool IsLocationEnabled => true;
     }
 }

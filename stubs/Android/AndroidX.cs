@@ -229,8 +229,17 @@ namespace AndroidX.Core.Content
     {
         public static Java.Util.Concurrent.IExecutor GetMainExecutor(Context context) => new MainExecutor();
 
-        // Every permission the app asks for is granted on this machine.
-        public static Android.Content.PM.Permission CheckSelfPermission(Context context, string permission) => Android.Content.PM.Permission.Granted;
+        static readonly System.Collections.Generic.HashSet<string> denied = new System.Collections.Generic.HashSet<string>();
+
+        // Every permission the app asks for is granted on this machine unless the host denied it.
+        public static Android.Content.PM.Permission CheckSelfPermission(Context context, string permission) =>
+            denied.Contains(permission) ? Android.Content.PM.Permission.Denied : Android.Content.PM.Permission.Granted;
+
+        // Host hook: the user grants or denies the app a permission.
+        public static void SetPermission(string permission, bool granted)
+        {
+            if (granted) denied.Remove(permission); else denied.Add(permission);
+        }
 
         class MainExecutor : Java.Lang.Object, Java.Util.Concurrent.IExecutor
         {
@@ -251,8 +260,11 @@ namespace AndroidX.Core.App
     public static class ActivityCompat
     {
         // The user's answer comes from the host through Activity.PerformRequestPermissionsResult.
-        public static void RequestPermissions(Android.App.Activity activity, string[] permissions, int requestCode) =>
+        public static void RequestPermissions(Android.App.Activity activity, string[] permissions, int requestCode)
+        {
+            activity.PendingPermissionsRequest = (requestCode, permissions);
             HostOutput.Line("Permission", "Request requestCode=" + requestCode + " " + string.Join(" ", permissions));
+        }
     }
 
     [Register("androidx/core/app/NotificationManagerCompat", DoNotGenerateAcw = true)]

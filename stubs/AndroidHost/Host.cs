@@ -8,6 +8,8 @@
 //   push key=value ...        a push message (the app's FirebaseMessagingService, OnMessageReceived)
 //   token <token>             a new push token (OnNewToken)
 //   offline | online          the network is lost or back (Connectivity); the device stays so at the next start
+//   permission location denied|granted   the user denies or grants the app the location permission (kept for the
+//                             next start); answers the app's open permission request (OnRequestPermissionsResult)
 //   tap <button text>         a tap on the shown dialog's button
 //   button <text>             a tap on the visible button with that text in the page the app shows (Xamarin.Forms)
 //   biometric success|fail|cancel   the answer to the biometric prompt
@@ -25,6 +27,7 @@ using Android.App;
 using Android.Content;
 using Android.Webkit;
 using AndroidX.Biometric;
+using AndroidX.Core.Content;
 using ElvaLor.Client.Launcher.Droid;
 using ElvaLor.Client.Launcher.Droid.Firebase;
 using Xamarin.Essentials;
@@ -34,6 +37,7 @@ namespace AndroidHost
     public static class Host
     {
         const string Usage = "usage: deeplink <url> | page <json> | loaded | answer <json> | push key=value ... | token <token> | offline | online"
+            + " | permission location denied|granted"
             + " | tap <button text> | button <text> | biometric success|fail|cancel | choose <mime types> | file [path] | camera"
             + " | conversion key=value ... | pause | resume | back | quit";
 
@@ -45,6 +49,9 @@ namespace AndroidHost
             // The device's network as the last run left it (off, as airplane mode stays on, until "online"), else on.
             var offlineSetting = Path.Combine(FileSystem.AppDataDirectory, "Offline");
             Connectivity.SetNetworkAccess(File.Exists(offlineSetting) ? NetworkAccess.None : NetworkAccess.Internet);
+            // The location permission as the last run left it, else granted.
+            var locationDeniedSetting = Path.Combine(FileSystem.AppDataDirectory, "LocationDenied");
+            ContextCompat.SetPermission(Android.Manifest.Permission.AccessFineLocation, !File.Exists(locationDeniedSetting));
             var application = new MainApplication();
             application.OnCreate();
             var activity = new MainActivity();
@@ -92,6 +99,16 @@ namespace AndroidHost
                         Connectivity.SetNetworkAccess(parts[0] == "online" ? NetworkAccess.Internet : NetworkAccess.None);
                         Directory.CreateDirectory(FileSystem.AppDataDirectory);
                         if (parts[0] == "online") File.Delete(offlineSetting); else File.WriteAllText(offlineSetting, "");
+                        break;
+                    case "permission" when argument == "location denied" || argument == "location granted":
+                        var granted = argument == "location granted";
+                        ContextCompat.SetPermission(Android.Manifest.Permission.AccessFineLocation, granted);
+                        Directory.CreateDirectory(FileSystem.AppDataDirectory);
+                        if (granted) File.Delete(locationDeniedSetting); else File.WriteAllText(locationDeniedSetting, "");
+                        var request = activity.PendingPermissionsRequest;
+                        if (request?.Permissions.Contains(Android.Manifest.Permission.AccessFineLocation) == true)
+                            activity.PerformRequestPermissionsResult(request.Value.RequestCode, request.Value.Permissions,
+                                request.Value.Permissions.Select(permission => ContextCompat.CheckSelfPermission(activity, permission)).ToArray());
                         break;
                     case "tap" when argument != "":
                         if (AndroidX.AppCompat.App.AlertDialog.Current == null) Say("no dialog shown"); else AndroidX.AppCompat.App.AlertDialog.Current.Click(argument);

@@ -4,8 +4,8 @@ using Xunit;
 namespace ElvaLor.Tests
 {
     /// <summary>
-    /// The device's part in the started program: biometric login across starts, the network lost and back,
-    /// modal prompts and the web view's file chooser.
+    /// The device's part in the started program: biometric login across starts, the network lost and back, the
+    /// location permission missing and granted, modal prompts and the web view's file chooser.
     /// </summary>
     public class ProgramDeviceTests
     {
@@ -102,6 +102,27 @@ namespace ElvaLor.Tests
             Assert.DoesNotContain(next.Output, line => line.StartsWith("[WebView] LoadUrl"));
 
             next.Send("online");
+            next.WaitFor("[WebView] LoadUrl https://localhost/index.html");
+        }
+
+        [Fact]
+        public void WithoutTheLocationPermissionAtTheStartTheEnforceLocationWidgetAsksForItUntilItIsGranted()
+        {
+            string dataFolder;
+            using (var program = new RunningProgram())
+            {
+                program.WaitFor("[WebView] LoadUrl");
+                program.Send("permission location denied");
+                dataFolder = program.DataFolder;
+            }
+
+            using var next = new RunningProgram(dataFolder);
+            next.WaitFor("BUILD_WIDGET", "EnforceLocationSharingWidgetConfiguration");
+            Assert.DoesNotContain(next.Output, line => line.StartsWith("[WebView] LoadUrl"));
+
+            next.Send("button Share location");
+            next.WaitFor("[Permission] Request", "android.permission.ACCESS_FINE_LOCATION");
+            next.Send("permission location granted");
             next.WaitFor("[WebView] LoadUrl https://localhost/index.html");
         }
 
