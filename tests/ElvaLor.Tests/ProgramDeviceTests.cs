@@ -1,4 +1,11 @@
+using System.Collections.Generic;
 using System.IO;
+using AndroidX.AppCompat.App;
+using ElvaLor.Client.Bridges;
+using ElvaLor.Client.Launcher.Droid.Brokers;
+using ElvaLor.Client.Launcher.Droid.Providers;
+using Sybefen.Announcements.Modals.ModalPrompt;
+using Sybefen.Announcements.Modals.Widget;
 using Xunit;
 
 namespace ElvaLor.Tests
@@ -84,6 +91,21 @@ namespace ElvaLor.Tests
             program.WaitFor("[Biometric] Prompt");
             program.Send("biometric success");
             program.WaitFor("[Dialog] Show", "buttons=Continue");
+        }
+
+        // Nothing in the app shows three buttons yet: the launcher's prompt as it registers it, over the dialog stand-in.
+        [Fact]
+        public void AModalWithThreeButtonsShowsThemNegativeNeutralPositiveAndRunsTheTappedOnesCallback()
+        {
+            var tapped = new List<string>();
+            MessagePromptButton Button(string text) => new MessagePromptButton(text) { ButtonTappedCallback = () => tapped.Add(text) };
+            var prompt = new NativeMessagePrompt(new MainThreadBridge(), new AndroidContextProvider());
+
+            prompt.ShowModal(new Modal { Title = "Rate us", Message = "Enjoying it?", Buttons = new List<MessagePromptButton> { Button("Rate"), Button("Later"), Button("Never") } });
+            Assert.Equal(new[] { "Never", "Later", "Rate" }, AlertDialog.Current.ButtonTexts);
+            AlertDialog.Current.Click("neutral");
+
+            Assert.Equal(new[] { "Later" }, tapped);
         }
 
         [Fact]
