@@ -161,6 +161,8 @@ namespace ElvaLor.Client.Launcher.Droid
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
             (Get<IGeolocationSettingsBroker>() as GeolocationSettingsBroker)?.OnRequestPermissionsResult(requestCode, grantResults);
+            // 050's Constants.LocationSharingPermissionStatusChangedNotificationName (internal there): the page-state
+            // switcher checks the location permission again.
             Get<INotifier>().SendNotification("LocationSharingPermissionStatusChangedNotificationName");
         }
 

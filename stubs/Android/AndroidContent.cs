@@ -208,9 +208,15 @@ namespace Android.Content
             if (Component != null) parts.Add("component=" + Component);
             if (Package != null) parts.Add("package=" + Package);
             if (Flags != 0) parts.Add("flags=" + Flags);
-            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + (extra.Value is Intent ? "(" + extra.Value + ")" : extra.Value is Array array ? "[" + string.Join(", ", array.Cast<object>().Select(item => item is Intent ? "(" + item + ")" : item)) + "]" : extra.Value)));
+            parts.AddRange(extras.Select(extra => "extra." + extra.Key + "=" + Show(extra.Value)));
             return string.Join(" ", parts);
         }
+
+        // An extra's value as written: an intent in brackets, an array as its items.
+        static string Show(object value) =>
+            value is Intent ? "(" + value + ")"
+            : value is Array array ? "[" + string.Join(", ", array.Cast<object>().Select(Show)) + "]"
+            : value?.ToString();
     }
 
     [Flags]
@@ -271,13 +277,14 @@ namespace Android.Content.PM
         {
         }
 
+        // The device's apps: a browser, mail, phone and file viewers; a view link of another scheme finds none.
+        static readonly string[] ViewedSchemes = { "http", "https", "mailto", "tel", "file", "content" };
+
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
         {
             var handlers = new List<ResolveInfo>();
-            // The device's apps: a browser, mail, phone and file viewers; a view link of another scheme finds none.
             var scheme = intent.Data?.ToString().Split(':')[0].ToLowerInvariant();
-            if (intent.Action != null && (intent.Action != Intent.ActionView || scheme == null
-                || new[] { "http", "https", "mailto", "tel", "file", "content" }.Contains(scheme)))
+            if (intent.Action != null && (intent.Action != Intent.ActionView || scheme == null || ViewedSchemes.Contains(scheme)))
             {
                 handlers.Add(new ResolveInfo(new ActivityInfo("host", "host.StandardOutput")));
             }

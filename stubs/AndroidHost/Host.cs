@@ -97,14 +97,12 @@ namespace AndroidHost
                     case "offline":
                     case "online":
                         Connectivity.SetNetworkAccess(parts[0] == "online" ? NetworkAccess.Internet : NetworkAccess.None);
-                        Directory.CreateDirectory(FileSystem.AppDataDirectory);
-                        if (parts[0] == "online") File.Delete(offlineSetting); else File.WriteAllText(offlineSetting, "");
+                        Keep(offlineSetting, parts[0] == "offline");
                         break;
                     case "permission" when argument == "location denied" || argument == "location granted":
                         var granted = argument == "location granted";
                         ContextCompat.SetPermission(Android.Manifest.Permission.AccessFineLocation, granted);
-                        Directory.CreateDirectory(FileSystem.AppDataDirectory);
-                        if (granted) File.Delete(locationDeniedSetting); else File.WriteAllText(locationDeniedSetting, "");
+                        Keep(locationDeniedSetting, !granted);
                         var request = activity.PendingPermissionsRequest;
                         if (request?.Permissions.Contains(Android.Manifest.Permission.AccessFineLocation) == true)
                             activity.PerformRequestPermissionsResult(request.Value.RequestCode, request.Value.Permissions,
@@ -188,6 +186,13 @@ namespace AndroidHost
                 callback.OnAuthenticationFailed();
             else
                 callback.OnAuthenticationError(BiometricPrompt.ErrorUserCanceled, new Java.Lang.String("Cancelled by the user"));
+        }
+
+        // A device setting kept for the next start: the file is there while the setting is on.
+        static void Keep(string setting, bool on)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(setting));
+            if (on) File.WriteAllText(setting, ""); else File.Delete(setting);
         }
 
         // The buttons in an element and the elements it holds.

@@ -33,21 +33,10 @@ namespace ElvaLor.Tests
 
         private static int ErrorCode(JsonElement reply) => reply.GetProperty("Error").GetProperty("ErrorCode").GetInt32();
 
-        // The page loads, answers the bridge injection script and reports ready.
-        private static RunningProgram OpenPage()
-        {
-            var program = new RunningProgram();
-            program.Send("loaded");
-            program.Send("answer \"injected\"");
-            Post(program, "ready", "APPLICATION_READY");
-            Posted(program, "\"Name\": \"NATIVE_BRIDGE_READY\"");
-            return program;
-        }
-
         [Fact]
         public void PageMessagesRunTheirServicesAndAreAnsweredWithSuccess()
         {
-            using var program = OpenPage();
+            using var program = new RunningProgram().OpenPage();
 
             var settings = Ask(program, "GET_WRAPPER_SETTINGS").GetProperty("Body");
             var replies = new[]
@@ -76,7 +65,7 @@ namespace ElvaLor.Tests
         [Fact]
         public void PageMessagesMissingWhatTheyNeedAreAnsweredWithTheirError()
         {
-            using var program = OpenPage();
+            using var program = new RunningProgram().OpenPage();
 
             var codes = new[]
             {
@@ -99,7 +88,7 @@ namespace ElvaLor.Tests
         [Fact]
         public void OnceThePageIsReadyTheAppAsksForBannerTagsAndUserSettingsAndPassesTheBannerTagToAttribution()
         {
-            using var program = OpenPage();
+            using var program = new RunningProgram().OpenPage();
 
             string bannerTags = Posted(program, "\"Name\": \"GET_BANNER_TAGS\"", "\"Type\": \"REQUEST\"").GetProperty("Id").GetString();
             Posted(program, "\"Name\": \"GET_USER_SETTINGS\"", "\"Type\": \"REQUEST\"");

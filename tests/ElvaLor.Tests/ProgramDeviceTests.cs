@@ -16,21 +16,6 @@ namespace ElvaLor.Tests
     /// </summary>
     public class ProgramDeviceTests
     {
-        /// <summary>The page loads, answers the bridge injection and reports ready.</summary>
-        private static RunningProgram OpenPage(RunningProgram program)
-        {
-            program.WaitFor("[WebView] LoadUrl");
-            program.Send("loaded");
-            program.WaitFor("[WebView] EvaluateJavascript", "(function");
-            program.Send("answer \"injected\"");
-            program.Send(Page("1", "APPLICATION_READY", null));
-            program.WaitFor(Named("NATIVE_BRIDGE_READY"));
-            return program;
-        }
-
-        private static string Page(string id, string name, string body) =>
-            "page {\"Id\":\"" + id + "\",\"Name\":\"" + name + "\",\"Type\":\"REQUEST\",\"Origin\":\"ElvaLorApplication\",\"Body\":" + (body ?? "null") + "}";
-
         private static string Named(string name) => "\"Name\": \"" + name + "\"";
 
         private const string Login = "{\"Username\":\"ann\",\"Password\":\"secret\",\"Checksum\":42}";
@@ -40,25 +25,25 @@ namespace ElvaLor.Tests
         public void TheStoredLoginWithBiometricsOnIsSentToThePageAtTheNextStartOnlyWhenTheBiometricPromptSucceeds()
         {
             string device;
-            using (var program = OpenPage(new RunningProgram()))
+            using (var program = new RunningProgram().OpenPage())
             {
-                program.Send(Page("2", "LOGIN", Login));
+                program.Send(RunningProgram.Page("2", "LOGIN", Login));
                 program.WaitFor(Named("LOGIN"), "RESPONSE", "\"Error\": null");
-                program.Send(Page("3", "USER_SETTINGS_CHANGED", BiometricLoginOn));
+                program.Send(RunningProgram.Page("3", "USER_SETTINGS_CHANGED", BiometricLoginOn));
                 program.WaitFor(Named("USER_SETTINGS_CHANGED"), "RESPONSE", "\"Error\": null");
                 device = program.DataFolder;
             }
 
             using (var cancelled = new RunningProgram(device))
             {
-                Assert.Contains(OpenPage(cancelled).Output, line => line.StartsWith("[Biometric] Prompt"));
+                Assert.Contains(cancelled.OpenPage().Output, line => line.StartsWith("[Biometric] Prompt"));
                 cancelled.Send("biometric cancel");
                 cancelled.WaitFor(Named("PROMPT_FOR_LOGIN"), "REQUEST");
                 Assert.DoesNotContain(cancelled.Output, line => line.Contains(Named("LOG_USER_IN")));
             }
 
             using var next = new RunningProgram(device);
-            Assert.Contains(OpenPage(next).Output, line => line.StartsWith("[Biometric] Prompt"));
+            Assert.Contains(next.OpenPage().Output, line => line.StartsWith("[Biometric] Prompt"));
             next.Send("biometric success");
             next.WaitFor(Named("LOG_USER_IN"), "\"Username\": \"ann\"", "\"Password\": \"secret\"");
         }
@@ -66,9 +51,9 @@ namespace ElvaLor.Tests
         [Fact]
         public void BiometricLoginIsSwitchedOnOnlyOnceThePageHasLoggedTheUserIn()
         {
-            using var program = OpenPage(new RunningProgram());
+            using var program = new RunningProgram().OpenPage();
 
-            program.Send(Page("2", "USER_SETTINGS_CHANGED", BiometricLoginOn));
+            program.Send(RunningProgram.Page("2", "USER_SETTINGS_CHANGED", BiometricLoginOn));
 
             program.WaitFor(Named("USER_SETTINGS_CHANGED"), "RESPONSE", "\"ErrorCode\": 1202");
         }
@@ -76,16 +61,16 @@ namespace ElvaLor.Tests
         [Fact]
         public void ModalPromptsShowTheirButtonsAndTheTappedButtonsCallbackRuns()
         {
-            using var program = OpenPage(new RunningProgram());
-            program.Send(Page("2", "LOGIN", Login));
+            using var program = new RunningProgram().OpenPage();
+            program.Send(RunningProgram.Page("2", "LOGIN", Login));
             program.WaitFor(Named("LOGIN"), "RESPONSE");
 
-            program.Send(Page("3", "SHOW_BIOMETRIC_OPTION_PROMPT", "{}"));
+            program.Send(RunningProgram.Page("3", "SHOW_BIOMETRIC_OPTION_PROMPT", "{}"));
             program.WaitFor("[Dialog] Show", "buttons=No|Yes");
             program.Send("tap No");
             program.WaitFor(Named("SHOW_BIOMETRIC_OPTION_PROMPT"), "RESPONSE", "\"Error\": null");
 
-            program.Send(Page("4", "SHOW_BIOMETRIC_OPTION_PROMPT", "{}"));
+            program.Send(RunningProgram.Page("4", "SHOW_BIOMETRIC_OPTION_PROMPT", "{}"));
             program.WaitFor("[Dialog] Show", "buttons=No|Yes");
             program.Send("tap Yes");
             program.WaitFor("[Biometric] Prompt");
@@ -153,7 +138,7 @@ namespace ElvaLor.Tests
         {
             var file = Path.Combine(Directory.CreateTempSubdirectory("elvalor-file-").FullName, "statement.pdf");
             File.WriteAllText(file, "%PDF");
-            using var program = OpenPage(new RunningProgram());
+            using var program = new RunningProgram().OpenPage();
 
             program.Send("choose application/pdf");
             program.WaitFor("[Intent] StartActivityForResult", "GET_CONTENT type=application/pdf");
@@ -165,7 +150,7 @@ namespace ElvaLor.Tests
         [Fact]
         public void TheChooserOffersTheCameraForImagesOnlyAndHandsBackItsPictureOrNothingWhenCancelled()
         {
-            using var program = OpenPage(new RunningProgram());
+            using var program = new RunningProgram().OpenPage();
 
             program.Send("choose .jpg");
             program.WaitFor("[Intent] StartActivityForResult", "type=image/jpeg", "INITIAL_INTENTS=[(action=android.media.action.IMAGE_CAPTURE");

@@ -8,20 +8,7 @@ namespace ElvaLor.Tests
     /// </summary>
     public class ProgramLinksPushTests
     {
-        private const string ApplicationReady = "page {\"Id\":\"1\",\"Name\":\"APPLICATION_READY\",\"Type\":\"REQUEST\",\"Origin\":\"ElvaLorApplication\"}";
-
-        // The program with its page loaded, the bridge injected and the page ready for messages.
-        private static RunningProgram StartWithPage()
-        {
-            var program = new RunningProgram();
-            program.WaitFor("[WebView] LoadUrl");
-            program.Send("loaded");
-            program.WaitFor("[WebView] EvaluateJavascript javascript: (function");
-            program.Send("answer \"injected\"");
-            program.Send(ApplicationReady);
-            program.WaitFor("\"Name\": \"NATIVE_BRIDGE_READY\"");
-            return program;
-        }
+        private static RunningProgram StartWithPage() => new RunningProgram().OpenPage();
 
         [Fact]
         public void ADeepLinkOpensItsUrlThroughItsIntent()

@@ -19,27 +19,7 @@ namespace ElvaLor.Tests
         /// <summary>The address BundleConfig.json's "OnDemandResourcesUrl" names (before "bundles/").</summary>
         private const string BundlesAddress = "http://127.0.0.1:47631/";
 
-        /// <summary>A message the page posts, as the host's "page" line.</summary>
-        private static string Page(string id, string name, string body = "null") =>
-            "page {\"Id\":\"" + id + "\",\"Name\":\"" + name + "\",\"Type\":\"REQUEST\",\"Origin\":\"ElvaLorApplication\",\"Body\":" + body + "}";
-
-        /// <summary>The page loads, answers the bridge's injection and reports ready.</summary>
-        private static void OpenPage(RunningProgram program)
-        {
-            program.Send("loaded");
-            program.WaitFor("[WebView] EvaluateJavascript javascript: (function");
-            program.Send("answer \"injected\"");
-            program.Send(Page("1", "APPLICATION_READY"));
-            program.WaitFor("NATIVE_BRIDGE_READY");
-        }
-
-        private static RunningProgram StartWithPage(string dataFolder = null)
-        {
-            var program = new RunningProgram(dataFolder);
-            program.WaitFor("[WebView] LoadUrl");
-            OpenPage(program);
-            return program;
-        }
+        private static RunningProgram StartWithPage(string dataFolder = null) => new RunningProgram(dataFolder).OpenPage();
 
         private static string[] DownloadedUpdates(string dataFolder) => Directory.GetFiles(dataFolder, "app.apk", SearchOption.AllDirectories);
 
@@ -58,9 +38,9 @@ namespace ElvaLor.Tests
             using (var program = StartWithPage())
             {
                 dataFolder = program.DataFolder;
-                program.Send(Page("2", "IN_APP_UPDATE_DOWNLOAD", "\"" + address + "app.apk\""));
+                program.Send(RunningProgram.Page("2", "IN_APP_UPDATE_DOWNLOAD", "\"" + address + "app.apk\""));
                 program.WaitFor("\"Name\": \"IN_APP_UPDATE_STATUS\"", "\"Body\": 1.0");
-                program.Send(Page("3", "IN_APP_UPDATE_INSTALL"));
+                program.Send(RunningProgram.Page("3", "IN_APP_UPDATE_INSTALL"));
                 program.WaitFor("[Intent] StartActivity action=android.intent.action.VIEW data=content://", "/app.apk type=application/vnd.android.package-archive");
                 Assert.Equal(apk, File.ReadAllBytes(Assert.Single(DownloadedUpdates(dataFolder))));
             }
@@ -78,7 +58,7 @@ namespace ElvaLor.Tests
             using var server = HttpTests.StartServer(context => context.Response.StatusCode = 404, out string address);
             using var program = StartWithPage();
 
-            program.Send(Page("2", "IN_APP_UPDATE_DOWNLOAD", "\"" + address + "app.apk\""));
+            program.Send(RunningProgram.Page("2", "IN_APP_UPDATE_DOWNLOAD", "\"" + address + "app.apk\""));
 
             program.WaitFor("\"Name\": \"IN_APP_UPDATE_ERROR\"", "HTTP Response: 404");
         }
@@ -99,23 +79,23 @@ namespace ElvaLor.Tests
             });
             using var program = StartWithPage();
 
-            program.Send(Page("2", "GET_BUNDLED_GAMES", "{\"JurisdictionId\":1}"));
+            program.Send(RunningProgram.Page("2", "GET_BUNDLED_GAMES", "{\"JurisdictionId\":1}"));
             program.WaitFor("\"Name\": \"GET_BUNDLED_GAMES\"", "\"GameCName\": \"local-game\"", "\"Available\": true");
-            program.Send(Page("3", "INSTALL_ON_DEMAND_RESOURCE_BUNDLE", "{\"BundleName\":\"local-game-bundle\",\"IsProgressReportRequested\":true," +
+            program.Send(RunningProgram.Page("3", "INSTALL_ON_DEMAND_RESOURCE_BUNDLE", "{\"BundleName\":\"local-game-bundle\",\"IsProgressReportRequested\":true," +
                 "\"BundledGameViewData\":[{\"GameCName\":\"local-game\",\"DisplayName\":\"Local game\",\"BackgroundImage\":\"back.png\"}]}"));
             // The download's progress first, then the bundle saved.
             program.WaitFor("\"Name\": \"BUNDLE_INSTALL_PROGRESS_CHANGED\"", "\"BundleName\": \"local-game-bundle\"");
             program.WaitFor("\"Name\": \"BUNDLE_INSTALL_PROGRESS_CHANGED\"", "\"ProgressInPercentages\": 100.0");
             program.WaitFor("\"Id\": \"3\"", "\"Name\": \"INSTALL_ON_DEMAND_RESOURCE_BUNDLE\"", "\"Error\": null");
-            program.Send(Page("4", "START_LOCAL_GAME_SERVER", "{\"GameCName\":\"local-game\"}"));
+            program.Send(RunningProgram.Page("4", "START_LOCAL_GAME_SERVER", "{\"GameCName\":\"local-game\"}"));
             program.WaitFor("\"Id\": \"4\"", "\"Error\": null");
-            program.Send(Page("5", "GET_BUNDLED_GAME_URL", "{\"GameName\":\"local-game\",\"GameUrl\":\"local-game-bundle/index.html\"}"));
+            program.Send(RunningProgram.Page("5", "GET_BUNDLED_GAME_URL", "{\"GameName\":\"local-game\",\"GameUrl\":\"local-game-bundle/index.html\"}"));
             string url = Regex.Match(program.WaitFor("\"Id\": \"5\"", "\"GameUrl\": "), "https://localhost:[0-9]+/local-game-bundle/index.html").Value;
 
             var handler = new HttpClientHandler { ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) => true };
             using (var client = new HttpClient(handler))
                 Assert.Equal("<p>local game</p>", client.GetStringAsync(url).Result);
-            program.Send(Page("6", "STOP_LOCAL_GAME_SERVER", "{\"GameCName\":\"local-game\"}"));
+            program.Send(RunningProgram.Page("6", "STOP_LOCAL_GAME_SERVER", "{\"GameCName\":\"local-game\"}"));
             program.WaitFor("\"Id\": \"6\"", "\"Name\": \"STOP_LOCAL_GAME_SERVER\"", "\"Error\": null");
         }
 
@@ -140,9 +120,9 @@ namespace ElvaLor.Tests
             program.WaitFor("[AppCenter] Start secret=", "services=Analytics,Crashes");
             program.WaitFor("[WebView] LoadUrl");
             program.WaitFor("[AppCenter.Analytics] TrackEvent name=AppLaunch", "Brand=ElvaLor");
-            OpenPage(program);
+            program.OpenPage();
             program.WaitFor("\"Name\": \"GOOGLE_ANALYTICS_TRACK_EVENT\"", "\"EventAction\": \"LaunchApp.Brand\"", "\"EventLabel\": \"ElvaLor\"");
-            program.Send(Page("2", "USER_EVENT_OCCURRED", "{\"EventName\":\"Deposit\",\"EventData\":{\"amount\":10}}"));
+            program.Send(RunningProgram.Page("2", "USER_EVENT_OCCURRED", "{\"EventName\":\"Deposit\",\"EventData\":{\"amount\":10}}"));
             program.WaitFor("[AppsFlyer] LogEvent name=Deposit values={amount=10}");
         }
 

@@ -45,6 +45,23 @@ namespace ElvaLor.Tests
 
         public void Send(string line) => process.StandardInput.WriteLine(line);
 
+        /// <summary>A message the page posts, as the host's "page" line.</summary>
+        public static string Page(string id, string name, string body = "null") =>
+            "page {\"Id\":\"" + id + "\",\"Name\":\"" + name + "\",\"Type\":\"REQUEST\",\"Origin\":\"ElvaLorApplication\",\"Body\":" + body + "}";
+
+        /// <summary>The page loads, answers the bridge's injection script and reports ready.</summary>
+        public RunningProgram OpenPage()
+        {
+            if (!Output.Any(line => line.StartsWith("[WebView] LoadUrl")))
+                WaitFor("[WebView] LoadUrl");
+            Send("loaded");
+            WaitFor("[WebView] EvaluateJavascript javascript: (function");
+            Send("answer \"injected\"");
+            Send(Page("ready", "APPLICATION_READY"));
+            WaitFor("\"Name\": \"NATIVE_BRIDGE_READY\"");
+            return this;
+        }
+
         /// <summary>
         /// Waits for the next line, after the last one found, that contains all the given texts.
         /// </summary>

@@ -4,6 +4,7 @@ using Sybefen.Library.Build.CompilerServices.Attributes.Actions;
 using Sybefen.Messaging;
 using ElvaLor.Client.Logic.Enums;
 using ElvaLor.Client.Logic.Model.Messaging;
+using ElvaLor.Client.Logic.ValueObjects;
 using ElvaLor.Client.Logic.ValueObjects.Native;
 
 namespace ElvaLor.Client.Services.Messaging
@@ -34,7 +35,7 @@ namespace ElvaLor.Client.Services.Messaging
 
             // The event's data as a dictionary, as the endpoints' formatters read it.
             var data = new Dictionary<string, object> { { nameof(userEvent.EventName), userEvent.EventName }, { nameof(userEvent.EventData), userEvent.EventData } };
-            this.SendNotification("DATA_COLLECTED", data, ClientMessagesValueObject.USER_EVENT_OCCURRED);
+            this.SendNotification(NotificationsValueObject.DATA_COLLECTED, data, ClientMessagesValueObject.USER_EVENT_OCCURRED);
             this.SendSuccessResponse();
         }
     }
