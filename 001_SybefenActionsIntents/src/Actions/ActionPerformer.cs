@@ -203,6 +203,9 @@ namespace Sybefen.ActionsIntents.Actions
                 if (actionState != null)
                 {
                     RemoveFromPendingActions(actionState);
+                    actionStates.Remove(actionState.Id);
+                    ((IActionModelWithState)actionState.Model).ExecutionState = ActionExecutionStateEnum.Errored;
+                    ExecuteActionCompletion(actionState.Model);
                 }
             }
         }
