@@ -34,5 +34,26 @@ namespace ElvaLor.Tests
             Assert.Equal(new[] { "error", "complete" }, results);
             Assert.Empty(RecordingActionService.Started);
         }
+
+        private class RecordingPerformer : IActionPerformer
+        {
+            public readonly List<ActionModel> Performed = new List<ActionModel>();
+
+            public void PerformAction(ActionModel actionModel) => Performed.Add(actionModel);
+        }
+
+        /// <summary>A caller that passes the same properties to two transitions triggers both and keeps its own properties.</summary>
+        [Fact]
+        public void TransitionsTriggeredWithTheSamePropertiesAreBothPerformed()
+        {
+            var performer = new RecordingPerformer();
+            var properties = new Dictionary<string, object> { { "Value", "one" } };
+
+            performer.TriggerTransition("SHOW_MAIN", properties);
+            performer.TriggerTransitionWithCompletion("SHOW_OTHER", properties, null, null);
+
+            Assert.Equal(new[] { "SHOW_MAIN", "SHOW_OTHER" }, performer.Performed.ConvertAll(m => (string)m.Properties["TRANSITION_NAME"]));
+            Assert.Equal(new Dictionary<string, object> { { "Value", "one" } }, properties);
+        }
     }
 }

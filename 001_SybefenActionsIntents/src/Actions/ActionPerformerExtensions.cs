@@ -38,16 +38,16 @@ namespace Sybefen.ActionsIntents.Actions
 
         public static void TriggerTransition(this IActionPerformer performer, string transitionName, Dictionary<string, object> properties)
         {
-            properties = properties ?? new Dictionary<string, object>();
-            properties.Add("TRANSITION_NAME", transitionName);
+            properties = properties != null ? new Dictionary<string, object>(properties) : new Dictionary<string, object>();
+            properties["TRANSITION_NAME"] = transitionName;
             performer.TriggerActionWithProperties("2KVs1n", properties);
         }
 
         public static void TriggerTransitionWithCompletion(this IActionPerformer performer, string transitionName, Dictionary<string, object> properties,
                                                            ActionCompletionDelegate onSuccess, ActionCompletionDelegate onError)
         {
-            properties = properties ?? new Dictionary<string, object>();
-            properties.Add("TRANSITION_NAME", transitionName);
+            properties = properties != null ? new Dictionary<string, object>(properties) : new Dictionary<string, object>();
+            properties["TRANSITION_NAME"] = transitionName;
             performer.TriggerActionWithCallbacks("2KVs1n", properties, onSuccess, onError, null);
         }
 
