@@ -87,6 +87,7 @@ namespace Sybefen.Analytics.Logic.Services
 			if (collectionResult == null)
 			{
 				errorUtils.ThrowException($"Collection result for {activityName} resulted in a null object");
+				return;
 			}
 			
 			notifier.SendNotification("DATA_COLLECTED", collectionResult, activityName);
