@@ -29,26 +29,30 @@ namespace Sybefen.Announcements.Visibility
 
 		public void Show()
 		{
-			if (isVisible
-				|| visibilityChanged == null)
+			if (isVisible)
 			{
 				return;
 			}
 
 			isVisible = true;
-			visibilityChanged(layerName, isVisible);
+			if (visibilityChanged != null)
+			{
+				visibilityChanged(layerName, isVisible);
+			}
 		}
 
 		public void Hide()
 		{
-			if (!isVisible
-				|| visibilityChanged == null)
+			if (!isVisible)
 			{
 				return;
 			}
 
 			isVisible = false;
-			visibilityChanged(layerName, isVisible);
+			if (visibilityChanged != null)
+			{
+				visibilityChanged(layerName, isVisible);
+			}
 		}
 
 		public void SubscribeToVisibilityChanges(Action<string, bool> visibilityChanged)
