@@ -9,13 +9,16 @@ namespace Sybefen.Announcements.Modals.ModalPrompt
 {
     public class ModalBuilder : IModalBuilder
     {
-        private readonly Modal modal = new Modal();
+        private Modal modal = new Modal();
         private List<MessagePromptButton> buttons;
 
         public Modal Build()
         {
-            modal.Buttons = buttons;
-            return modal;
+            var result = modal;
+            result.Buttons = buttons;
+            modal = new Modal();
+            buttons = null;
+            return result;
         }
 
         public IModalBuilder WithTitle(string title)
