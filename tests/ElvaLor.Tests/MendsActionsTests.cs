@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using Sybefen.ActionsIntents.Actions;
+using Sybefen.Announcements.Completion.Results;
+using Sybefen.Announcements.Modals.ModalPrompt;
 using Sybefen.ResourceLoading;
 using Xunit;
 
@@ -54,6 +57,40 @@ namespace ElvaLor.Tests
 
             Assert.Equal(new[] { "SHOW_MAIN", "SHOW_OTHER" }, performer.Performed.ConvertAll(m => (string)m.Properties["TRANSITION_NAME"]));
             Assert.Equal(new Dictionary<string, object> { { "Value", "one" } }, properties);
+        }
+
+        /// <summary>
+        /// A queued modal withdrawn while another is shown on its layer leaves the shown one as it is: the next modal
+        /// waits behind it and comes once it is answered.
+        /// </summary>
+        [Fact]
+        public void WithdrawingAQueuedModalLeavesTheShownModalInPlace()
+        {
+            var app = ModalPromptTests.StartApp();
+            var modalPrompt = app.Get<IModalPrompt>();
+            var tapped = new List<string>();
+            var tokenSource = new Sybefen.Tasking.Cancellation.CancellationTokenSource();
+            AnnouncementCompletionResult secondError = null;
+
+            modalPrompt.ShowModal(ModalPromptTests.BuildModal(app, "First?", () => tapped.Add("first yes"), () => { }));
+            Modal second = ModalPromptTests.BuildModal(app, "Second?", () => tapped.Add("second yes"), () => { });
+            second.ErrorHandler = r => secondError = r;
+            modalPrompt.ShowModalWithCancellation(second, tokenSource.Token);
+            tokenSource.Cancel();
+            modalPrompt.ShowModal(ModalPromptTests.BuildModal(app, "Third?", () => tapped.Add("third yes"), () => { }));
+
+            var modals = app.Get<ModalPromptTests.TestModalsPresenter>();
+            Assert.Equal(AnnouncementCompletionStatusEnum.Cancelled, secondError.Status);
+            Assert.Single(modals.Shown);
+            Assert.Equal("First?", ModalPromptTests.TestMessagePromptPresenter.Last.Message);
+
+            ModalPromptTests.TestMessagePromptPresenter.Last.Tap(0);
+            Assert.Equal("Third?", ModalPromptTests.TestMessagePromptPresenter.Last.Message);
+            ModalPromptTests.TestMessagePromptPresenter.Last.Tap(0);
+
+            Assert.Equal(new[] { "first yes", "third yes" }, tapped);
+            Assert.Equal(2, modals.Shown.Count);
+            Assert.Empty(app.Errors);
         }
     }
 }

@@ -55,7 +55,7 @@ namespace ElvaLor.Tests
         /// root variant), with the platform's presenters, and the modals library added to the builder as 047's App
         /// adds it. "PACKAGE|Sybefen" stands in for what AddSybefen() loads before it.
         /// </summary>
-        private static TestApplication StartApp(bool withModalConfiguration = true)
+        internal static TestApplication StartApp(bool withModalConfiguration = true)
         {
             var app = new TestApplication();
             app.Sections["Resources"] = new[]
@@ -93,7 +93,7 @@ namespace ElvaLor.Tests
             return app;
         }
 
-        private static Modal BuildModal(TestApplication app, string message, Action onYes, Action onNo) =>
+        internal static Modal BuildModal(TestApplication app, string message, Action onYes, Action onNo) =>
             app.Get<IModalPrompt>().GetModalBuilder()
                 .WithTitle("Title")
                 .WithMessage(message)

@@ -56,7 +56,10 @@ namespace Sybefen.Announcements.Modals.Scheduling
 
             NotifyAnnouncementRemoved(removedAnnouncement);
 
-            SetLayersActiveModal(layerType, null);
+            if (removedAnnouncement == GetLayersActiveModal(layerType))
+            {
+                SetLayersActiveModal(layerType, null);
+            }
             if (announcementIndex == 0 && layerQueue.Count >= 1)
             {
                 ProcessLayer(layerType, layerQueue);
