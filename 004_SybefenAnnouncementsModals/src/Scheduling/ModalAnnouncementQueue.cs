@@ -144,7 +144,7 @@ namespace Sybefen.Announcements.Modals.Scheduling
 
             int firstModalOrder = GetModalOrder(GetModalName(firstModal));
             int secondModalOrder = GetModalOrder(GetModalName(secondModal));
-            return firstModalOrder < secondModalOrder;
+            return firstModalOrder != INVALID_INDEX && (secondModalOrder == INVALID_INDEX || firstModalOrder < secondModalOrder);
         }
     }
 }
