@@ -373,7 +373,8 @@ namespace Sybefen.Announcements.Modals.Widget
         
         private bool IsActiveModal(WidgetVariantAnnouncement widgetVariantAnnouncement)
         {
-            var currentLayerRequest = GetModalLayer(widgetVariantAnnouncement.Layer).Announcement;
+            var modalLayer = GetModalLayer(widgetVariantAnnouncement.Layer);
+            var currentLayerRequest = modalLayer == null ? null : modalLayer.Announcement;
 
             return IsSameRequest(widgetVariantAnnouncement, currentLayerRequest);
         }
