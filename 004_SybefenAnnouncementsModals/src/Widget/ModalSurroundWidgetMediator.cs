@@ -85,6 +85,11 @@ namespace Sybefen.Announcements.Modals.Widget
 
         protected override void OnDeactivate()
         {
+            if (IsAnnouncementVisibilityProviderAvailable)
+            {
+                AnnouncementVisibilityProvider.UnsubscribeFromVisibilityChanges(HandleAnnouncementVisibilityChanged);
+            }
+
             NotifyModalHidden();
             base.OnDeactivate();
 
