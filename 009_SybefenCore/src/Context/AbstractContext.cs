@@ -152,6 +152,10 @@ namespace Sybefen.Core.Context
             }
 
             locker.EndLock(lockKey);
+            if (!locker.IsLocked)
+            {
+                ProcessPendingObservers();
+            }
         }
 
         public override void Set(string key, object value)

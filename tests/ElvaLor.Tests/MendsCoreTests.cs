@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using Sybefen.Core.Context;
+using Xunit;
+
+namespace ElvaLor.Tests
+{
+    public class MendsCoreTests
+    {
+        private class Observer : IContextObserver
+        {
+            public readonly List<ContextChangedEventArgs> Seen = new List<ContextChangedEventArgs>();
+
+            public List<string> InterestedContextProperties { get; } = new List<string> { "Selected" };
+
+            public void NotifyContextChanged(ContextChangedEventArgs contextChangedArgs) => Seen.Add(contextChangedArgs);
+        }
+
+        [Fact]
+        public void AnObserverAddedDuringALockEndedWithoutReportingHearsLaterChanges()
+        {
+            var context = new GenericContext("Page", new Dictionary<string, object>(), null);
+            var observer = new Observer();
+            context.StartLock("STATE_LOCK");
+            context.AddObserver(observer);
+            context.EndLockWithoutReporting("STATE_LOCK");
+
+            context.Set("Selected", "first");
+
+            Assert.Single(observer.Seen);
+        }
+    }
+}
