@@ -16,6 +16,18 @@ namespace ElvaLor.Tests
         }
 
         [Fact]
+        public void AContextWithoutBehavioursIsDestroyed()
+        {
+            var app = new TestApplication();
+            app.Start();
+            var contexts = app.Get<IContextManager>();
+            contexts.Create("Page", null, new Dictionary<string, object>());
+
+            Assert.True(contexts.Destroy("Page"));
+            Assert.Null(contexts.Get("Page"));
+        }
+
+        [Fact]
         public void AnObserverAddedDuringALockEndedWithoutReportingHearsLaterChanges()
         {
             var context = new GenericContext("Page", new Dictionary<string, object>(), null);

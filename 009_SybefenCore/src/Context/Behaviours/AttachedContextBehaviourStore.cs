@@ -66,7 +66,7 @@ namespace Sybefen.Core.Context.Behaviours
 
         public void RemoveAllBehavioursForContext(string contextKey)
         {
-            var list = mapByContext[contextKey];
+            var list = mapByContext.ContainsKey(contextKey) ? mapByContext[contextKey] : null;
             if (list == null)
             {
                 return;
@@ -76,6 +76,7 @@ namespace Sybefen.Core.Context.Behaviours
             {
                 behaviours.Remove(list[i]);
             }
+            mapByContext.Remove(contextKey);
         }
 
         private void AddToContextMap(string behaviourKey, string contextKey)
