@@ -83,7 +83,7 @@ namespace Sybefen.Core.Interactions
             }
 
             var interactionName = interaction.Name;
-            if (this.interactionRelay.IsInterestedInInteraction(interactionName))
+            if (this.interactionRelay != null && this.interactionRelay.IsInterestedInInteraction(interactionName))
             {
                 this.ForwardInteraction(interaction);
                 return;
@@ -100,7 +100,7 @@ namespace Sybefen.Core.Interactions
             }
 
             var interactionName = interaction.Name;
-            return this.interactionRelay.IsInterestedInInteraction(interactionName) || this.InteractionCoordinator.HasHandlersForInteraction(interactionName);
+            return (this.interactionRelay != null && this.interactionRelay.IsInterestedInInteraction(interactionName)) || this.InteractionCoordinator.HasHandlersForInteraction(interactionName);
         }
 
         protected void DisposeOf(IDisposable disposable)
