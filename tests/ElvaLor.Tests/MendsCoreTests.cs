@@ -40,5 +40,19 @@ namespace ElvaLor.Tests
 
             Assert.Single(observer.Seen);
         }
+
+        [Fact]
+        public void AChildContextsObserverHearsItsParentsChange()
+        {
+            var parent = new GenericContext("Page", new Dictionary<string, object>(), null);
+            var child = new GenericContext("Widget", new Dictionary<string, object>(), parent);
+            var observer = new Observer();
+            child.AddObserver(observer);
+
+            parent.Set("Selected", "first");
+
+            Assert.Single(observer.Seen);
+            Assert.Equal("first", child["Selected"]);
+        }
     }
 }

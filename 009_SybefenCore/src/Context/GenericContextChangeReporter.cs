@@ -94,10 +94,10 @@ namespace Sybefen.Core.Context
 
         private void GenerateChangesFromParent(Dictionary<string, IContextPropertyChange> parentChanges, IReadOnlyProperties currentState)
         {
-            var allParentChanges = (IContextPropertyChange[])DictionaryUtils.GetValues(parentChanges);
+            var allParentChanges = DictionaryUtils.GetValues(parentChanges);
             for (int i = 0, length = ArrayUtils.GetLength(allParentChanges); i < length; i++)
             {
-                var parentChange = allParentChanges[i];
+                var parentChange = (IContextPropertyChange)allParentChanges[i];
                 if (!currentState.Contains(parentChange.PropertyName))
                 {
                     changes[parentChange.PropertyName] = parentChange;

@@ -132,7 +132,7 @@ namespace Sybefen.Core.Lifetime
 
 		public void Remove(object id)
 		{
-			var ids = (List<object>)(object)currentIds;
+			var ids = currentIds == null ? null : new List<object>(currentIds);
 			
 			if (id == null || ids == null || !ids.Contains(id))
 				return;
@@ -140,7 +140,7 @@ namespace Sybefen.Core.Lifetime
 			Destroy(id);
 			ids.Remove(id);
 			
-			UpdateCollectionLifetimeManager(currentIds);
+			UpdateCollectionLifetimeManager(ids.ToArray());
 		}
 
 		public void Dispose()
