@@ -28,7 +28,7 @@ namespace Sybefen.Core.State.Visitors
 
         protected override void OnVisit(IStateNode node)
         {
-            if (!this.widgetStateMap.ContainsKey(node.Key)) { return; }
+            if (!this.widgetStateMap.ContainsKey(node.Key)) { base.OnVisit(node); return; }
             var widgetStates = this.widgetStateMap[node.Key];
             var widgetStateKeys = widgetStates.Keys.ToArray();
             for (var i = 0; i < widgetStateKeys.Length; i++)
