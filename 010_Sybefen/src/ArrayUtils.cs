@@ -161,16 +161,19 @@ namespace Sybefen {
             return true;
         }
 
+        private static readonly object NullKey = new object();
+
         private static Dictionary<object, int> CreateDictionaryFromArray(Array array) {
             var d = new Dictionary<object, int>();
             if (array != null) {
                 var en = array.GetEnumerator();
 
                 while (en.MoveNext()) {
-                    if (d.ContainsKey(en.Current)) {
-                        d[en.Current]++;
+                    var key = en.Current ?? NullKey;
+                    if (d.ContainsKey(key)) {
+                        d[key]++;
                     } else {
-                        d[en.Current] = 1;
+                        d[key] = 1;
                     }
                 }
             }
