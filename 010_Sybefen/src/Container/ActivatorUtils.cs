@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
@@ -80,7 +81,7 @@ namespace Sybefen.Container
             public ConstructorInfo Constructor { get; set; }
         }
 
-        private static IDictionary<string, ConstructorMetadata> constructorsCache = new Dictionary<string, ConstructorMetadata>();
+        private static IDictionary<string, ConstructorMetadata> constructorsCache = new ConcurrentDictionary<string, ConstructorMetadata>();
 
         //Helper method to resolve a services parameter array
         private static object[] ResolveParameters(Type[] constructorParameters, object[] parameters, IServiceProvider serviceProvider)
@@ -93,12 +94,23 @@ namespace Sybefen.Container
             int length = constructorParameters.Length;
 
             object[] resolvedParameters = new Object[length];
+            List<object> supplied = parameters?.Where(p => p != null).ToList() ?? new List<object>();
             
 
             for (int i = 0; i < length; i++)
             {
                 Type currentTypeInLoop = constructorParameters[i];
-                object currentParameter = serviceProvider.GetService(currentTypeInLoop);
+                int suppliedIndex = supplied.FindIndex(p => currentTypeInLoop.IsInstanceOfType(p));
+                object currentParameter;
+                if (suppliedIndex >= 0)
+                {
+                    currentParameter = supplied[suppliedIndex];
+                    supplied.RemoveAt(suppliedIndex);
+                }
+                else
+                {
+                    currentParameter = serviceProvider.GetService(currentTypeInLoop);
+                }
                 resolvedParameters[i] = currentParameter;
             }
 
