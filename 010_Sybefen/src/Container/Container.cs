@@ -44,7 +44,24 @@ namespace Sybefen.Container
 
         public bool IsReadOnly => false;
 
-        public ServiceDescriptor this[int index] { get => this.services[index]; set => this.services[index] = value; }
+        public ServiceDescriptor this[int index]
+        {
+            get => this.services[index];
+            set
+            {
+                ServiceDescriptor old = this.services[index];
+                this.OnDescriptorRemoved(old);
+                if (this.ValidateRegistration(value))
+                {
+                    this.services[index] = value;
+                    this.OnDescriptorAdded(value);
+                }
+                else
+                {
+                    this.OnDescriptorAdded(old);
+                }
+            }
+        }
 
         //Must ensure that Clear also removes the lookup
         public void Clear()
