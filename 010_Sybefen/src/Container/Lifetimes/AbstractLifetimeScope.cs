@@ -36,7 +36,10 @@ namespace Sybefen.Container.Lifetimes
                     ? descriptor.ImplementationFactory(serviceProvider)
                     : ActivatorUtils.CreateInstanceWithDefaultParameters(serviceProvider, descriptor.ImplementationType);
 
-                this.createdServices.Add(instance);
+                if (instance is IDisposable)
+                {
+                    this.createdServices.Add(instance);
+                }
                 return instance;
             }
             catch (Exception ex)
