@@ -23,7 +23,7 @@ namespace Sybefen
             List<object> list = new List<object>();
             for (int i = 0, l = filteringKeys.Count; i < l; i++)
             {
-                object value = dictionary[filteringKeys[i]];
+                object value = dictionary.ContainsKey(filteringKeys[i]) ? dictionary[filteringKeys[i]] : null;
                 if (value != null)
                 {
                     list.Add(value);
@@ -87,7 +87,7 @@ namespace Sybefen
         [Obsolete("Non generic version will be removed in upcoming releases. Migrate away from")]
         private static void MergeTo(object target, object sourceToMerge, bool overwrite)
         {
-            var destinationCollection = CastToGenericDictionary(target);
+            var destinationCollection = target as IDictionary<object, object>;
             var sourceCollection = CastToGenericDictionary(sourceToMerge);
             if (destinationCollection == null || IsDictionaryNullOrEmpty(sourceCollection))
             {
@@ -159,7 +159,7 @@ namespace Sybefen
                 var value1 = dictionary1[key];
                 var value2 = dictionary2[key];
 
-                if (value1 != value2)
+                if (!object.Equals(value1, value2))
                 {
                     return false;
                 }
