@@ -64,8 +64,8 @@ namespace Sybefen
 
         public static List<int> Concat(List<int> sourceList, List<int> newList)
         {
-            var toAdd = EnumerableUtils.ConvertEnumerableOfIntToIntArray(newList);
-            return (List<int>)ListUtils.AddRange(sourceList, (object[])(object)toAdd);
+            var toAdd = EnumerableUtils.ConvertEnumerableOfIntToObjectArray(newList);
+            return (List<int>)ListUtils.AddRange(sourceList, toAdd);
         }
 
         public static List<int> Union(List<int> sourceList, List<int> newList)
