@@ -70,7 +70,7 @@ namespace Sybefen
                 {
                     continue;
                 }
-                var itemType = type.GetGenericArguments()[0];
+                var itemType = i.GetGenericArguments()[0];
                 var arrayList = Array.CreateInstance(itemType, list.Count);
                 list.CopyTo(arrayList, 0);
                 return arrayList;
@@ -87,7 +87,7 @@ namespace Sybefen
                 {
                     continue;
                 }
-                var itemType = type.GetGenericArguments()[0];
+                var itemType = i.GetGenericArguments()[0];
                 var arrayList = Array.CreateInstance(itemType, list.Count);
                 list.CopyTo(arrayList, 0);
                 return arrayList;
@@ -109,14 +109,17 @@ namespace Sybefen
         {
             if (ArrayUtils.IsNullOrEmpty(array))
             {
-                return (List<object>)sourceList;
+                return sourceList;
             }
-            var list = (List<object>)sourceList;
+            var list = (IList)sourceList;
             if (list == null)
             {
                 list = new List<object>();
             }
-            list.AddRange(array);
+            for (int i = 0, l = GetCount(array); i < l; i++)
+            {
+                list.Add(array[i]);
+            }
             return list;
         }
 
@@ -126,7 +129,7 @@ namespace Sybefen
             {
                 return;
             }
-            var list = (List<object>)sourceList;
+            var list = (IList)sourceList;
             if (list.Contains(itemToAdd))
             {
                 return;
@@ -154,7 +157,7 @@ namespace Sybefen
             {
                 return null;
             }
-            var list = (List<object>)sourceList;
+            var list = sourceList;
             return list[GetCount(list) - 1];
         }
 
@@ -174,7 +177,7 @@ namespace Sybefen
             {
                 return sourceList;
             }
-            var list = (List<object>)sourceList;
+            var list = (IList)sourceList;
             if (list == null)
             {
                 list = new List<object>();
