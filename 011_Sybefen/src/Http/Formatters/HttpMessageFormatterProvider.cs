@@ -10,7 +10,7 @@ namespace Sybefen.Http.Formatters
 
         public HttpMessageFormatterProvider()
         {
-            httpMessageFormaters = new Dictionary<string, IHttpMessageFormatter>();
+            httpMessageFormaters = new Dictionary<string, IHttpMessageFormatter>(StringComparer.OrdinalIgnoreCase);
         }
 
         protected virtual string DefaultFromatterKey => HttpContentTypesValueObject.DEFAULT;
