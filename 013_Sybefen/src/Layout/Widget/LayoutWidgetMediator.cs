@@ -60,7 +60,7 @@ namespace Sybefen.Layout.Widget
             for (int counter = 0, l = ArrayUtils.GetLength(WidgetState.Widgets); counter < l; counter++)
             {
                 var childWidgetConfiguration = WidgetState.Widgets[counter];
-                var displayAreaState = displayAreasProxy.GetDisplayAreaState(childWidgetConfiguration.DisplayAreaName);
+                var displayAreaState = displayAreasProxy.GetDisplayAreaState(DecorateDisplayAreaName(childWidgetConfiguration.DisplayAreaName));
                 ReconfigureDisplayArea(displayAreaState);
             }
         }
