@@ -39,7 +39,7 @@ namespace Sybefen.Linq
             {
                 return comparable.CompareTo(y) == 0;
             }
-            return ReferenceEquals(x, y);
+            return object.Equals(x, y);
         }
     }
 
@@ -58,7 +58,7 @@ namespace Sybefen.Linq
             }
             catch
             {
-                return 1;
+                throw;
             }
         }
     }
