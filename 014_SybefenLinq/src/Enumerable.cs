@@ -940,7 +940,7 @@ namespace Sybefen.Linq
 
 			public override string ToString()
 			{
-				return this.ToArray().ToString();
+				return string.Join(", ", this.ToArray());
 			}
 		}
 
@@ -1024,7 +1024,7 @@ namespace Sybefen.Linq
 
 			public override string ToString()
 			{
-				return this.ToArray().ToString();
+				return string.Join(", ", this.ToArray());
 			}
 		}
 
