@@ -45,6 +45,7 @@ namespace Sybefen.Messaging.Actions
             IReadOnlyList<MessageOriginModel> targetOrigins = messageOriginsProxy.GetOriginsForChannel(TargetChannel);
 
             SendMessageToOrigins(requestMessage, targetOrigins);
+            Success();
         }
 
         private void SendMessageToOrigins(Message message, IReadOnlyList<MessageOriginModel> targetOrigins)

@@ -60,6 +60,7 @@ namespace Sybefen.Messaging.Actions
             if (targetSingleMessageDeliveryDelegate == null)
             {
                 EnqueueMessage(messageTarget, message);
+                Success();
                 return;
             }
 

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using Sybefen;
+using Sybefen.ActionsIntents;
+using Sybefen.ActionsIntents.Actions;
+using Sybefen.Container;
+using Sybefen.Layout.DisplayAreas;
+using Sybefen.Messaging;
+using Sybefen.ResourceLoading;
+using Sybefen.Routing;
+using Sybefen.Routing.Resolver;
+using Sybefen.Routing.Routes;
+using Sybefen.Routing.RouteStore;
+using Sybefen.Routing.SegmentParser;
+using Sybefen.Tasking.Cancellation;
+using Sybefen.Transitions.Configuration;
+using Sybefen.Variants.Configuration.Application;
+using Sybefen.Widgets;
+using Sybefen.Widgets.Container;
+using Sybefen.Widgets.Presentation;
+using Xunit;
+
+namespace ElvaLor.Tests
+{
+    /// <summary>
+    /// Messaging, resource loading, routing, cancellation and transitions of the framework.
+    /// </summary>
+    public class MendsFrameworkTests
+    {
+        [Fact]
+        public void MessagesForAnOriginNotYetRegisteredCompleteTheirActions()
+        {
+            var app = ActionsTests.CreateApp();
+            var resources = new List<ResourceDefinition>((ResourceDefinition[])app.Sections["Resources"])
+            {
+                new ResourceDefinition { Type = "LIBRARY", Name = "Sybefen_Messaging", Resource = "Sybefen_Messaging", Dependencies = new[] { "LIBRARY|Sybefen_ActionsIntents" } }
+            };
+            app.Sections["Resources"] = resources.ToArray();
+            app.RequiredResources.Add("LIBRARY|Sybefen_Messaging");
+            app.Start();
+            var results = new List<string>();
+
+            var send = new ActionModel("SEND_MESSAGE") { SuccessAction = _ => results.Add("sent"), ErrorAction = _ => results.Add("error") };
+            send.SetProperty("MESSAGE", new Message("m1") { Name = "HELLO", Type = "RESPONSE" });
+            send.SetProperty("MESSAGE_TARGET", "web");
+            app.Get<IActionPerformer>().PerformAction(send);
+            var toChannel = new ActionModel("SEND_REQUEST_MESSAGE_TO_CHANNEL") { SuccessAction = _ => results.Add("sent to channel"), ErrorAction = _ => results.Add("error") };
+            toChannel.SetProperty("MESSAGE_NAME", "HELLO");
+            toChannel.SetProperty("MESSAGE_TARGET", "HostedApplicationChannel");
+            app.Get<IActionPerformer>().PerformAction(toChannel);
+
+            Assert.Equal(new[] { "sent", "sent to channel" }, results);
+        }
+    }
+}
