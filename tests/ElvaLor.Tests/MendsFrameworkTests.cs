@@ -50,5 +50,29 @@ namespace ElvaLor.Tests
 
             Assert.Equal(new[] { "sent", "sent to channel" }, results);
         }
+
+        [Fact]
+        public void EachLoadOfAResourceWhoseDependencyIsCancelledIsAnswered()
+        {
+            var app = new TestApplication();
+            app.Sections["Resources"] = new[]
+            {
+                ResourceDefinition.CreatePackage("Content", null),
+                ResourceDefinition.CreatePackage("Bundle", new[] { "PACKAGE|Content" })
+            };
+            app.Start();
+            app.Get<IResourceLoadingEventSource>().ResourceStarted += (id, token) =>
+            {
+                if (id == "PACKAGE|Content")
+                    token.RequestCancellation();
+            };
+            var loader = app.Get<IResourceLoader>();
+            var results = new List<string>();
+
+            loader.LoadResource("PACKAGE|Bundle", () => results.Add("loaded"), () => results.Add("failed"));
+            loader.LoadResource("PACKAGE|Bundle", () => results.Add("loaded"), () => results.Add("failed"));
+
+            Assert.Equal(new[] { "failed", "failed" }, results);
+        }
     }
 }

@@ -90,7 +90,15 @@ namespace Sybefen.ResourceLoading
 			{
 				if (!TryLoadResource(resourceDependencyId, null, null))
 				{
-					onError.InvokeSafely();
+					if (loadingResources.ContainsKey(resource.Definition.Id))
+					{
+						var callbacks = loadingResources[resource.Definition.Id];
+						loadingResources.Remove(resource.Definition.Id);
+						resource.OnStateChanged -= OnResourceStateChanged;
+
+						logger.Error("Resource '{0}' failed to load", "PackageLoading", resource.Definition.Id);
+						callbacks.InvokeError();
+					}
 					dependencySucceeded = false;
 					break;
 				}
