@@ -74,5 +74,37 @@ namespace ElvaLor.Tests
 
             Assert.Equal(new[] { "failed", "failed" }, results);
         }
+
+        [Fact]
+        public void ParametersOfABranchThatFailedAreNotReturned()
+        {
+            var app = new TestApplication();
+            app.Sections["RoutesConfiguration"] = new RouteConfiguration
+            {
+                Literal = "sports",
+                Matcher = "StringMatcher",
+                Routes = new List<RouteConfiguration>
+                {
+                    new RouteConfiguration
+                    {
+                        Key = "league", Matcher = "CollectionMatcher", Constraints = new List<string> { "football" },
+                        Routes = new List<RouteConfiguration> { new RouteConfiguration { Key = "id", Matcher = "IntegerMatcher", EndPoint = new EndPoint { Name = "Match", Type = "Page" } } }
+                    },
+                    new RouteConfiguration
+                    {
+                        Key = "sport", Matcher = "CollectionMatcher", Constraints = new List<string> { "football", "tennis" },
+                        Routes = new List<RouteConfiguration> { new RouteConfiguration { Literal = "news", Matcher = "StringMatcher", EndPoint = new EndPoint { Name = "SportNews", Type = "Page" } } }
+                    }
+                }
+            };
+            app.OnRegister = s => s.AddRouting();
+            app.OnConfigure = c => c.ConfigureRoutes();
+            app.Start();
+
+            var endPoint = app.Get<IRouteResolver>().ParseRoute(app.Get<IUrlSegmentParser>().GetUrlSegments("sports/football/news"));
+
+            Assert.Equal("SportNews", endPoint.Name);
+            Assert.Equal(new[] { "sport" }, new List<string>(endPoint.Parameters.Keys));
+        }
     }
 }

@@ -116,16 +116,28 @@ namespace Sybefen.Routing.Routes.NodeVisitors
 
             foreach (IVisitableRouteNode node in routes)
             {
+                var previousParameters = new Dictionary<string, object>(parameters);
                 node.VisitNode(this);
                 if (IsValidEndPointAvailable(endPoint))
                 {
                     return;
                 }
 
+                RestoreParameters(previousParameters);
+
                 if (node == routes[finalIndex])
                 {
                     ResetToPreviousUrlParsingToken();
                 }
+            }
+        }
+
+        void RestoreParameters(Dictionary<string, object> previousParameters)
+        {
+            parameters.Clear();
+            foreach (var pair in previousParameters)
+            {
+                parameters[pair.Key] = pair.Value;
             }
         }
 
