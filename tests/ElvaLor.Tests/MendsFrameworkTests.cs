@@ -106,5 +106,21 @@ namespace ElvaLor.Tests
             Assert.Equal("SportNews", endPoint.Name);
             Assert.Equal(new[] { "sport" }, new List<string>(endPoint.Parameters.Keys));
         }
+
+        [Fact]
+        public void ACallbackDeregisteredAfterAnEarlierOneDoesNotRunOnCancel()
+        {
+            var source = new CancellationTokenSource();
+            var ran = new List<string>();
+            var first = source.Token.Register(() => ran.Add("first"));
+            var second = source.Token.Register(() => ran.Add("second"));
+            source.Token.Register(() => ran.Add("third"));
+
+            first.Dispose();
+            second.Dispose();
+            source.Cancel();
+
+            Assert.Equal(new[] { "third" }, ran);
+        }
     }
 }

@@ -49,6 +49,15 @@ namespace Sybefen.Tasking.Cancellation
 
 		public CancellationCallbackInfo SafeRemove(int index, CancellationCallbackInfo callbackInfo)
 		{
+			if (callbackInfo != null && (!IsIndexInRange(index) || cancellationCallbacks[index] != callbackInfo))
+			{
+				int currentIndex = cancellationCallbacks.IndexOf(callbackInfo);
+				if (currentIndex >= 0)
+				{
+					index = currentIndex;
+				}
+			}
+
 			if (!IsIndexInRange(index) || callbackInfo == null)
 			{
 				return null;
