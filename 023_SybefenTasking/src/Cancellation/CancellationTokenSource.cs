@@ -97,6 +97,7 @@ namespace Sybefen.Tasking.Cancellation
 		{
 			if (registeredCallbacks.Count <= 0)
 			{
+				cancellationState = CancellationTokenSourceStateEnum.NotifyingComplete;
 				return;
 			}
 
