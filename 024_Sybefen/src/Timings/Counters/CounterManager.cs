@@ -56,9 +56,13 @@ namespace Sybefen.Timings.Counters
             int currentTime = TimingUtils.GetTimestamp();
             int passedTime = currentTime - startTime;
             int totalDuration = endTime - startTime;
-            if (passedTime <= 0 || totalDuration <= 0 || totalDuration <= passedTime)
+            if (passedTime < 0 || totalDuration <= 0 || totalDuration <= passedTime)
             {
-                this.counterModelMap[timerId].HandleCompletion(timerId);
+                if (this.counterModelMap.ContainsKey(timerId))
+                {
+                    this.counterModelMap[timerId].HandleCompletion(timerId);
+                }
+
                 return;
             }
 
