@@ -122,5 +122,59 @@ namespace ElvaLor.Tests
 
             Assert.Equal(new[] { "third" }, ran);
         }
+
+        [Fact]
+        public void ATransitionPassingANumberWhereTheAreaHeldTextCompletes()
+        {
+            var app = new TestApplication();
+            app.Sections["Resources"] = new[]
+            {
+                ResourceDefinition.CreateLibrary("Sybefen_ActionsIntents", null),
+                ResourceDefinition.CreateLibrary("Sybefen_Widgets", new[] { "LIBRARY|Sybefen_ActionsIntents" }),
+                ResourceDefinition.CreateLibrary("Sybefen_Layout", new[] { "LIBRARY|Sybefen_Widgets" }),
+                ResourceDefinition.CreateLibrary("Sybefen_Transitions", new[] { "LIBRARY|Sybefen_Layout" })
+            };
+            app.Sections["WidgetVariants"] = new List<VariantConfiguration>
+            {
+                new VariantConfiguration { Type = "TestWidget", VariantName = "Default", FactoryConfiguration = "TestWidgetConfiguration" }
+            };
+            app.Sections["Transitions"] = new[]
+            {
+                new TransitionConfiguration
+                {
+                    Name = "SHOW_MAIN",
+                    SubTransitions = new string[0],
+                    DisplayAreas = new[] { new DisplayAreaStateConfiguration { DisplayAreaName = "Main", Type = "TestWidget", Name = "Default" } }
+                }
+            };
+            app.OnRegister = s =>
+            {
+                s.AddActionsIntents();
+                s.AddWidgets();
+                s.AddAliasedWithLifetime(typeof(WidgetsTests.TestWidgetConfiguration), typeof(WidgetsTests.TestWidgetConfiguration), "TestWidgetConfiguration", LifetimeScopeEnum.Transient);
+                s.AddAliasedWithLifetime(typeof(WidgetsTests.TestWidgetMediator), typeof(WidgetsTests.TestWidgetMediator), "TestWidgetMediator", LifetimeScopeEnum.Transient);
+                s.AddAliasedWithLifetime(typeof(WidgetsTests.TestWidgetPresenter), typeof(WidgetsTests.TestWidgetPresenter), "TestWidgetPresenter", LifetimeScopeEnum.Transient);
+            };
+            app.OnConfigure = c =>
+            {
+                c.ConfigureActionsIntents();
+                c.ConfigureWidgets();
+            };
+            app.RequiredResources.AddRange(new[] { "LIBRARY|Sybefen_ActionsIntents", "LIBRARY|Sybefen_Widgets", "LIBRARY|Sybefen_Layout", "LIBRARY|Sybefen_Transitions" });
+            app.Start();
+            var container = new WidgetContainerComponent();
+            container.SetKey("Main");
+            app.Get<IWidgetContainerStore>().RegisterWidgetContainer(container);
+            app.Get<IDisplayAreasProxy>().SetDisplayAreaState(new DisplayAreaState("Main", "Main"));
+            var results = new List<string>();
+            void Trigger(object page) => app.Get<IActionPerformer>().TriggerTransitionWithCompletion("SHOW_MAIN",
+                new Dictionary<string, object> { { "PAGE", page } }, _ => results.Add("success"), _ => results.Add("error"));
+
+            Trigger("first");
+            Trigger(2);
+
+            Assert.Equal(new[] { "success", "success" }, results);
+            Assert.Equal("2", app.Get<IDisplayAreasProxy>().GetDisplayAreaState("Main").ActionProperties["PAGE"].ToString());
+        }
     }
 }

@@ -82,7 +82,8 @@ namespace Sybefen.Transitions.Strategies
 		{
 			if (IsString(left) || IsString(right))
 			{
-				return AreStringsEqual((string) left, (string) right);
+				return (left == null || IsString(left)) && (right == null || IsString(right))
+					&& AreStringsEqual(left as string, right as string);
 			}
 
 			return ObjectFactory.ComplexObjectCompare(left, right);
