@@ -18,15 +18,15 @@ namespace Sybefen.Widgets.Factories
         {
             if (ShouldReuseParentNodeState(widgetConfiguration, parentNode))
             {
-                return parentNode.StateNode;
+                return parentNode?.StateNode;
             }
 
             var stateEssentialConfiguration = (IStateEssentialConfiguration)widgetConfiguration;
 
             var nodeKey = stateEssentialConfiguration.StateNodeKey;
-            var stateNode = parentNode.StateNode.ChildNodes.ContainsKey(nodeKey)
+            var stateNode = parentNode != null && parentNode.StateNode.ChildNodes.ContainsKey(nodeKey)
                 ? ReuseStateNode(nodeKey, parentNode.StateNode)
-                : creationStrategy.BuildNewStateNode(stateEssentialConfiguration, parentNode.StateNode);
+                : creationStrategy.BuildNewStateNode(stateEssentialConfiguration, parentNode?.StateNode);
 
             return stateNode;
         }
