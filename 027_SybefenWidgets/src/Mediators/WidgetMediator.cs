@@ -45,6 +45,7 @@ namespace Sybefen.Widgets.Mediators
         private IWidgetTreeNode widgetTreeNode;
         private bool ignoreChildrenReady;
         private bool isSubscribedToNodeEventHandler;
+        private bool subscribeToWidgetTreeEvents = true;
 
 
         public string WidgetId
@@ -115,7 +116,10 @@ namespace Sybefen.Widgets.Mediators
 
                 isRendered = value;
 
-                SendNotification("WIDGET_RENDER_COMPLETE", WidgetId);
+                if (value)
+                {
+                    SendNotification("WIDGET_RENDER_COMPLETE", WidgetId);
+                }
 
             }
         }
@@ -178,6 +182,8 @@ namespace Sybefen.Widgets.Mediators
 
             set
             {
+                subscribeToWidgetTreeEvents = value;
+
                 if (isSubscribedToNodeEventHandler == value)
                 {
                     return;
@@ -627,7 +633,10 @@ namespace Sybefen.Widgets.Mediators
                 return;
             }
 
-            SubscribeToNodeEventHandler();
+            if (subscribeToWidgetTreeEvents)
+            {
+                SubscribeToNodeEventHandler();
+            }
             widgetTreeNode.IsActive = IsActive;
             widgetTreeNode.IsReady = IsReady;
             widgetTreeNode.IgnoreChildrenReady = ignoreChildrenReady;
