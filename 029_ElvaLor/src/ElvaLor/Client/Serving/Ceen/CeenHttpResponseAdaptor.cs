@@ -42,7 +42,7 @@ namespace ElvaLor.Client.Serving.Ceen
         public void SetCookie(System.Net.Cookie cookie)
         {
             this.response.AddCookie(cookie.Name, cookie.Value,
-                                    cookie.Path, cookie.Domain, cookie.Expires, -1, cookie.Secure, cookie.HttpOnly);
+                                    cookie.Path, cookie.Domain, cookie.Expires == System.DateTime.MinValue ? (System.DateTime?)null : cookie.Expires, -1, cookie.Secure, cookie.HttpOnly);
         }
 
         public void SetStatusCode(int code)
