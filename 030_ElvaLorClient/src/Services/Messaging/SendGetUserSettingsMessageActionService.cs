@@ -30,8 +30,8 @@ namespace ElvaLor.Client.Services.Messaging
 
         private void OnUserSettingsSuccess(object responseBody)
         {
-            Dictionary<string, object> responseDictionary = responseBody.ToObject<Dictionary<string, object>>();
-            if (responseDictionary.TryGetValue(Messages.OddsType, out object value))
+            Dictionary<string, object> responseDictionary = responseBody?.ToObject<Dictionary<string, object>>();
+            if (responseDictionary != null && responseDictionary.TryGetValue(Messages.OddsType, out object value))
             {
                 _userSettingsProxy.SetOddsType((string)value);
             }
