@@ -1,4 +1,10 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Text.Json;
+using ElvaLor.Client.Logic.Strategies.WidgetListRenderStrategySpecialisations;
+using Sybefen.Collections.Widget;
+using Sybefen.Core.Lifetime;
 using Xunit;
 
 namespace ElvaLor.Tests
@@ -8,6 +14,42 @@ namespace ElvaLor.Tests
     /// </summary>
     public class MendsClientCoreTests
     {
+        /// <summary>A list item's lifetime manager that only records that it was started.</summary>
+        public class StartRecorder : DispatchProxy
+        {
+            private string id;
+            private List<string> started;
+
+            public static ILifetimeManager Create(string id, List<string> started)
+            {
+                var manager = Create<ILifetimeManager, StartRecorder>();
+                ((StartRecorder)(object)manager).id = id;
+                ((StartRecorder)(object)manager).started = started;
+                return manager;
+            }
+
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                if (targetMethod.Name == nameof(ILifetimeManager.Start))
+                    started.Add(id);
+                return null;
+            }
+        }
+
+        [Fact]
+        public void ListItemsBuiltOutOfOrderStartOnceEachInTheirSortedOrder()
+        {
+            var activator = new AlphabeticalOrderWidgetListItemActivator();
+            var items = new[] { "pear", "apple", "fig" }.Select(id => new ListWidgetModel(id, "List." + id)).ToList();
+            var started = new List<string>();
+
+            activator.InitialiseActivationProcess(items);
+            foreach (var item in items)
+                activator.ProcessLifetimeManager(StartRecorder.Create((string)item.Identifier, started), item.Identifier);
+
+            Assert.Equal(new[] { "apple", "fig", "pear" }, started);
+        }
+
         [Fact]
         public void AnEmptyUserSettingsReplyCompletesTheRequestAndTheBridgeGoesOn()
         {

@@ -11,6 +11,7 @@ namespace ElvaLor.Client.Logic.Strategies.WidgetListRenderStrategySpecialisation
 		private readonly IListWidgetSorter sorter;
 		private Dictionary<int, ILifetimeManager> lifetimeManagers;
 		private Dictionary<object, int> positions;
+		private int nextPosition;
 
 		public ListWidgetRenderingQueue(List<ListWidgetModel> newItems, IListWidgetSorter listSorter)
 		{
@@ -29,11 +30,14 @@ namespace ElvaLor.Client.Logic.Strategies.WidgetListRenderStrategySpecialisation
 
 		public void FlushCorrectlyOrderedItems()
 		{
-			foreach (KeyValuePair<int, ILifetimeManager> entry in lifetimeManagers)
+			while (lifetimeManagers.ContainsKey(nextPosition))
 			{
-				if (entry.Value != null)
+				ILifetimeManager manager = lifetimeManagers[nextPosition];
+				lifetimeManagers.Remove(nextPosition);
+				nextPosition++;
+				if (manager != null)
 				{
-					entry.Value.Start();
+					manager.Start();
 				}
 			}
 		}
