@@ -339,7 +339,7 @@ namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher
 
 		private Dictionary<string, object> CreateCurrentWidgetProperties()
 		{
-			Dictionary<string, object> widgetProperties = WidgetState.StateProperties.ContainsKey(WidgetState.CurrentStateKey) ? WidgetState.StateProperties[WidgetState.CurrentStateKey] : new Dictionary<string, object>();
+			Dictionary<string, object> widgetProperties = WidgetState.StateProperties.ContainsKey(WidgetState.CurrentStateKey) && WidgetState.StateProperties[WidgetState.CurrentStateKey] != null ? new Dictionary<string, object>(WidgetState.StateProperties[WidgetState.CurrentStateKey]) : new Dictionary<string, object>();
 			if (((Dictionary<string, object>)base.ConfigurationData.ActionProperties).ContainsKey(a.d.bh()))
 			{
 				widgetProperties[a.d.bh()] = ((Dictionary<string, object>)base.ConfigurationData.ActionProperties)[a.d.bh()];
