@@ -35,7 +35,7 @@ namespace ElvaLor.Client.Logic.FeatureFlagging
 
     public bool HasFlagFromIntVariation(string key, int defaultValue, int mask)
     {
-      return false;
+      return (defaultValue & mask) != 0;
     }
 
     public void Track(string goalKey)
