@@ -195,12 +195,19 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
         i--;
       }
 
+      var k = 0;
       if (i >= 24)
+      {
         i = i - 24;
+        k = 1;
+      }
       if (i < 0)
+      {
         i = i + 24;
+        k = -1;
+      }
 
-      return new DateTime(a.Year, a.Month, a.Day, i, j, a.Second);
+      return new DateTime(a.Year, a.Month, a.Day, i, j, a.Second).AddDays(k);
     }
 
     public static bool IsValidDateTime(DateTime dateTime)
