@@ -16,7 +16,7 @@ namespace ElvaLor.Client.Logic.Helpers.Widgets
 
 		public static string CreateSubContainerKey(string containerKeyPrefix, string containerKey)
 		{
-			return string.Format("{0}:{1}", containerKey, containerKeyPrefix);
+			return string.Format("{0}:{1}", containerKeyPrefix, containerKey);
 		}
 	}
 }
