@@ -417,9 +417,9 @@ namespace ElvaLor.Client.Logic.Model.Api
 
             for (int i = 0, length = newValues.Length; i < length; i++)
             {
-                if (!currentValues.Contains(newValues[i].Value))
+                if (!currentValues.Contains(newValues[i]))
                 {
-                    newIds.Add(newValues[i].Value);
+                    newIds.Add(newValues[i]);
                     _batchSetter.IsDataModified = true;
                 }
                 else if (!_batchSetter.IsDataModified && !comparisonDelegate(newValues[i], currentValues[i]))
@@ -438,7 +438,7 @@ namespace ElvaLor.Client.Logic.Model.Api
             for (int i = 0, length = newValues.Length; i < length; i++)
             {
                 int?[] currentValueSub = (i < currentLength) ? currentValues[i] : null;
-                newIds = (int?[])ArrayUtils.Join(newIds, (int?[])CompareArrayAndReturnNewIds(currentValueSub, newValues[i]));
+                newIds = ArrayUtils.ToArray(newIds.Concat(CompareArrayAndReturnNewIds(currentValueSub, newValues[i]).Cast<int?>()));
             }
 
             return newIds;
@@ -474,7 +474,7 @@ namespace ElvaLor.Client.Logic.Model.Api
             if (existingCollection == null)
                 existingCollection = new int[0];
 
-            var returnValue = new List<int?>();
+            var returnValue = new List<int>();
             for (int i = 0, length = ArrayUtils.GetLength(newCollection); i < length; i++)
             {
                 var newId = newCollection[i];
