@@ -52,7 +52,7 @@ namespace ElvaLor.Client.Module.DataPolling.Logic.Services.Application.Actions
 
 		protected void ValidateResponseData(string serviceKey)
 		{
-			if(!this.updateServiceLifetimeManager.IsResponseRelevant(serviceKey))
+			if(this.updateServiceLifetimeManager == null || !this.updateServiceLifetimeManager.IsResponseRelevant(serviceKey))
 				return;
 
 			ValidateData();
