@@ -192,6 +192,7 @@ namespace ElvaLor.Services.Client.ClientLib.Responses.Configuration.V2.Data
             set;
         }
 
+        [System.ScriptNameAttribute(PreserveCase = true)]
         public string IosApplicationLocation
         {
             get;
