@@ -61,7 +61,7 @@ namespace ElvaLor.Client.Helpers
                 {
                     query.Append("&");
                 }
-                query.Append(key + "=" + Uri.EscapeDataString(queryString[key]));
+                query.Append(Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryString[key]));
             }
 
             return query.ToString();
@@ -76,7 +76,7 @@ namespace ElvaLor.Client.Helpers
                 {
                     query.Append("&");
                 }
-                query.Append(queryItem.Key + "=" + Uri.EscapeDataString(queryItem.Value??string.Empty));
+                query.Append(Uri.EscapeDataString(queryItem.Key) + "=" + Uri.EscapeDataString(queryItem.Value??string.Empty));
             }
 
             return query.ToString();
