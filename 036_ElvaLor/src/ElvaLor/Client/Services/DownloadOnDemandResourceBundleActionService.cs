@@ -45,7 +45,8 @@ namespace ElvaLor.Client.Services
             {
                 case ResourceBundleStateEnum.Pending: StartDownload(bundle.BundleDependencies); break;
                 case ResourceBundleStateEnum.Downloading: isSecondaryDownloadAction = true; break;
-                case ResourceBundleStateEnum.Downloaded: Success(); break;
+                case ResourceBundleStateEnum.Downloaded:
+                default: Success(); break;
             }
         }
 
