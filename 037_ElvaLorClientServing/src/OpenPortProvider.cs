@@ -23,7 +23,7 @@ namespace ElvaLor.Client.Serving
         {
             IEnumerable<int> supportedPorts = whitelists
                 .Select(w => w.SupportedPorts)
-                .AggregateOrDefault((a, b) => a == null ? null : a.Intersect(b));
+                .AggregateOrDefault((a, b) => a == null ? b : (b == null ? a : a.Intersect(b)));
             return GetOpenPort(supportedPorts);
         }
 
