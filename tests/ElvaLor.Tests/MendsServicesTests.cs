@@ -73,5 +73,74 @@ namespace ElvaLor.Tests
                 Directory.Delete(directory, true);
             }
         }
+
+        private class Device : IUnlockDetectorBroker, IDeviceModelProvider, IDeviceInformationProvider
+        {
+            public bool IsDeviceUnlocked => true;
+            public string ModelName => "Pixel";
+            public string Os => "Android";
+        }
+
+        private class AppsFlyer : IAppsFlyerTracker
+        {
+            public readonly List<(string Name, IDictionary<string, object> Data)> Tracked = new List<(string, IDictionary<string, object>)>();
+            public void TrackEvent(string eventName, IDictionary<string, object> data) => Tracked.Add((eventName, data));
+            public void SetCustomerId(string customerId) { }
+        }
+
+        private static ClientCapabilityDataV2 Capability(string name, string parameter, string value)
+        {
+            // "q.kd" is the hidden pool's token for the string property type (045's PropertyDataMapper).
+            return new ClientCapabilityDataV2 { CapabilityName = name, Available = true, Parameters = new List<PropertyData> { new PropertyData { PropertyName = parameter, PropertyType = "q.kd", PropertyValue = value } } };
+        }
+
+        [Fact]
+        public void UserEventWhosePropertyIsRenamedOntoOneItHasReachesAppsFlyer()
+        {
+            typeof(Sybefen.Analytics.Logic.Model.IDataCollectorProxy).ToString();
+            typeof(Client.Framework.Abstractions.Preserve).ToString();
+            typeof(Client.Module.Core.Preserve).ToString();
+            typeof(Client.Module.ClientCapabilities.Preserve).ToString();
+            typeof(Client.Module.Analytics.Native.Preserve).ToString();
+            var appsFlyer = new AppsFlyer();
+            var device = new Device();
+            var app = new TestApplication();
+            app.Sections["Resources"] = new[]
+            {
+                new ResourceDefinition { Type = "LIBRARY", Name = "Sybefen_ActionsIntents", Resource = "Sybefen_ActionsIntents" },
+                new ResourceDefinition { Type = "LIBRARY", Name = "Sybefen_Analytics", Resource = "Sybefen_Analytics", Dependencies = new[] { "LIBRARY|Sybefen_ActionsIntents" } },
+                new ResourceDefinition { Type = "LIBRARY", Name = "ElvaLor_Client_Framework_Abstractions", Resource = "ElvaLor_Client_Framework_Abstractions" },
+                new ResourceDefinition { Type = "LIBRARY", Name = "ElvaLor_Client_Module_Core", Resource = "ElvaLor_Client_Module_Core", Dependencies = new[] { "LIBRARY|Sybefen_ActionsIntents", "LIBRARY|ElvaLor_Client_Framework_Abstractions" } },
+                new ResourceDefinition { Type = "LIBRARY", Name = "ElvaLor_Client_Module_ClientCapabilities", Resource = "ElvaLor_Client_Module_ClientCapabilities", Dependencies = new[] { "LIBRARY|ElvaLor_Client_Module_Core" } },
+                new ResourceDefinition { Type = "LIBRARY", Name = "ElvaLor_Client_Module_Analytics_Native", Resource = "ElvaLor_Client_Module_Analytics_Native", Dependencies = new[] { "LIBRARY|Sybefen_Analytics", "LIBRARY|ElvaLor_Client_Module_ClientCapabilities" } },
+            };
+            app.Sections["GoogleAnalyticsConfiguration"] = new GoogleAnalyticsConfiguration { ActivityInterests = new List<string>() };
+            app.Sections["AppCenterConfiguration"] = new AppCenterConfiguration { ActivityInterests = new List<string>() };
+            app.Sections["Brand"] = "elvalor";
+            app.Sections["capabilities"] = new List<ClientCapabilityDataV2>
+            {
+                Capability("NativeAndroidAppsflyerEventList", "Events", "[\"Deposit\"]"),
+                Capability("NativeAppsflyerEventDataMapping", "DataMapping", "{\"amount\":\"af_revenue\"}")
+            };
+            app.OnRegister = services =>
+            {
+                services.AddActionsIntents();
+                services.AddSingletonInstance(typeof(IUnlockDetectorBroker), device);
+                services.AddSingletonInstance(typeof(IDeviceModelProvider), device);
+                services.AddSingletonInstance(typeof(IDeviceInformationProvider), device);
+                services.AddSingletonInstance(typeof(IAppsFlyerTracker), appsFlyer);
+            };
+            app.OnConfigure = configurator => configurator.ConfigureActionsIntents();
+            app.RequiredResources.Add("LIBRARY|ElvaLor_Client_Module_Analytics_Native");
+            app.Start();
+
+            // The page reports the amount, and also a revenue figure of its own under the name the map gives the amount.
+            app.Send("DATA_COLLECTED", new Dictionary<string, object> { { "EventName", "Deposit" }, { "EventData", new Dictionary<string, object> { { "amount", 10 }, { "af_revenue", 9 } } } }, "USER_EVENT_OCCURRED");
+
+            var (name, data) = Assert.Single(appsFlyer.Tracked);
+            Assert.Equal("Deposit", name);
+            Assert.Equal(10, data["af_revenue"]);
+            Assert.False(data.ContainsKey("amount"));
+        }
     }
 }

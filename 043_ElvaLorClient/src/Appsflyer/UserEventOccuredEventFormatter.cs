@@ -75,7 +75,7 @@ namespace ElvaLor.Client.Appsflyer
                 // the map stay as they are.
                 object value = dictionary[key];
                 dictionary.Remove(key);
-                dictionary.Add(newKey, value);
+                dictionary[newKey] = value;
             }
         }
 
