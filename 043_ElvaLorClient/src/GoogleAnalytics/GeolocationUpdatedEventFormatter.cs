@@ -51,8 +51,8 @@ namespace ElvaLor.Client.GoogleAnalytics
         {
             var success = false;
             
-            success |= eventData.TryGetValueAs(AnalyticsEventConstants.CurrentLocationLatitude, out latitude, string.Empty);
-            success |= eventData.TryGetValueAs(AnalyticsEventConstants.CurrentLocationLongitude, out longitude, string.Empty);
+            success = eventData.TryGetValueAs(AnalyticsEventConstants.CurrentLocationLatitude, out latitude, string.Empty);
+            success &= eventData.TryGetValueAs(AnalyticsEventConstants.CurrentLocationLongitude, out longitude, string.Empty);
             
             return success;
         }
