@@ -70,7 +70,7 @@ namespace ElvaLor.Client.Logic.Helpers.Formatters
 		{
 			if (string.IsNullOrEmpty(currencyFormat))
 			{
-				return FormatAndAddCurrencyDecimalSeparator((double)CurrencyUtils.Parse(amount));
+				return Format(currencyFormat, CurrencyUtils.Parse(amount));
 			}
 
 			return Format(currencyFormat, CurrencyUtils.Parse(amount));
