@@ -104,6 +104,9 @@ namespace ElvaLor.Client.Logic.Services.Application
         public override void Dispose()
         {
             applicationExecutionState.OnStateChanged -= onApplicationStateChanged;
+            resourceLoadingEventSource.LoadStarted -= onLoadStartedHandler;
+            resourceLoadingEventSource.LoadFailed -= onLoadFailedHandler;
+            resourceLoadingEventSource.LoadSucceeded -= onLoadSucceededHandler;
             base.Dispose();
         }
     }
