@@ -142,5 +142,50 @@ namespace ElvaLor.Tests
             Assert.Equal(10, data["af_revenue"]);
             Assert.False(data.ContainsKey("amount"));
         }
+
+        /// <summary>As the alert the navigation prompt shows ("2YVdfh"): it stays open until the user answers it.</summary>
+        public class PromptAlert : AbstractActionService
+        {
+            public static readonly List<PromptAlert> Shown = new List<PromptAlert>();
+
+            protected override void Start() => Shown.Add(this);
+
+            public void Accept() => Success();
+        }
+
+        [Fact]
+        public void NavigationPromptAskedForWhileTheLastOneIsAnsweredGetsItsOwnAnswer()
+        {
+            typeof(ActionsIntentsApplicationBuilderExtensions).ToString();
+            typeof(Client.Framework.Abstractions.Preserve).ToString();
+            typeof(Client.Module.Core.Preserve).ToString();
+            var app = new TestApplication();
+            app.Sections["Resources"] = new[]
+            {
+                new ResourceDefinition { Type = "LIBRARY", Name = "Sybefen_ActionsIntents", Resource = "Sybefen_ActionsIntents" },
+                new ResourceDefinition { Type = "LIBRARY", Name = "ElvaLor_Client_Framework_Abstractions", Resource = "ElvaLor_Client_Framework_Abstractions" },
+                new ResourceDefinition { Type = "LIBRARY", Name = "ElvaLor_Client_Module_Core", Resource = "ElvaLor_Client_Module_Core", Dependencies = new[] { "LIBRARY|Sybefen_ActionsIntents", "LIBRARY|ElvaLor_Client_Framework_Abstractions" } },
+            };
+            app.Sections["Actions"] = new List<ActionConfiguration> { new ActionConfiguration { Name = "2YVdfh", Performer = "promptAlert" } };
+            app.OnRegister = services =>
+            {
+                services.AddActionsIntents();
+                services.AddAliasedWithLifetime(typeof(PromptAlert), typeof(PromptAlert), "promptAlert", LifetimeScopeEnum.Transient);
+            };
+            app.OnConfigure = configurator => configurator.ConfigureActionsIntents();
+            app.RequiredResources.Add("LIBRARY|ElvaLor_Client_Module_Core");
+            PromptAlert.Shown.Clear();
+            app.Start();
+            var prompts = app.Get<INavigationConfirmationPromptCoordinator>();
+            var answered = new List<string>();
+
+            prompts.ShowPrompt(() => { answered.Add("first"); prompts.ShowPrompt(() => answered.Add("second"), null); }, null);
+            PromptAlert.Shown[0].Accept();
+            Assert.Equal(2, PromptAlert.Shown.Count);
+            PromptAlert.Shown[1].Accept();
+
+            Assert.Equal(new[] { "first", "second" }, answered);
+            Assert.Empty(app.Errors);
+        }
     }
 }

@@ -90,12 +90,13 @@ namespace CoreModel
 
         private void InvokeListeners(Func<ConfirmationPromptListener, Action> callbackSelector)
         {
-            for (int i = 0, ic = _listeners.Count; i < ic; i++)
+            var listeners = _listeners.ToArray();
+            _listeners.Clear();
+            for (int i = 0, ic = listeners.Length; i < ic; i++)
             {
-                var listener = _listeners[i];
+                var listener = listeners[i];
                 InvokeListener(listener, callbackSelector);
             }
-            _listeners.Clear();
         }
 
         private static void InvokeListener(ConfirmationPromptListener listener, Func<ConfirmationPromptListener, Action> callbackSelector)

@@ -86,11 +86,12 @@ internal class NavigationConfirmationPromptCoordinator : INavigationConfirmation
 
     private void ExecutePromptHandlers(Func<PromptHandler, Action> handlerCallback)
     {
-        for (int index = 0, count = this.promptHandlers.GetCount(); index < count; index++) {
-            PromptHandler promptHandler = this.promptHandlers[index];
+        PromptHandler[] handlers = this.promptHandlers.ToArray();
+        this.promptHandlers.Clear();
+        for (int index = 0, count = handlers.Length; index < count; index++) {
+            PromptHandler promptHandler = handlers[index];
             ExecutePromptHandler(promptHandler, handlerCallback);
         }
-        this.promptHandlers.Clear();
     }
 
     private static void ExecutePromptHandler(PromptHandler? promptHandler, Func<PromptHandler, Action> handlerCallback)
