@@ -15,7 +15,6 @@ namespace ElvaLor.Client.Brokers
 
 		public async Task<CancellationTokenSource> DownloadAsync(string requestUri, Stream destination, System.Action<float> progress)
 		{
-			var client = new HttpClient();
 			var tokenSource = new CancellationTokenSource();
 			var token = tokenSource.Token;
 
@@ -26,6 +25,7 @@ namespace ElvaLor.Client.Brokers
 
 			// Returns once headers arrive, so the body streams in chunks and progress can be
 			// reported.
+			using (var client = new HttpClient())
 			using (var response = await client.GetAsync(requestUri, HttpCompletionOption.ResponseHeadersRead))
 			{
 				if (!response.IsSuccessStatusCode)
