@@ -61,9 +61,9 @@ namespace ElvaLor.Client.Module.Native
 
         private static string GetArgumentsUrl(JsonConfigurationSource configurationSource)
         {
-            // ToLower throws if the web view configuration section is missing and null is
-            // returned.
-            string bundleConfigName = configurationSource.GetSection<string>(Constants.Configuration.WebViewConfiguration).ToLower();
+            // If the web view configuration section is missing, null is returned and the name
+            // segment is left empty.
+            string bundleConfigName = configurationSource.GetSection<string>(Constants.Configuration.WebViewConfiguration)?.ToLower();
 
             // Example: Android, version 1.2.0 and a name "Default" give
             // "argumentsUrl/Android/1.2.0/default".
@@ -168,7 +168,7 @@ namespace ElvaLor.Client.Module.Native
                 return new NativeConfiguration();
             }
 
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
             // Keeps start-up waiting at most five seconds for remote configuration before falling
             // back to defaults.
             httpClient.Timeout = TimeSpan.FromSeconds(5);
@@ -191,6 +191,10 @@ namespace ElvaLor.Client.Module.Native
 #pragma warning restore CA1031 // Do not catch general exception types
             {
                 return new NativeConfiguration();
+            }
+            finally
+            {
+                response?.Dispose();
             }
 
             // The body is parsed before the status is checked, so a non-OK response still returns

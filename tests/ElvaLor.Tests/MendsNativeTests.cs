@@ -1,0 +1,36 @@
+using System.IO;
+using System.Reflection;
+using System.Text;
+using ElvaLor.Client.Module.Native;
+using Xunit;
+
+namespace ElvaLor.Tests
+{
+    /// <summary>
+    /// The native start (047) on plain input the shipped files do not give.
+    /// </summary>
+    public class MendsNativeTests
+    {
+        /// <summary>A launcher assembly whose embedded configuration files all hold the given JSON.</summary>
+        private class LauncherAssembly : Assembly
+        {
+            private readonly string json;
+
+            public LauncherAssembly(string json) => this.json = json;
+
+            public override Stream GetManifestResourceStream(string name) => new MemoryStream(Encoding.UTF8.GetBytes(json));
+        }
+
+        [Fact]
+        public void AConfigurationWithoutTheWebViewSectionStillBuildsTheStartsSources()
+        {
+            Xamarin.Forms.Forms.Init(null, null);
+
+            var sources = SybefenApplicationBuilderHelper.BuildApplicationConfigurationSources(new LauncherAssembly("{\"Brand\":\"ElvaLor\"}"));
+
+            string argumentsUrl = sources.GetSection<string>("ArgumentsUrl");
+            Assert.StartsWith("argumentsUrl/" + Xamarin.Forms.Device.RuntimePlatform + "/", argumentsUrl);
+            Assert.EndsWith("/", argumentsUrl);
+        }
+    }
+}
