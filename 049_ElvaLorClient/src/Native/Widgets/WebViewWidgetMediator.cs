@@ -139,7 +139,9 @@ namespace ElvaLor.Client.Native.Widgets
 
         protected override void OnDeactivate()
         {
+            timer.Stop();
             originRegisterHelper.Deregister();
+            base.OnDeactivate();
         }
 
         #endregion Interfaces
