@@ -200,5 +200,17 @@ namespace ElvaLor.Tests
             Assert.IsType(shown, page.Content);
             Assert.Empty(app.Errors);
         }
+
+        [Fact]
+        public void AFailedLocationPrecheckStillShowsThePageTheLocationPermissionAllows()
+        {
+            var app = CreateApp(true, new Geolocation { Granted = true }, false);
+            app.Sections["UseGeocomplyPrecheck"] = true;
+
+            var page = Start(app);
+            app.Get<IGeoComplyPreCheckBroker>().OnCompletion(null, new GeoComplyException(Client.Enums.GeoComplyErrorEnum.NetworkConnection, "no network"));
+
+            Assert.Equal("test", Assert.IsType<Label>(page.Content).Text);
+        }
     }
 }

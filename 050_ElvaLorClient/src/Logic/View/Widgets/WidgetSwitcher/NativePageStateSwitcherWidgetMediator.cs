@@ -153,6 +153,9 @@ namespace ElvaLor.Client.Logic.View.Widgets.WidgetSwitcher
             if (exception != null)
             {
                 Console.WriteLine("Precheck Failure: " + exception);
+                _nativePageState.ChangeState(_enforceLocationSharingBroker.IsUserActionRequiredToShareLocation()
+                    ? NativePageStateEnum.EnforceLocationSharing
+                    : NativePageStateEnum.Ready);
                 return;
             }
 
