@@ -872,7 +872,7 @@ namespace ElvaLor.Client.Logic.ValueObjects
         public const string VIDEO_PROVIDER_CONFIGURATION = nameof(VIDEO_PROVIDER_CONFIGURATION);
         public const string VIDEO_LAUNCH_STRATEGY_CONFIGURATION = nameof(VIDEO_LAUNCH_STRATEGY_CONFIGURATION);
         public const string REQUIRE_VALIDATION = nameof(REQUIRE_VALIDATION);
-        public const string IS = nameof(REQUIRE_VALIDATION);
+        public const string IS = nameof(IS);
         public const string VIDEO_REQUEST_RESPONSE_ERRORS = nameof(VIDEO_REQUEST_RESPONSE_ERRORS);
         /// <summary>
         /// This literal ends in MESSAGE while the member name ends in RESULT, so the entry's text
