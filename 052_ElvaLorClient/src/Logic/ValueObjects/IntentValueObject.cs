@@ -128,7 +128,7 @@ namespace ElvaLor.Client.Logic.ValueObjects
         public const string ADD_SELECTION_TO_BETSLIP = nameof(ADD_SELECTION_TO_BETSLIP);
         public const string ADD_MULTIPLE_SELECTIONS_TO_BETSLIP = "ADD_MULTIPLE_SELECTIONS_TO_BET_SLIP";
         public const string REMOVE_SELECTION_FROM_BETSLIP = nameof(REMOVE_SELECTION_FROM_BETSLIP);
-        public const string CLEAR_SELECTIONS_IN_BETSLIP = nameof(CLEAR_SELECTIONS_IN_BETSLIP) + " ";
+        public const string CLEAR_SELECTIONS_IN_BETSLIP = nameof(CLEAR_SELECTIONS_IN_BETSLIP);
         public const string TOGGLE_SELECTION_FROM_BETSLIP = nameof(TOGGLE_SELECTION_FROM_BETSLIP);
         public const string CLEAR_BET_SLIP_WITH_TRACKING = nameof(CLEAR_BET_SLIP_WITH_TRACKING);
         public const string CLOSE_BET_SLIP_OVERLAY = nameof(CLOSE_BET_SLIP_OVERLAY);
