@@ -255,7 +255,7 @@ namespace ElvaLor.Client.Logic.ValueObjects.Native
         public const string GAME_ANIMATION_START = "GAMEANIMATIONSTART";
         public const string GAME_RELOADING = "GAME_RELOADING";
         public const string BUSY = "BUSY";
-        public const string WAGER_STARTED = "WAGER_STARTED ";
+        public const string WAGER_STARTED = "WAGER_STARTED";
         public const string IDLE = "IDLE";
         public const string WAGER_ENDED = "WAGER_ENDED";
 
