@@ -509,7 +509,8 @@ namespace ElvaLor.Client.Logic.ValueObjects {
             "QUICK_BUILD_FREE_BET_SELECTION_UNSELECTED";
 
         #region Game Hub Specific
-        public static string GAME_HUB_DOWNLOADED_GAMES_COUNT;
+        public const string GAME_HUB_DOWNLOADED_GAMES_COUNT =
+            "GAME_HUB_DOWNLOADED_GAMES_COUNT";
         #endregion
 
         public const string ADD_STYLE_TO_OVERLAY_SUB_HEADER =
