@@ -26,8 +26,8 @@ namespace ElvaLor.Client
 
             public const string CaAndroidAppCategory = GoogleAnalyticsValueObject.CATEGORY_ANDROID_APP;
             public const string CaIosAppCategory = GoogleAnalyticsValueObject.CATEGORY_IOS_APP;
-            public const string CaDeviceRootedJailbroken = GoogleAnalyticsValueObject.ACTION_DEVICE_INTEGRITY_ANDROID;
-            public const string CaDeviceNotRootedJailbroken = GoogleAnalyticsValueObject.ACTION_DEVICE_INTEGRITY_IOS;
+            public const string CaDeviceIntegrityAndroidAction = GoogleAnalyticsValueObject.ACTION_DEVICE_INTEGRITY_ANDROID;
+            public const string CaDeviceIntegrityIosAction = GoogleAnalyticsValueObject.ACTION_DEVICE_INTEGRITY_IOS;
             public const string CaLaunchAppAppVersionAction = GoogleAnalyticsValueObject.ACTION_LAUNCH_APP_VERSION;
             public const string CaLaunchAppOsVersionAction = GoogleAnalyticsValueObject.ACTION_LAUNCH_OS_VERSION;
             public const string CaLaunchAppPhoneDeviceAction = GoogleAnalyticsValueObject.ACTION_LAUNCH_DEVICE;

@@ -15,17 +15,17 @@ namespace ElvaLor.Client.GoogleAnalytics.EventFormatters
         }
 
         /// <summary>
-        /// Any OS value other than the iOS constant selects the rooted/jailbroken action; iOS
-        /// selects the not-rooted action.
+        /// Any OS value other than the iOS constant selects the Android (rooted) action; iOS
+        /// selects the iOS (jailbroken) action.
         /// </summary>
         protected override string GetAction(IDictionary<string, object> eventData)
         {
             if (DeviceInformationProvider.Os != Constants.Api.ApplicationOsIos)
             {
-                return Constants.GoogleAnalytics.CaDeviceRootedJailbroken;
+                return Constants.GoogleAnalytics.CaDeviceIntegrityAndroidAction;
             }
 
-            return Constants.GoogleAnalytics.CaDeviceNotRootedJailbroken;
+            return Constants.GoogleAnalytics.CaDeviceIntegrityIosAction;
         }
 
         protected override string GetLabel(IDictionary<string, object> eventData)
@@ -37,12 +37,12 @@ namespace ElvaLor.Client.GoogleAnalytics.EventFormatters
 
             // The label is the lowercased negation of the stored flag: a stored true gives "false"
             // and a stored false gives "true"; a missing or non-bool value gives a null label.
-            if (!eventData.TryGetValueAs<bool>(Constants.EventDataParameters.DeviceRootedJailbroken, out var deviceIsNotRooted, false))
+            if (!eventData.TryGetValueAs<bool>(Constants.EventDataParameters.DeviceRootedJailbroken, out var deviceIsRooted, false))
             {
                 return null;
             }
             
-            return (!deviceIsNotRooted).ToString().ToLowerInvariant();
+            return (!deviceIsRooted).ToString().ToLowerInvariant();
         }
     }
 }
