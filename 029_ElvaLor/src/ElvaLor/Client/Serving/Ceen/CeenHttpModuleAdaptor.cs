@@ -16,8 +16,7 @@ namespace ElvaLor.Client.Serving.Ceen
 
         public async Task<bool> HandleAsync(C.IHttpContext context)
         {
-            bool handeld = await module.HandleRequestAsync(this.Map(context.Request), this.Map(context.Response));
-            return handeld;
+            return await module.HandleRequestAsync(this.Map(context.Request), this.Map(context.Response));
         }
 
         IHttpResponse Map(C.IHttpResponse response)

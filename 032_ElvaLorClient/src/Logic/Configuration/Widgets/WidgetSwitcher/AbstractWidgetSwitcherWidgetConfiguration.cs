@@ -56,8 +56,7 @@ namespace ElvaLor.Client.Logic.Configuration.Widgets.WidgetSwitcher
 		{
 			get
 			{
-				object[] result = parameters;
-				return result;
+				return parameters;
 			}
 		}
 

@@ -151,14 +151,12 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
     public long ToUnixTimestamp(DateTime dateTime)
     {
-      var a = DateTimeUtils.ToUnixTimestamp(dateTime);
-      return a;
+      return DateTimeUtils.ToUnixTimestamp(dateTime);
     }
 
     public DateTime FromUnixTimestamp(long timestamp)
     {
-      var a = DateTimeUtils.FromUnixTimestamp(timestamp);
-      return a;
+      return DateTimeUtils.FromUnixTimestamp(timestamp);
     }
 
     public string DateTimeToIsoString(DateTime dateTime)
