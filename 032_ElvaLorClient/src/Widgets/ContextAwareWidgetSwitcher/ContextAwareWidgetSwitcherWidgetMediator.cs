@@ -48,7 +48,7 @@ namespace ElvaLor.Client.Widgets.ContextAwareWidgetSwitcher
 			object newValue = contextChangedArgs.Changes[Config.ContextPropertyInterest].NewValue;
 			if (!IsConfiguredState(newValue))
 			{
-				SwitchState((Config as IWidgetSwitcherWidgetConfiguration).InitialStateKey);
+				SwitchState(Config.InitialStateKey);
 				return;
 			}
 			SwitchState(newValue);
@@ -56,7 +56,7 @@ namespace ElvaLor.Client.Widgets.ContextAwareWidgetSwitcher
 
 		private bool IsConfiguredState(object stateKey)
 		{
-			foreach (WidgetSwitcherStateConfigurationModel stateConfiguration in (Config as IWidgetSwitcherWidgetConfiguration).WidgetConfigurations)
+			foreach (WidgetSwitcherStateConfigurationModel stateConfiguration in Config.WidgetConfigurations)
 			{
 				if (stateConfiguration.States.Contains(stateKey))
 				{

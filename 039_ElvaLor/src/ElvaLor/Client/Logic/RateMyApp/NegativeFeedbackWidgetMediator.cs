@@ -185,7 +185,7 @@ namespace ElvaLor.Client.Logic.RateMyApp
 		private void HandleFeedbackSendOnError(ActionModel model)
 		{
 			IntentModel intentModel = IntentModel.CreateIntentWithProperties("SHOW_CONNECTION_LOST", new Dictionary<string, object> { { "ANNOUNCEMENT_SHOW_DISMISS_BUTTON", true } });
-			((Dictionary<string, object>)intentModel.Properties)["ANNOUNCEMENT_SHOW_DISMISS_BUTTON"] = false;
+			intentModel.Properties["ANNOUNCEMENT_SHOW_DISMISS_BUTTON"] = false;
 			this.intentPerformer.PerformIntent(intentModel);
 		}
 

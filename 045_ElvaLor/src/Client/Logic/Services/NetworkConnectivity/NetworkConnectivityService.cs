@@ -23,7 +23,7 @@ namespace ElvaLor.Client.Logic.Services.NetworkConnectivity
     {
       get
       {
-        return (Sybefen.Core.Services.IBroker)(object)this.viewComponent;
+        return (Sybefen.Core.Services.IBroker)this.viewComponent;
       }
     }
     

@@ -17,7 +17,7 @@ namespace ElvaLor.Services.Client.ClientLib.Schemas.V1.Mapper
     
     public Sybefen.Core.Collections.IReadOnlyProperties ToReadOnlyProperties(List<PropertyData> parameters)
     {
-      Sybefen.Core.Collections.PropertiesContainer properties = new Sybefen.Core.Collections.PropertiesContainer((Dictionary<string, object>)null);
+      Sybefen.Core.Collections.PropertiesContainer properties = new Sybefen.Core.Collections.PropertiesContainer(null);
       for (int index = 0, count = Sybefen.ListUtils.GetCount(parameters); index < count; index++)
       {
         var parameter = parameters[index];
