@@ -21,66 +21,66 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
       if (seconds >= SecondsPerHour)
       {
-        var a = seconds / SecondsPerHour;
-        return new Tuple<int, string>(a, GetHourUnit(a));
+        var hours = seconds / SecondsPerHour;
+        return new Tuple<int, string>(hours, GetHourUnit(hours));
       }
 
-      var b = seconds / SecondsPerMinute;
-      return new Tuple<int, string>(b, GetMinuteUnit(b));
+      var minutes = seconds / SecondsPerMinute;
+      return new Tuple<int, string>(minutes, GetMinuteUnit(minutes));
     }
 
-    static Tuple<int, string> WithUnit(int a, string one, string many)
+    static Tuple<int, string> WithUnit(int count, string one, string many)
     {
-      return new Tuple<int, string>(a, a == 1 ? one : many);
+      return new Tuple<int, string>(count, count == 1 ? one : many);
     }
 
     public static bool WithinNumberOfDays(DateTime dateTime, int numberOfDays)
     {
-      var a = DaysBetween(DateTime.Today, dateTime);
+      var days = DaysBetween(DateTime.Today, dateTime);
 
-      return a >= 0 && a <= numberOfDays;
+      return days >= 0 && days <= numberOfDays;
     }
 
     public static string ToHoursWithMinutesAndSeconds(long milliseconds)
     {
-      var a = milliseconds / MillisecondsPerSecond;
+      var totalSeconds = milliseconds / MillisecondsPerSecond;
 
-      return (a / SecondsPerHour) + ":" + PadNumber((int)(a % SecondsPerHour / SecondsPerMinute), 2) + ":" + PadNumber((int)(a % SecondsPerMinute), 2);
+      return (totalSeconds / SecondsPerHour) + ":" + PadNumber((int)(totalSeconds % SecondsPerHour / SecondsPerMinute), 2) + ":" + PadNumber((int)(totalSeconds % SecondsPerMinute), 2);
     }
 
     public static string ToHHMMSS(long milliseconds)
     {
-      var a = milliseconds / MillisecondsPerSecond;
+      var totalSeconds = milliseconds / MillisecondsPerSecond;
 
-      return PadNumber((int)(a / SecondsPerHour), 2) + ":" + PadNumber((int)(a % SecondsPerHour / SecondsPerMinute), 2) + ":" + PadNumber((int)(a % SecondsPerMinute), 2);
+      return PadNumber((int)(totalSeconds / SecondsPerHour), 2) + ":" + PadNumber((int)(totalSeconds % SecondsPerHour / SecondsPerMinute), 2) + ":" + PadNumber((int)(totalSeconds % SecondsPerMinute), 2);
     }
 
     public static string FromMillisecondsToHoursOrMinutes(long milliseconds)
     {
-      var a = (int)(milliseconds / MillisecondsPerMinute);
-      if (a < MinutesPerHour)
-        return a + " " + GetMinuteUnit(a);
+      var minutes = (int)(milliseconds / MillisecondsPerMinute);
+      if (minutes < MinutesPerHour)
+        return minutes + " " + GetMinuteUnit(minutes);
 
-      var b = a / MinutesPerHour;
-      return b + " " + GetHourUnit(b);
+      var hours = minutes / MinutesPerHour;
+      return hours + " " + GetHourUnit(hours);
     }
 
     public static string FromMillisecondsToMinutesAndHours(int milliseconds)
     {
-      var a = milliseconds / MillisecondsPerMinute;
-      var b = a / MinutesPerHour;
-      var c = a % MinutesPerHour;
-      if (b == 0)
-        return c + " " + GetMinuteUnit(c);
+      var totalMinutes = milliseconds / MillisecondsPerMinute;
+      var hours = totalMinutes / MinutesPerHour;
+      var minutes = totalMinutes % MinutesPerHour;
+      if (hours == 0)
+        return minutes + " " + GetMinuteUnit(minutes);
 
-      return b + " " + GetHourUnit(b) + " " + c + " " + GetMinuteUnit(c);
+      return hours + " " + GetHourUnit(hours) + " " + minutes + " " + GetMinuteUnit(minutes);
     }
 
     public static string FromSecondsToMinutes(int seconds)
     {
-      var a = seconds / SecondsPerMinute;
+      var minutes = seconds / SecondsPerMinute;
 
-      return a + " " + GetMinuteUnit(a);
+      return minutes + " " + GetMinuteUnit(minutes);
     }
 
     public static string ToMinutesWithSeconds(int seconds)
@@ -151,9 +151,9 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return DateTime.Parse(utc, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
     }
 
-    static int ParseUtcString(string a)
+    static int ParseUtcString(string utc)
     {
-      return ConvertUtcDateTimeToMilliseconds(ConvertUtcStringToDateTime(a));
+      return ConvertUtcDateTimeToMilliseconds(ConvertUtcStringToDateTime(utc));
     }
   }
 }
