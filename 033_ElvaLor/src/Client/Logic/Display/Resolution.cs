@@ -27,10 +27,10 @@ namespace ElvaLor.Client.Logic.Display
         if (width <= 0 || height <= 0)
           return 0;
 
-        var a = Math.Max(width, height);
-        var b = Math.Min(width, height);
+        var longerSide = Math.Max(width, height);
+        var shorterSide = Math.Min(width, height);
 
-        return MathUtils.Round((double)a / b, 3);
+        return MathUtils.Round((double)longerSide / shorterSide, 3);
       }
     }
 

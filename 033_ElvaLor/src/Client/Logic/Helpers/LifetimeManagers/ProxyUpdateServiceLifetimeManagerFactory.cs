@@ -9,14 +9,14 @@ namespace ElvaLor.Client.Logic.Helpers.LifetimeManagers
   {
     public IProxyUpdateServiceLifetimeManager CreateLifetimeManagerWithContainer(IDisposableContainer disposableContainer, CreateConfigurationDelegate proxyUpdateServiceConfigurationFactory)
     {
-      var b = new ProxyUpdateServiceLifetimeManagerBuilder(disposableContainer);
-      return b.BuildLifetimeManagerFromConfigurationDelegate(proxyUpdateServiceConfigurationFactory);
+      var builder = new ProxyUpdateServiceLifetimeManagerBuilder(disposableContainer);
+      return builder.BuildLifetimeManagerFromConfigurationDelegate(proxyUpdateServiceConfigurationFactory);
     }
 
     public IProxyUpdateServiceLifetimeManager CreateLifetimeManagerWithContainerFromKey(IDisposableContainer disposableContainer, string serviceKey)
     {
-      var b = new ProxyUpdateServiceLifetimeManagerBuilder(disposableContainer);
-      return b.BuildLifetimeManagerFromKey(serviceKey);
+      var builder = new ProxyUpdateServiceLifetimeManagerBuilder(disposableContainer);
+      return builder.BuildLifetimeManagerFromKey(serviceKey);
     }
   }
 }
