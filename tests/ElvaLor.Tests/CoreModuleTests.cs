@@ -151,7 +151,7 @@ namespace ElvaLor.Tests
         [Fact]
         public void ConditionRulesEmptyOrFlagValueAndChannelIdAndName()
         {
-            var (app, _, features, channel) = StartWithConditions();
+            var (app, _, features, _) = StartWithConditions();
             features.Flags["variant"] = "blue";
 
             Assert.True(IsMet(app, new OrConditionConfiguration { Conditions = new IConditionConfiguration[0] }));
