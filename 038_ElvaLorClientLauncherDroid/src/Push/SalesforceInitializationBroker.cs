@@ -64,8 +64,8 @@ namespace ElvaLor.Client.Launcher.Droid.Push
 
             if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
-                var notChannel = new NotificationChannel(pushNotificationChannelIdProvider.GetDefaultChannelId(context), configModel.ChannelName, NotificationImportance.Default);
-                ((Android.App.NotificationManager)context.GetSystemService(Context.NotificationService)).CreateNotificationChannel(notChannel);
+                var notificationChannel = new NotificationChannel(pushNotificationChannelIdProvider.GetDefaultChannelId(context), configModel.ChannelName, NotificationImportance.Default);
+                ((Android.App.NotificationManager)context.GetSystemService(Context.NotificationService)).CreateNotificationChannel(notificationChannel);
 
             }
 
