@@ -27,7 +27,7 @@ namespace Sybefen.ActionsIntents.Actions
         protected override string ServiceName => SERVICE_NAME;
 
         public ActionServiceConfiguration(string actionId, ActionEndDelegate onActionEnd, ActionConfiguration configuration)
-            : base((string)null, (IServiceState)null)
+            : base(null, null)
         {
             this.actionId = actionId;
             this.onActionEnd = onActionEnd;

@@ -88,7 +88,7 @@ namespace Sybefen.Core.Mediators
 		{
 			// A null lookup stays null, while a service of another type makes the cast throw
 			// InvalidCastException.
-			return (IProxy)(object)AliasedContainerExtensions.GetAliasedService(this.Container, proxyName);
+			return (IProxy)AliasedContainerExtensions.GetAliasedService(this.Container, proxyName);
 		}
 
 

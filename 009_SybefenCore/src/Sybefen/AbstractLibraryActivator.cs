@@ -59,7 +59,7 @@ namespace Sybefen
             this.logger = (ILogger)container.GetService(typeof(ILogger));
 
             this.configuration = (IApplicationConfiguration)
-                ((IServiceProvider)container).GetService(typeof(IApplicationConfiguration));
+                container.GetService(typeof(IApplicationConfiguration));
         }
 
         protected T GetConfigurationSection<T>(string sectionName)

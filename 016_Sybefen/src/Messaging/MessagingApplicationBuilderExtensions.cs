@@ -14,7 +14,7 @@ namespace Sybefen.Messaging
             {
                 var packageResource = CommonPlatformPackageDefinitions.GetSybefenMessagingPackage(applicationBuilderContext.PlatformType);
 
-                var resourcesProxy = (IResourcesProxy)applicationBuilderContext.Services.GetRequiredServiceAsT<IResourcesProxy>();
+                var resourcesProxy = applicationBuilderContext.Services.GetRequiredServiceAsT<IResourcesProxy>();
                 var routingTableResource = resourcesProxy.GetByIdOrDefault(packageResource.PackageResource.Id);
                 if (routingTableResource == null)
                 {

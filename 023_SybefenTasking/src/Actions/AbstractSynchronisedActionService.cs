@@ -54,7 +54,7 @@ namespace Sybefen.Tasking.Actions
 
 		protected ITask PrepareActionTask(string actionName)
 		{
-			ActionModel actionModel = new ActionModel(actionName, (Dictionary<string, object>)CurrentAction.Properties);
+			ActionModel actionModel = new ActionModel(actionName, CurrentAction.Properties);
 			ITask actionTask = TaskFactory.PrepareActionTask(actionModel);
 
 			SynchronizationManager.AddTask(actionTask);

@@ -38,8 +38,8 @@ namespace Sybefen.Widgets.CreationStrategies
         public string GetKey()
         {
             return containerKeyProcessFunction == null
-                ? ((IKeyRetrievalStrategy)sourceWidgetCreator).GetKey()
-                : containerKeyProcessFunction(((IKeyRetrievalStrategy)sourceWidgetCreator).GetKey());
+                ? sourceWidgetCreator.GetKey()
+                : containerKeyProcessFunction(sourceWidgetCreator.GetKey());
         }
     }
 }

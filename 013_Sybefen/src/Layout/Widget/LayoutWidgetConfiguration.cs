@@ -86,7 +86,7 @@ namespace Sybefen.Layout.Widget
         }
         protected override void OnInitialise()
         {
-            LayoutWidgetConfigurationModel model = (LayoutWidgetConfigurationModel)(object)this.CustomisationModel;
+            LayoutWidgetConfigurationModel model = (LayoutWidgetConfigurationModel)this.CustomisationModel;
             this.model = model.Model;
             this.widgets = model.Widgets;
             this.enableUniqueNames = model.EnableUniqueNames;
@@ -112,8 +112,8 @@ namespace Sybefen.Layout.Widget
                 if (this.widgetParameters == null)
                 {
                     this.widgetParameters = this.EnableUniqueNames 
-                        ? (object[])global::Sybefen.ArrayUtils.Join(new object[] { this.UniqueId }, (object[])base.Parameters) 
-                        : (object[])base.Parameters;
+                        ? (object[])global::Sybefen.ArrayUtils.Join(new object[] { this.UniqueId }, base.Parameters) 
+                        : base.Parameters;
                 }
                 return this.widgetParameters;
             }

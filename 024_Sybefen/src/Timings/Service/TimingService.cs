@@ -20,7 +20,7 @@ namespace Sybefen.Timings.Service
         private bool isSuspended;
 
         public TimingService(ITimerFactory timerFactory)
-            : base((string)null, (object)null)
+            : base(null, null)
         {
             this.timerFactory = timerFactory;
             this.repeatingTimerMap = new Dictionary<string, ITimer>();

@@ -9,7 +9,7 @@ namespace Sybefen.Timings.Service
 
         protected override string ServiceName { get { return SERVICE_NAME; } }
 
-        public TimingServiceConfiguration() : base((string)null, (IServiceState)null)
+        public TimingServiceConfiguration() : base(null, null)
 		{
 			this.serviceType = "1ZO5Cl";
 		}

@@ -153,25 +153,25 @@ namespace Sybefen.Variants.Lifetime
         private static void AttachNotificationAddedHandler(ILifetimeManager lifetimeManager,
                                                            EventHandler<NotificationHandlerEventArgs> eventHandler)
         {
-            ((IObservableNotificationHandler)lifetimeManager).NotificationAdded += eventHandler;
+            lifetimeManager.NotificationAdded += eventHandler;
         }
 
         private static void RemoveNotificationAddedHandler(ILifetimeManager lifetimeManager,
                                                            EventHandler<NotificationHandlerEventArgs> eventHandler)
         {
-            ((IObservableNotificationHandler)lifetimeManager).NotificationAdded -= eventHandler;
+            lifetimeManager.NotificationAdded -= eventHandler;
         }
 
         private static void AttachNotificationRemovedHandler(ILifetimeManager lifetimeManager,
                                                              EventHandler<NotificationHandlerEventArgs> eventHandler)
         {
-            ((IObservableNotificationHandler)lifetimeManager).NotificationRemoved += eventHandler;
+            lifetimeManager.NotificationRemoved += eventHandler;
         }
 
         private static void RemoveNotificationRemovedHandler(ILifetimeManager lifetimeManager,
                                                              EventHandler<NotificationHandlerEventArgs> eventHandler)
         {
-            ((IObservableNotificationHandler)lifetimeManager).NotificationRemoved -= eventHandler;
+            lifetimeManager.NotificationRemoved -= eventHandler;
         }
         #endregion
 
