@@ -144,7 +144,7 @@ namespace Sybefen.Messaging.Services.InboundMessage
         private MessageError ConstructRejectedErrorMessage(Message incomingMessage)
         {
             var errorMessage = string.Format(ValueObjects.MessageErrorValueObject.MESSAGE_REJECTED, incomingMessage.Name, incomingMessage.Origin);
-            var error = new MessageError(-2, errorMessage);
+            var error = new MessageError(ValueObjects.MessageErrorCodesValueObject.MESSAGE_REJECTED, errorMessage);
             return error;
         }
     }
