@@ -130,8 +130,7 @@ namespace Sybefen.Core.Lifetime
 
         private void DisposeLifetimeContainer(ILifetimeManagerContainer lifetimeContainer)
         {
-            IDisposable disposable = lifetimeContainer;
-            disposable.Dispose();
+            lifetimeContainer.Dispose();
         }
     }
 }

@@ -18,8 +18,7 @@ namespace Sybefen.Core.Locking
 
 		public bool ContainsLock(string lockKey)
 		{
-			var contains = locks.ContainsKey(lockKey);
-			return contains;
+			return locks.ContainsKey(lockKey);
 		}
 		
 		public void StartLock(string lockKey, object state)

@@ -30,21 +30,18 @@ namespace Sybefen.Container
         //Create an service descriptor
         public static ServiceDescriptor CreateLazyWithLifetime(Type serviceType, Type implementationType, ServiceLifetime lifetime)
         {
-            ServiceDescriptor serviceDescriptor = new ServiceDescriptor(serviceType, implementationType, lifetime);
-            return serviceDescriptor;
+            return new ServiceDescriptor(serviceType, implementationType, lifetime);
         }
 
         //Create an instance descriptor where the descriptor is already instantiate
         public static ServiceDescriptor CreateInstancedSingleton(Type serviceType, object implementationInstance)
         {
-            ServiceDescriptor serviceDescriptor = new ServiceDescriptor(serviceType, implementationInstance);
-            return serviceDescriptor;
+            return new ServiceDescriptor(serviceType, implementationInstance);
         }
 
         public static ServiceDescriptor CreateFactoryWithLifetime(Type serviceType, Func<IServiceProvider, object> factoryMethod, ServiceLifetime lifetime)
         {
-            ServiceDescriptor serviceDescriptor = new ServiceDescriptor(serviceType, factoryMethod, lifetime);
-            return serviceDescriptor;
+            return new ServiceDescriptor(serviceType, factoryMethod, lifetime);
         }
     }
 }
