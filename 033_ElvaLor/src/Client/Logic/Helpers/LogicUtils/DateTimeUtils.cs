@@ -22,33 +22,33 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return TimingUtils.GetTimestamp();
     }
 
-    static string GetMinuteUnit(int a)
+    static string GetMinuteUnit(int minutes)
     {
-      return a == 1 ? Localisation.MINUTE : Localisation.MINUTES;
+      return minutes == 1 ? Localisation.MINUTE : Localisation.MINUTES;
     }
 
-    static string GetHourUnit(int a)
+    static string GetHourUnit(int hours)
     {
-      return a == 1 ? Localisation.HOUR : Localisation.HOURS;
+      return hours == 1 ? Localisation.HOUR : Localisation.HOURS;
     }
 
     public static string ToLongMinutesWithSecondsFromMilliseconds(int milliseconds)
     {
-      var a = (int)Math.Round((double)milliseconds / 1000);
-      return ToLongMinutesWithSeconds(a);
+      var seconds = (int)Math.Round((double)milliseconds / 1000);
+      return ToLongMinutesWithSeconds(seconds);
     }
 
     public static string CreateScheduleDateDisplayName(DateTime date)
     {
-      var a = DateTime.Today;
-      if (date.Equals(a))
+      var today = DateTime.Today;
+      if (date.Equals(today))
         return Localisation.TODAY;
 
-      var c = a.AddDays(OneDay);
-      if (date.Equals(c))
+      var tomorrow = today.AddDays(OneDay);
+      if (date.Equals(tomorrow))
         return Localisation.TOMORROW;
 
-      if (IsWithinDisplayedWeek(c, date))
+      if (IsWithinDisplayedWeek(tomorrow, date))
         return GetLocalisedDayofTheWeek(date);
 
       return ToFriendlyShortenedDateFormat(date);
@@ -56,31 +56,31 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
 	public static string CreateScheduleDateAndTimeDisplayName(DateTime date)
     {
-      var a = DateTime.Today;
-      if (GetDate(date).Equals(a))
+      var today = DateTime.Today;
+      if (GetDate(date).Equals(today))
         return string.Format(Localisation.TIME_FORMATTER, date, Localisation.TODAY);
 
-      var c = a.AddDays(OneDay);
-      if (GetDate(date).Equals(c))
+      var tomorrow = today.AddDays(OneDay);
+      if (GetDate(date).Equals(tomorrow))
         return string.Format(Localisation.TIME_FORMATTER, date, Localisation.TOMORROW);
 
-      if (IsWithinDisplayedWeek(c, date))
+      if (IsWithinDisplayedWeek(tomorrow, date))
         return string.Format(Localisation.TIME_FORMATTER, date, GetLocalisedDayofTheWeek(date));
 
       return ToFriendlyShortenedDateAndTimeFormat(date);
     }
 
-    static bool IsWithinDisplayedWeek(DateTime a, DateTime b)
+    static bool IsWithinDisplayedWeek(DateTime weekStart, DateTime date)
     {
-      var c = DaysBetween(b, a.AddDays(DisplayedWeekDays));
+      var days = DaysBetween(date, weekStart.AddDays(DisplayedWeekDays));
 
-      return c >= 0 && c <= DisplayedWeekDays;
+      return days >= 0 && days <= DisplayedWeekDays;
     }
 
-    static string PadNumber(int a, int b)
+    static string PadNumber(int number, int length)
     {
-      var c = a.ToString();
-      while (c.Length < b)
+      var c = number.ToString();
+      while (c.Length < length)
         c = Locale.m.ly() + c;
 
       return c;
@@ -98,16 +98,16 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
     public static int ConvertUtcDateTimeToMinutes(DateTime dateTime)
     {
-      var a = ConvertUtcDateTimeToMilliseconds(dateTime);
-      return a / MillisecondsPerMinute;
+      var milliseconds = ConvertUtcDateTimeToMilliseconds(dateTime);
+      return milliseconds / MillisecondsPerMinute;
     }
 
-    static int SafeParseUtcString(string a)
+    static int SafeParseUtcString(string utc)
     {
-      if (string.IsNullOrEmpty(a))
+      if (string.IsNullOrEmpty(utc))
         return 0;
 
-      var b = ParseUtcString(a);
+      var b = ParseUtcString(utc);
       return b;
     }
 
@@ -123,16 +123,16 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
     public static long ToUnixTimestamp(DateTime dateTime)
     {
-      var a = new DateTimeOffset(dateTime);
+      var dateTimeOffset = new DateTimeOffset(dateTime);
 
-      return a.ToUnixTimeMilliseconds();
+      return dateTimeOffset.ToUnixTimeMilliseconds();
     }
 
     public static DateTime FromUnixTimestamp(long timestamp)
     {
-      var a = DateTimeOffset.FromUnixTimeMilliseconds(timestamp);
+      var dateTimeOffset = DateTimeOffset.FromUnixTimeMilliseconds(timestamp);
 
-      return a.LocalDateTime;
+      return dateTimeOffset.LocalDateTime;
     }
 
     public static string DateTimeToIsoString(DateTime dateTime)
@@ -149,9 +149,9 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
     public static DateTime DateTimeToUtc(DateTime localDateTime)
     {
-      var a = localDateTime.ToString();
+      var localDateTimeString = localDateTime.ToString();
 
-      return DateTimeStringToUtc(a, localDateTime);
+      return DateTimeStringToUtc(localDateTimeString, localDateTime);
     }
 
     public static DateTime DateTimeStringToUtc(string localDateTime, DateTime time)
@@ -159,55 +159,55 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       var dateTime = RegExpUtils.Matches(localDateTime, Locale.m.mb())[0];
       dateTime = dateTime.Replace(Locale.m.mc(), Locale.m.md());
 
-      var a = StringUtils.SubString(dateTime, 0, 1)[0];
-      var b = StringUtils.SafeParseToInt(StringUtils.SubString(dateTime, 1, 3));
-      var c = StringUtils.SafeParseToInt(StringUtils.SubString(dateTime, 3, 5));
+      var sign = StringUtils.SubString(dateTime, 0, 1)[0];
+      var hours = StringUtils.SafeParseToInt(StringUtils.SubString(dateTime, 1, 3));
+      var minutes = StringUtils.SafeParseToInt(StringUtils.SubString(dateTime, 3, 5));
 
-      var d = b * MinutesPerHour;
-      var e = d + c;
+      var hoursInMinutes = hours * MinutesPerHour;
+      var totalMinutes = hoursInMinutes + minutes;
 
-      var offset = a == '+' ? -e.Value : e.Value;
+      var offset = sign == '+' ? -totalMinutes.Value : totalMinutes.Value;
 
       return ApplyOffsetInMinutes(time, offset);
     }
 
-    static DateTime ApplyOffsetInMinutes(DateTime a, int b)
+    static DateTime ApplyOffsetInMinutes(DateTime dateTime, int offsetInMinutes)
     {
-      var c = DateTimeToIsoString(a);
+      var isoString = DateTimeToIsoString(dateTime);
 
-      var d = b / MinutesPerHour;
-      var e = b % MinutesPerHour;
+      var offsetHours = offsetInMinutes / MinutesPerHour;
+      var offsetMinutes = offsetInMinutes % MinutesPerHour;
 
-      var f = c.Split('T')[1].Split(':');
-      var g = StringUtils.SafeParseToInt(f[0]).Value;
-      var h = StringUtils.SafeParseToInt(f[1]).Value;
+      var timeParts = isoString.Split('T')[1].Split(':');
+      var hour = StringUtils.SafeParseToInt(timeParts[0]).Value;
+      var minute = StringUtils.SafeParseToInt(timeParts[1]).Value;
 
-      var i = g + d;
-      var j = h + e;
-      if (j >= MinutesPerHour)
+      var newHour = hour + offsetHours;
+      var newMinute = minute + offsetMinutes;
+      if (newMinute >= MinutesPerHour)
       {
-        j = j - MinutesPerHour;
-        i++;
+        newMinute = newMinute - MinutesPerHour;
+        newHour++;
       }
-      if (j < 0)
+      if (newMinute < 0)
       {
-        j = j + MinutesPerHour;
-        i--;
-      }
-
-      var k = 0;
-      if (i >= 24)
-      {
-        i = i - 24;
-        k = 1;
-      }
-      if (i < 0)
-      {
-        i = i + 24;
-        k = -1;
+        newMinute = newMinute + MinutesPerHour;
+        newHour--;
       }
 
-      return new DateTime(a.Year, a.Month, a.Day, i, j, a.Second).AddDays(k);
+      var dayShift = 0;
+      if (newHour >= 24)
+      {
+        newHour = newHour - 24;
+        dayShift = 1;
+      }
+      if (newHour < 0)
+      {
+        newHour = newHour + 24;
+        dayShift = -1;
+      }
+
+      return new DateTime(dateTime.Year, dateTime.Month, dateTime.Day, newHour, newMinute, dateTime.Second).AddDays(dayShift);
     }
 
     public static bool IsValidDateTime(DateTime dateTime)
