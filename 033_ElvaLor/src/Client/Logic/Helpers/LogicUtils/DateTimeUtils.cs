@@ -34,7 +34,7 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
 
     public static string ToLongMinutesWithSecondsFromMilliseconds(int milliseconds)
     {
-      var seconds = (int)Math.Round((double)milliseconds / 1000);
+      var seconds = (int)Math.Round((double)milliseconds / MillisecondsPerSecond);
       return ToLongMinutesWithSeconds(seconds);
     }
 
