@@ -107,8 +107,7 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       if (string.IsNullOrEmpty(utc))
         return 0;
 
-      var b = ParseUtcString(utc);
-      return b;
+      return ParseUtcString(utc);
     }
 
     public static bool EqualsComparison(object a, object b)
