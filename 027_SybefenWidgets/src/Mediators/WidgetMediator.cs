@@ -27,7 +27,7 @@ namespace Sybefen.Widgets.Mediators
         {
             get
             {
-                return (TPresenter)(object)ViewComponent;
+                return (TPresenter)ViewComponent;
             }
         }
     }

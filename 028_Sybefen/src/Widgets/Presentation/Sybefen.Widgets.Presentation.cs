@@ -324,7 +324,7 @@ namespace Sybefen.Widgets.Presentation
       if ( widgetContainer == null )
         return;
 
-      var interactor = ( (View) widgetContainer ).GetPlatformInteractor();
+      var interactor = widgetContainer.GetPlatformInteractor();
       interactor?.ReceiveInteraction( interaction );
     }
 

@@ -407,7 +407,7 @@ namespace ElvaLor.Client.Logic.Model.Api
             if (currentValues == null)
             {
                 _batchSetter.IsDataModified = true;
-                return ArrayUtils.Copy(newValues, 0, newValues.Length) as Array;
+                return ArrayUtils.Copy(newValues, 0, newValues.Length);
             }
 
             if (currentValues.Length != newValues.Length)
