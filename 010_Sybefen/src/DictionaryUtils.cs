@@ -174,7 +174,6 @@ namespace Sybefen
             {
                 return null;
             }
-            Dictionary<object, object> es = null;
             var collection = value as IDictionary;
             if (collection == null)
             {
@@ -182,15 +181,12 @@ namespace Sybefen
             }
 
             // note: not the most efficient way however this code will be obsolete so only purpose was to migrate to compilable and conditionally compilable .net code
-            es = collection.Cast<dynamic>().Select(p => new KeyValuePair<object, object>(p.Key, p.Value)).ToDictionary(p => p.Key, p => p.Value);
-
-            return es;
+            return collection.Cast<dynamic>().Select(p => new KeyValuePair<object, object>(p.Key, p.Value)).ToDictionary(p => p.Key, p => p.Value);
         }
 
         [Obsolete("Casting an object to a dictionary is non standard behaviour and may cause CastExceptions in non web code")]
         private static Dictionary<string, object> CastToStringObjectDictionary(object value)
         {
-            Dictionary<string, object> es = null;
             var collection = value as IDictionary;
             if (collection == null)
             {
@@ -198,9 +194,7 @@ namespace Sybefen
             }
 
             // note: not the most efficient way however this code will be obsolete so only purpose was to migrate to compilable and conditionally compilable .net code
-            es = collection.Cast<dynamic>().Select(p => new KeyValuePair<string, object>(p.Key, p.Value)).ToDictionary(p => p.Key, p => p.Value);
-
-            return es;
+            return collection.Cast<dynamic>().Select(p => new KeyValuePair<string, object>(p.Key, p.Value)).ToDictionary(p => p.Key, p => p.Value);
         }
     }
 }

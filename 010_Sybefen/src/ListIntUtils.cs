@@ -71,8 +71,7 @@ namespace Sybefen
         public static List<int> Union(List<int> sourceList, List<int> newList)
         {
             var toAdd = EnumerableUtils.ConvertEnumerableOfIntToObjectArray(newList);
-            var result = (List<int>)ListUtils.AddUniqueRange(sourceList, toAdd);
-            return result;
+            return (List<int>)ListUtils.AddUniqueRange(sourceList, toAdd);
         }
     }
 }
