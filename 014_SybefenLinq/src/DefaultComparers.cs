@@ -52,14 +52,7 @@ namespace Sybefen.Linq
             {
                 return comparable.CompareTo(y);
             }
-            try
-            {
-                return System.Collections.Generic.Comparer<T>.Default.Compare(x, y);
-            }
-            catch
-            {
-                throw;
-            }
+            return System.Collections.Generic.Comparer<T>.Default.Compare(x, y);
         }
     }
 
