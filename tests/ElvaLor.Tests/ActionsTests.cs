@@ -128,5 +128,54 @@ namespace ElvaLor.Tests
             Assert.Equal(new[] { "LIBRARY_ACTION:startup" }, RecordingActionService.Started);
             Assert.Equal(Sybefen.ApplicationExecutionStateEnum.Running, app.Application.State.State);
         }
+
+        /// <summary>An action whose required assembly cannot be loaded ends with its error callback.</summary>
+        [Fact]
+        public void ActionWhoseRequiredResourceFailsToLoadCallsTheErrorCallback()
+        {
+            var app = ActionsTests.CreateApp();
+            app.Sections["Resources"] = new List<ResourceDefinition>((ResourceDefinition[])app.Sections["Resources"])
+            {
+                new ResourceDefinition { Type = "ASSEMBLY", Name = "Missing_Assembly", Resource = "Missing_Assembly" }
+            }.ToArray();
+            app.Sections["Actions"] = new List<ActionConfiguration>
+            {
+                new ActionConfiguration { Name = "NEEDS_MISSING", Performer = "RecordingAlias", RequiredResources = new[] { "ASSEMBLY|Missing_Assembly" } }
+            };
+            app.Start();
+            RecordingActionService.Started.Clear();
+            var results = new List<string>();
+
+            app.Get<IActionPerformer>().PerformAction(new ActionModel("NEEDS_MISSING", new Dictionary<string, object> { { "Value", "one" } })
+            {
+                SuccessAction = _ => results.Add("success"),
+                ErrorAction = _ => results.Add("error"),
+                CompletionAction = _ => results.Add("complete")
+            });
+
+            Assert.Equal(new[] { "error", "complete" }, results);
+            Assert.Empty(RecordingActionService.Started);
+        }
+
+        private class RecordingPerformer : IActionPerformer
+        {
+            public readonly List<ActionModel> Performed = new List<ActionModel>();
+
+            public void PerformAction(ActionModel actionModel) => Performed.Add(actionModel);
+        }
+
+        /// <summary>A caller that passes the same properties to two transitions triggers both and keeps its own properties.</summary>
+        [Fact]
+        public void TransitionsTriggeredWithTheSamePropertiesAreBothPerformed()
+        {
+            var performer = new RecordingPerformer();
+            var properties = new Dictionary<string, object> { { "Value", "one" } };
+
+            performer.TriggerTransition("SHOW_MAIN", properties);
+            performer.TriggerTransitionWithCompletion("SHOW_OTHER", properties, null, null);
+
+            Assert.Equal(new[] { "SHOW_MAIN", "SHOW_OTHER" }, performer.Performed.ConvertAll(m => (string)m.Properties["TRANSITION_NAME"]));
+            Assert.Equal(new Dictionary<string, object> { { "Value", "one" } }, properties);
+        }
     }
 }

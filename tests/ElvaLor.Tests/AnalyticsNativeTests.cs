@@ -165,5 +165,19 @@ namespace ElvaLor.Tests
             Assert.Equal("ZAR", data["currency"]);
             Assert.False(data.ContainsKey("amount"));
         }
+
+        [Fact]
+        public void UserEventWhosePropertyIsRenamedOntoOneItHasReachesAppsFlyer()
+        {
+            var (app, appsFlyer) = Start();
+
+            // The page reports the amount, and also a revenue figure of its own under the name the map gives the amount.
+            app.Send("DATA_COLLECTED", new Dictionary<string, object> { { "EventName", "Deposit" }, { "EventData", new Dictionary<string, object> { { "amount", 10 }, { "af_revenue", 9 } } } }, "USER_EVENT_OCCURRED");
+
+            var (name, data) = Assert.Single(appsFlyer.Tracked);
+            Assert.Equal("Deposit", name);
+            Assert.Equal(10, data["af_revenue"]);
+            Assert.False(data.ContainsKey("amount"));
+        }
     }
 }

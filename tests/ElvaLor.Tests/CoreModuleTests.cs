@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ElvaLor.Client.Logic.Conditional;
 using ElvaLor.Client.Logic.Conditional.Channels;
 using ElvaLor.Client.Logic.Conditional.Features;
+using ElvaLor.Client.Logic.ConfirmationPrompt;
 using ElvaLor.Client.Logic.Configuration.Services.Core;
 using ElvaLor.Client.Logic.FeatureFlagging;
 using ElvaLor.Client.Logic.Model;
@@ -12,6 +13,7 @@ using ElvaLor.Client.Logic.Services.NetworkConnectivity;
 using Microsoft.Extensions.DependencyInjection;
 using Sybefen;
 using Sybefen.ActionsIntents;
+using Sybefen.ActionsIntents.Actions;
 using Sybefen.Container;
 using Sybefen.Core.Collections;
 using Sybefen.Core.Services;
@@ -199,6 +201,35 @@ namespace ElvaLor.Tests
             Assert.False(offline);
             Assert.True(app.Get<NetworkConnectivityProxy>().IsOnline);
             Assert.Equal(new object[] { false, true }, seen.ConvertAll(n => n.Body));
+        }
+
+        /// <summary>As the alert the navigation prompt shows ("2YVdfh"): it stays open until the user answers it.</summary>
+        public class PromptAlert : AbstractActionService
+        {
+            public static readonly List<PromptAlert> Shown = new List<PromptAlert>();
+
+            protected override void Start() => Shown.Add(this);
+
+            public void Accept() => Success();
+        }
+
+        [Fact]
+        public void NavigationPromptAskedForWhileTheLastOneIsAnsweredGetsItsOwnAnswer()
+        {
+            var app = CreateApp(services => services.AddAliasedWithLifetime(typeof(PromptAlert), typeof(PromptAlert), "promptAlert", LifetimeScopeEnum.Transient));
+            app.Sections["Actions"] = new List<ActionConfiguration> { new ActionConfiguration { Name = "2YVdfh", Performer = "promptAlert" } };
+            PromptAlert.Shown.Clear();
+            app.Start();
+            var prompts = app.Get<INavigationConfirmationPromptCoordinator>();
+            var answered = new List<string>();
+
+            prompts.ShowPrompt(() => { answered.Add("first"); prompts.ShowPrompt(() => answered.Add("second"), null); }, null);
+            PromptAlert.Shown[0].Accept();
+            Assert.Equal(2, PromptAlert.Shown.Count);
+            PromptAlert.Shown[1].Accept();
+
+            Assert.Equal(new[] { "first", "second" }, answered);
+            Assert.Empty(app.Errors);
         }
     }
 }

@@ -199,5 +199,23 @@ namespace ElvaLor.Tests
             Assert.Equal("CollectionMatcher", ((ParameterConstraint)endPoint.ParameterConstraints["sport"]).ConstraintType);
             Assert.Null(provider.GetRelevantEndPointBasedOnParameters(new List<string> { "other" }, "Sport"));
         }
+
+        [Fact]
+        public void ATransitionPassingANumberWhereTheAreaHeldTextCompletes()
+        {
+            var app = CreateApp();
+            app.Start();
+            RegisterContainer(app, "Main");
+            app.Get<IDisplayAreasProxy>().SetDisplayAreaState(new DisplayAreaState("Main", "Main"));
+            var results = new List<string>();
+            void Trigger(object page) => app.Get<IActionPerformer>().TriggerTransitionWithCompletion("SHOW_MAIN",
+                new Dictionary<string, object> { { "PAGE", page } }, _ => results.Add("success"), _ => results.Add("error"));
+
+            Trigger("first");
+            Trigger(2);
+
+            Assert.Equal(new[] { "success", "success" }, results);
+            Assert.Equal("2", app.Get<IDisplayAreasProxy>().GetDisplayAreaState("Main").ActionProperties["PAGE"].ToString());
+        }
     }
 }

@@ -287,5 +287,22 @@ namespace ElvaLor.Tests
                 Assert.Equal(BundledGameStateEnum.UpdateRequired, page.BundledGame(1).BundledGameStatus);
             }
         }
+
+        [Fact]
+        public void DownloadOfABundleInstalledBeforeTheStartCompletes()
+        {
+            using var page = new Page();
+            Directory.CreateDirectory(page.InstallDirectory);
+            File.WriteAllBytes(Path.Combine(page.InstallDirectory, page.Bundle + ".zip"), page.Served[page.Bundle + ".zip"]);
+            page.Start();
+            string result = null;
+            var model = new ActionModel("7yRI2", null) { SuccessAction = _ => result = "success", ErrorAction = _ => result = "error" };
+            model.SetProperty("BUNDLE_NAME", page.Bundle);
+
+            page.App.Get<IActionPerformer>().PerformAction(model);
+
+            Assert.Equal("success", result);
+            Assert.Empty(page.App.Errors);
+        }
     }
 }

@@ -55,7 +55,7 @@ namespace ElvaLor.Tests
         /// root variant), with the platform's presenters, and the modals library added to the builder as 047's App
         /// adds it. "PACKAGE|Sybefen" stands in for what AddSybefen() loads before it.
         /// </summary>
-        internal static TestApplication StartApp(bool withModalConfiguration = true)
+        private static TestApplication StartApp(bool withModalConfiguration = true)
         {
             var app = new TestApplication();
             app.Sections["Resources"] = new[]
@@ -93,7 +93,7 @@ namespace ElvaLor.Tests
             return app;
         }
 
-        internal static Modal BuildModal(TestApplication app, string message, Action onYes, Action onNo) =>
+        private static Modal BuildModal(TestApplication app, string message, Action onYes, Action onNo) =>
             app.Get<IModalPrompt>().GetModalBuilder()
                 .WithTitle("Title")
                 .WithMessage(message)
@@ -315,6 +315,40 @@ namespace ElvaLor.Tests
             public void Tap(int index) => ReportInteraction("1at5Ps", index, this);
 
             protected override View GetComponent() => new Label();
+        }
+
+        /// <summary>
+        /// A queued modal withdrawn while another is shown on its layer leaves the shown one as it is: the next modal
+        /// waits behind it and comes once it is answered.
+        /// </summary>
+        [Fact]
+        public void WithdrawingAQueuedModalLeavesTheShownModalInPlace()
+        {
+            var app = StartApp();
+            var modalPrompt = app.Get<IModalPrompt>();
+            var tapped = new List<string>();
+            var tokenSource = new Sybefen.Tasking.Cancellation.CancellationTokenSource();
+            AnnouncementCompletionResult secondError = null;
+
+            modalPrompt.ShowModal(BuildModal(app, "First?", () => tapped.Add("first yes"), () => { }));
+            Modal second = BuildModal(app, "Second?", () => tapped.Add("second yes"), () => { });
+            second.ErrorHandler = r => secondError = r;
+            modalPrompt.ShowModalWithCancellation(second, tokenSource.Token);
+            tokenSource.Cancel();
+            modalPrompt.ShowModal(BuildModal(app, "Third?", () => tapped.Add("third yes"), () => { }));
+
+            var modals = app.Get<TestModalsPresenter>();
+            Assert.Equal(AnnouncementCompletionStatusEnum.Cancelled, secondError.Status);
+            Assert.Single(modals.Shown);
+            Assert.Equal("First?", TestMessagePromptPresenter.Last.Message);
+
+            TestMessagePromptPresenter.Last.Tap(0);
+            Assert.Equal("Third?", TestMessagePromptPresenter.Last.Message);
+            TestMessagePromptPresenter.Last.Tap(0);
+
+            Assert.Equal(new[] { "first yes", "third yes" }, tapped);
+            Assert.Equal(2, modals.Shown.Count);
+            Assert.Empty(app.Errors);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace ElvaLor.Tests
     /// <summary>
     /// The native start (047) on plain input the shipped files do not give.
     /// </summary>
-    public class MendsNativeTests
+    public class ConfigurationSourcesTests
     {
         /// <summary>A launcher assembly whose embedded configuration files all hold the given JSON.</summary>
         private class LauncherAssembly : Assembly

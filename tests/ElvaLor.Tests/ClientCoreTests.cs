@@ -10,9 +10,9 @@ using Xunit;
 namespace ElvaLor.Tests
 {
     /// <summary>
-    /// The client core libraries (030 bridge services, 032 list items) on the input their mends name.
+    /// The client core libraries: 030's bridge services and 032's list items.
     /// </summary>
-    public class MendsClientCoreTests
+    public class ClientCoreTests
     {
         /// <summary>A list item's lifetime manager that only records that it was started.</summary>
         public class StartRecorder : DispatchProxy

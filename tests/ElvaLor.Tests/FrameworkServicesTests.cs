@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Sybefen;
 using Sybefen.ActionsIntents;
 using Sybefen.ActionsIntents.Actions;
-using Sybefen.Container;
-using Sybefen.Layout.DisplayAreas;
 using Sybefen.Messaging;
 using Sybefen.ResourceLoading;
 using Sybefen.Routing;
@@ -12,19 +10,14 @@ using Sybefen.Routing.Routes;
 using Sybefen.Routing.RouteStore;
 using Sybefen.Routing.SegmentParser;
 using Sybefen.Tasking.Cancellation;
-using Sybefen.Transitions.Configuration;
-using Sybefen.Variants.Configuration.Application;
-using Sybefen.Widgets;
-using Sybefen.Widgets.Container;
-using Sybefen.Widgets.Presentation;
 using Xunit;
 
 namespace ElvaLor.Tests
 {
     /// <summary>
-    /// Messaging, resource loading, routing, cancellation and transitions of the framework.
+    /// Messaging, resource loading, routing and cancellation of the framework.
     /// </summary>
-    public class MendsFrameworkTests
+    public class FrameworkServicesTests
     {
         [Fact]
         public void MessagesForAnOriginNotYetRegisteredCompleteTheirActions()
@@ -121,60 +114,6 @@ namespace ElvaLor.Tests
             source.Cancel();
 
             Assert.Equal(new[] { "third" }, ran);
-        }
-
-        [Fact]
-        public void ATransitionPassingANumberWhereTheAreaHeldTextCompletes()
-        {
-            var app = new TestApplication();
-            app.Sections["Resources"] = new[]
-            {
-                ResourceDefinition.CreateLibrary("Sybefen_ActionsIntents", null),
-                ResourceDefinition.CreateLibrary("Sybefen_Widgets", new[] { "LIBRARY|Sybefen_ActionsIntents" }),
-                ResourceDefinition.CreateLibrary("Sybefen_Layout", new[] { "LIBRARY|Sybefen_Widgets" }),
-                ResourceDefinition.CreateLibrary("Sybefen_Transitions", new[] { "LIBRARY|Sybefen_Layout" })
-            };
-            app.Sections["WidgetVariants"] = new List<VariantConfiguration>
-            {
-                new VariantConfiguration { Type = "TestWidget", VariantName = "Default", FactoryConfiguration = "TestWidgetConfiguration" }
-            };
-            app.Sections["Transitions"] = new[]
-            {
-                new TransitionConfiguration
-                {
-                    Name = "SHOW_MAIN",
-                    SubTransitions = new string[0],
-                    DisplayAreas = new[] { new DisplayAreaStateConfiguration { DisplayAreaName = "Main", Type = "TestWidget", Name = "Default" } }
-                }
-            };
-            app.OnRegister = s =>
-            {
-                s.AddActionsIntents();
-                s.AddWidgets();
-                s.AddAliasedWithLifetime(typeof(WidgetsTests.TestWidgetConfiguration), typeof(WidgetsTests.TestWidgetConfiguration), "TestWidgetConfiguration", LifetimeScopeEnum.Transient);
-                s.AddAliasedWithLifetime(typeof(WidgetsTests.TestWidgetMediator), typeof(WidgetsTests.TestWidgetMediator), "TestWidgetMediator", LifetimeScopeEnum.Transient);
-                s.AddAliasedWithLifetime(typeof(WidgetsTests.TestWidgetPresenter), typeof(WidgetsTests.TestWidgetPresenter), "TestWidgetPresenter", LifetimeScopeEnum.Transient);
-            };
-            app.OnConfigure = c =>
-            {
-                c.ConfigureActionsIntents();
-                c.ConfigureWidgets();
-            };
-            app.RequiredResources.AddRange(new[] { "LIBRARY|Sybefen_ActionsIntents", "LIBRARY|Sybefen_Widgets", "LIBRARY|Sybefen_Layout", "LIBRARY|Sybefen_Transitions" });
-            app.Start();
-            var container = new WidgetContainerComponent();
-            container.SetKey("Main");
-            app.Get<IWidgetContainerStore>().RegisterWidgetContainer(container);
-            app.Get<IDisplayAreasProxy>().SetDisplayAreaState(new DisplayAreaState("Main", "Main"));
-            var results = new List<string>();
-            void Trigger(object page) => app.Get<IActionPerformer>().TriggerTransitionWithCompletion("SHOW_MAIN",
-                new Dictionary<string, object> { { "PAGE", page } }, _ => results.Add("success"), _ => results.Add("error"));
-
-            Trigger("first");
-            Trigger(2);
-
-            Assert.Equal(new[] { "success", "success" }, results);
-            Assert.Equal("2", app.Get<IDisplayAreasProxy>().GetDisplayAreaState("Main").ActionProperties["PAGE"].ToString());
         }
     }
 }

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ElvaLor.Tests
 {
-    public class MendsCoreTests
+    public class ContextTests
     {
         private class Observer : IContextObserver
         {
