@@ -54,5 +54,19 @@ namespace ElvaLor.Tests
             Assert.Single(observer.Seen);
             Assert.Equal("first", child["Selected"]);
         }
+
+        [Fact]
+        public void AChildContextSetsAKeyOnlyItsParentHolds()
+        {
+            var parent = new GenericContext("Page", new Dictionary<string, object> { { "Selected", "first" } }, null);
+            var child = new GenericContext("Widget", new Dictionary<string, object>(), parent);
+            var observer = new Observer();
+            child.AddObserver(observer);
+
+            child.Set("Selected", "second");
+
+            Assert.Equal("first", Assert.Single(observer.Seen).Changes["Selected"].PreviousValue);
+            Assert.Equal("second", child["Selected"]);
+        }
     }
 }

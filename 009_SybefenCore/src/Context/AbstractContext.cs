@@ -160,9 +160,9 @@ namespace Sybefen.Core.Context
 
         public override void Set(string key, object value)
         {
-            var previousValue = base.Get(key);
+            var previousValue = Get(key);
             base.Set(key, value);
-            var newValue = base.Get(key);
+            var newValue = Get(key);
             if (previousValue == newValue)
             {
                 return;
