@@ -34,5 +34,16 @@ namespace ElvaLor.Tests
             Assert.Equal(ApplicationExecutionStateEnum.Stopped, app.Application.State.State);
             Assert.Equal(new[] { "APPLICATION_PAUSE", "APPLICATION_RESUME" }, seen.ConvertAll(n => n.Name));
         }
+
+        [Fact]
+        public void DeepCloneOfAListLeavesTheSourceAsItWas()
+        {
+            var source = new List<string> { "a", "b" };
+
+            var clone = (List<string>)new Sybefen.Platform.DefaultObjectCloner().DeepClone(source);
+            clone.Add("c");
+
+            Assert.Equal(new[] { "a", "b" }, source);
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace Sybefen.Platform
                 return ((ICloneable)value).Clone();
             }
 
-            return value;
+            return value == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject(Newtonsoft.Json.JsonConvert.SerializeObject(value), value.GetType());
         }
 
         public object ShallowClone(object value)
