@@ -86,5 +86,13 @@ namespace ElvaLor.Tests
             Assert.Equal(DateTimeUtils.ToFriendlyShortenedDateFormat(today.AddDays(7)), DateTimeUtils.CreateScheduleDateDisplayName(today.AddDays(7)));
             Assert.Equal(DateTimeUtils.ToFriendlyShortenedDateFormat(today.AddDays(-1)), DateTimeUtils.CreateScheduleDateDisplayName(today.AddDays(-1)));
         }
+
+        [Fact]
+        public void MillisecondDifferenceBetweenTwoPresentDayDatesAMonthApart()
+        {
+            var one = new DateTime(2024, 5, 1, 12, 0, 0, DateTimeKind.Utc);
+
+            Assert.Equal(31L * 24 * 3600 * 1000, DateTimeUtils.CalculateMillisecondDifferenceBetween(one, one.AddDays(31)));
+        }
     }
 }

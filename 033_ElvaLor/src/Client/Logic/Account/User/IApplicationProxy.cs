@@ -40,7 +40,7 @@ namespace ElvaLor.Client.Logic.Account.User
         /// Returns the time in milliseconds from the server time at the time of invocation.
         /// The value accuracy is based on the client device's performance and the last ping occurring i.e ServerTime + ( Now - LastPingSyncTime )
         /// </summary>
-        int CurrentServerTimeInMilliseconds { get; }
+        long CurrentServerTimeInMilliseconds { get; }
 
         /// <summary>
         /// Represents the base url set at the time of the latest application start up or an updated ping to core services

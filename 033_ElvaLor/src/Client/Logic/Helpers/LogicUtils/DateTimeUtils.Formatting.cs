@@ -141,7 +141,7 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return string.Format(Localisation.TIME_FORMATTER, date, ToFriendlyShortenedDateFormat(date));
     }
 
-    public static int ConvertUtcStringToMilliSeconds(string utc)
+    public static long ConvertUtcStringToMilliSeconds(string utc)
     {
       return SafeParseUtcString(utc);
     }
@@ -151,7 +151,7 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return DateTime.Parse(utc, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
     }
 
-    static int ParseUtcString(string utc)
+    static long ParseUtcString(string utc)
     {
       return ConvertUtcDateTimeToMilliseconds(ConvertUtcStringToDateTime(utc));
     }

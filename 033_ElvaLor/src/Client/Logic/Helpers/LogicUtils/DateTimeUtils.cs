@@ -91,18 +91,18 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return CultureUtils.DayNames[(int)date.DayOfWeek];
     }
 
-    public static int ConvertUtcDateTimeToMilliseconds(DateTime dateTime)
+    public static long ConvertUtcDateTimeToMilliseconds(DateTime dateTime)
     {
-      return (int)(dateTime.Ticks / TimeSpan.TicksPerSecond * MillisecondsPerSecond);
+      return dateTime.Ticks / TimeSpan.TicksPerSecond * MillisecondsPerSecond;
     }
 
     public static int ConvertUtcDateTimeToMinutes(DateTime dateTime)
     {
       var milliseconds = ConvertUtcDateTimeToMilliseconds(dateTime);
-      return milliseconds / MillisecondsPerMinute;
+      return (int)(milliseconds / MillisecondsPerMinute);
     }
 
-    static int SafeParseUtcString(string utc)
+    static long SafeParseUtcString(string utc)
     {
       if (string.IsNullOrEmpty(utc))
         return 0;

@@ -119,7 +119,7 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return DateTimeUtils.To24HourTime(dateTime);
     }
 
-    public int ConvertUtcStringToMilliSeconds(string utc)
+    public long ConvertUtcStringToMilliSeconds(string utc)
     {
       return DateTimeUtils.ConvertUtcStringToMilliSeconds(utc);
     }
@@ -129,7 +129,7 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
       return DateTimeUtils.ConvertUtcStringToDateTime(utc);
     }
 
-    public int ConvertUtcDateTimeToMilliseconds(DateTime dateTime)
+    public long ConvertUtcDateTimeToMilliseconds(DateTime dateTime)
     {
       return DateTimeUtils.ConvertUtcDateTimeToMilliseconds(dateTime);
     }

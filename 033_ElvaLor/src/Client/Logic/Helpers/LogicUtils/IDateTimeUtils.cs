@@ -6,13 +6,13 @@ namespace ElvaLor.Client.Logic.Helpers.LogicUtils
     {
         long CalculateMillisecondDifferenceBetween(DateTime dateTimeOne, DateTime dateTimeTwo);
 
-        int ConvertUtcDateTimeToMilliseconds(DateTime dateTime);
+        long ConvertUtcDateTimeToMilliseconds(DateTime dateTime);
 
         int ConvertUtcDateTimeToMinutes(DateTime dateTime);
 
         DateTime ConvertUtcStringToDateTime(string utc);
 
-        int ConvertUtcStringToMilliSeconds(string utc);
+        long ConvertUtcStringToMilliSeconds(string utc);
 
         long ConvertYearsToMilliseconds(int years);
 

@@ -68,7 +68,7 @@ namespace ElvaLor.Client.Logic.Model.Application
 		// These two values are internal ones related to the computation of the ServerTime. They represent
 		// the timestamp and server time millisecond value at the time the ServerTime was last set.
 		private int								device_serverTimeSetMillisecondsEpoch;
-		private int								device_serverTimeSetServerTimeMillisecondsEpoch;
+		private long							device_serverTimeSetServerTimeMillisecondsEpoch;
 
 		public DateTime ServerTime
 		{
@@ -95,7 +95,7 @@ namespace ElvaLor.Client.Logic.Model.Application
 		/// <summary>
 		/// 	Calculates the current UTC timestamp based on the epoch difference between the clock and the server time.
 		/// </summary>
-		public int CurrentServerTimeInMilliseconds
+		public long CurrentServerTimeInMilliseconds
 		{
 			get
 			{
