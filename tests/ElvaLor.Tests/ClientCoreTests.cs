@@ -51,6 +51,21 @@ namespace ElvaLor.Tests
         }
 
         [Fact]
+        public void ALateListItemFromAnEarlierListIsIgnoredAndTheNewListStillStarts()
+        {
+            var activator = new AlphabeticalOrderWidgetListItemActivator();
+            var started = new List<string>();
+
+            activator.InitialiseActivationProcess(new[] { "a", "b" }.Select(id => new ListWidgetModel(id, "List." + id)).ToList());
+            activator.InitialiseActivationProcess(new List<ListWidgetModel> { new ListWidgetModel("c", "List.c") });
+            activator.ProcessLifetimeManager(StartRecorder.Create("a", started), "a");
+            Assert.Empty(started);
+
+            activator.ProcessLifetimeManager(StartRecorder.Create("c", started), "c");
+            Assert.Equal(new[] { "c" }, started);
+        }
+
+        [Fact]
         public void AnEmptyUserSettingsReplyCompletesTheRequestAndTheBridgeGoesOn()
         {
             using var program = new RunningProgram().OpenPage();

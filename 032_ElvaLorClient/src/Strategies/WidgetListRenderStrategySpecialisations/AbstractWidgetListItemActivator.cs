@@ -37,7 +37,7 @@ namespace ElvaLor.Client.Strategies.WidgetListRenderStrategySpecialisations
 
 		public void ProcessLifetimeManager(ILifetimeManager lifetimeManager, object modelIdentifier)
 		{
-			if (activationId != activationIds[modelIdentifier])
+			if (!activationIds.TryGetValue(modelIdentifier, out string itemActivationId) || activationId != itemActivationId)
 			{
 				return;
 			}
