@@ -2,6 +2,9 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using ElvaLor.Client.Module.Native;
+using Sybefen.Configuration.Native.ConfigurationStreamProvider;
+using Sybefen.Configuration.Native.Sources;
+using Sybefen.ResourceLoading;
 using Xunit;
 
 namespace ElvaLor.Tests
@@ -31,6 +34,20 @@ namespace ElvaLor.Tests
             string argumentsUrl = sources.GetSection<string>("ArgumentsUrl");
             Assert.StartsWith("argumentsUrl/" + Xamarin.Forms.Device.RuntimePlatform + "/", argumentsUrl);
             Assert.EndsWith("/", argumentsUrl);
+        }
+
+        [Fact]
+        public void AResourceGivenOnlyByItsIdIsLoadedAsThatLibrary()
+        {
+            var source = new JsonConfigurationSource(new ResourceStreamProvider(new LauncherAssembly(
+                "{\"Resources\":[{\"Id\":\"LIBRARY|Sybefen_ActionsIntents\"},{\"Id\":\"LIBRARY|ElvaLor_Tests\",\"Dependencies\":[\"LIBRARY|Sybefen_ActionsIntents\"]}]}"), "ElvaLor.Client.config.json"));
+            var app = ActionsTests.CreateApp();
+            app.Sections["Resources"] = source.GetSection<ResourceDefinition[]>("Resources");
+
+            app.Start();
+
+            Assert.Empty(app.Errors);
+            Assert.True(app.Get<IResourceAvailabilityProvider>().IsAvailableById("LIBRARY|ElvaLor_Tests"));
         }
     }
 }

@@ -5,7 +5,9 @@ namespace Sybefen.ResourceLoading
 {
 	public class ResourceDefinition : IResourceDefinition
 	{
-		public string Id { get { return ResourceIdProvider.GetResourceId(this.Type, this.Name); } }
+		private string id;
+
+		public string Id { get { return id ?? ResourceIdProvider.GetResourceId(this.Type, this.Name); } set { id = value; } }
 		public string Name { get; set; }
 		public string Type { get; set; }
 		public string Version { get; set; }
