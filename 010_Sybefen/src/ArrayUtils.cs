@@ -29,13 +29,16 @@ namespace Sybefen {
             return Array.IndexOf(array, value);
         }
 
-        public static bool Remove(Array array, object value) {
+        public static bool Remove(ref Array array, object value) {
             var list = (IList)array;
             int index = list.IndexOf(value);
             if (index < 0) {
                 return false;
             }
-            list.Remove(value);
+            var result = Array.CreateInstance(array.GetType().GetElementType(), array.Length - 1);
+            Array.Copy(array, result, index);
+            Array.Copy(array, index + 1, result, index, result.Length - index);
+            array = result;
             return true;
         }
 

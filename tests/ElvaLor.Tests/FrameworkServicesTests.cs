@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Sybefen;
 using Sybefen.ActionsIntents;
@@ -114,6 +115,15 @@ namespace ElvaLor.Tests
             source.Cancel();
 
             Assert.Equal(new[] { "third" }, ran);
+        }
+
+        [Fact]
+        public void RemoveTakesTheValueOutOfAnArray()
+        {
+            Array numbers = new[] { 1, 2, 3 };
+
+            Assert.True(ArrayUtils.Remove(ref numbers, 2));
+            Assert.Equal(new[] { 1, 3 }, (int[])numbers);
         }
     }
 }
