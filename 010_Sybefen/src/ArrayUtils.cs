@@ -30,8 +30,7 @@ namespace Sybefen {
         }
 
         public static bool Remove(ref Array array, object value) {
-            var list = (IList)array;
-            int index = list.IndexOf(value);
+            int index = IndexOf(array, value);
             if (index < 0) {
                 return false;
             }

@@ -2,8 +2,6 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using ElvaLor.Client.Module.Native;
-using Sybefen.Configuration.Native.ConfigurationStreamProvider;
-using Sybefen.Configuration.Native.Sources;
 using Sybefen.ResourceLoading;
 using Xunit;
 
@@ -39,10 +37,11 @@ namespace ElvaLor.Tests
         [Fact]
         public void AResourceGivenOnlyByItsIdIsLoadedAsThatLibrary()
         {
-            var source = new JsonConfigurationSource(new ResourceStreamProvider(new LauncherAssembly(
-                "{\"Resources\":[{\"Id\":\"LIBRARY|Sybefen_ActionsIntents\"},{\"Id\":\"LIBRARY|ElvaLor_Tests\",\"Dependencies\":[\"LIBRARY|Sybefen_ActionsIntents\"]}]}"), "ElvaLor.Client.config.json"));
+            Xamarin.Forms.Forms.Init(null, null);
+            var sources = SybefenApplicationBuilderHelper.BuildApplicationConfigurationSources(new LauncherAssembly(
+                "{\"Resources\":[{\"Id\":\"LIBRARY|Sybefen_ActionsIntents\"},{\"Id\":\"LIBRARY|ElvaLor_Tests\",\"Dependencies\":[\"LIBRARY|Sybefen_ActionsIntents\"]}]}"));
             var app = ActionsTests.CreateApp();
-            app.Sections["Resources"] = source.GetSection<ResourceDefinition[]>("Resources");
+            app.Sections["Resources"] = sources.GetSection<ResourceDefinition[]>("Resources");
 
             app.Start();
 
